@@ -1,0 +1,15 @@
+using System.ComponentModel.Composition;
+using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
+using NativeInterface.Extensions.Contracts.ComponentModel;
+using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+
+
+namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
+{
+    [Export(typeof(IPropertyEditor<CheckBoxEditor>))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class PropertyCheckBoxBoolEditorViewModel : PropertyEditorViewModelBase<PropertyCheckBoxEditorView, bool>, IPropertyEditor<CheckBoxEditor>
+    {
+        
+    }
+}

@@ -1,0 +1,14 @@
+using System.ComponentModel.Composition;
+using NativeInterface.Extensions.Contracts.ComponentModel;
+using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
+
+namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
+{
+    [Export(typeof(IPropertyEditor<ThresholdEditor>))]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class PropertyThresholdEditorViewModel : PropertyThresholdEditorViewModelBase<ThresholdEditor, PropertyThresholdEditorView>
+    {
+       
+    }
+}

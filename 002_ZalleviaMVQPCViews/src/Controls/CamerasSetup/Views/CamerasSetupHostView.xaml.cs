@@ -1,0 +1,28 @@
+using AvalonDock;
+using Prism.Regions;
+using System.ComponentModel.Composition;
+using System.Windows.Controls;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Views
+{
+    /// <summary>
+    /// Interaktionslogik für CamerasSetupHostView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class CamerasSetupHostView
+        : DockableContent,
+                  IRegionMemberLifetime
+    {
+        public CamerasSetupHostView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// KeepAlive true keeps the view in its Prism region when deactivated rather than removing
+        /// it.
+        /// </summary>
+        public bool KeepAlive { get { return true; } }
+    }
+}

@@ -1,0 +1,47 @@
+using System.ComponentModel.Composition;
+using AvalonDock;
+using Zallevia.MV.Q.PC.Controllers.Configurations;
+using Zallevia.MV.Q.PC.Controllers.Devices;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Events;
+using Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels;
+using NativeInterface.Extensions.Commands;
+using NativeInterface.Extensions.Services.Devices;
+using NativeInterface.MvKernel.Foundation.Base;
+using Prism.Commands;
+using Prism.Regions;
+using DeviceSetupViewModel = Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels.DeviceSetupViewModel;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.Views
+{
+    /// <summary>
+    ///     Interaction logic for DeviceSetupView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class DeviceSetupView : DockableContent, IRegionMemberLifetime
+    {
+        #region Constructors
+
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="DeviceSetupView" /> class.
+        /// </summary>
+        public DeviceSetupView()
+        {
+            // Builds the XAML-defined content; must run before any named element is used.
+            InitializeComponent();
+        }
+
+        #endregion Constructors
+
+        #region Public Properties
+
+        /// <summary>
+        ///     Gets a value indicating whether this instance keep alive.
+        /// </summary>
+        /// <value><c>true</c> if [keep alive]; otherwise, <c>false</c>.</value>
+        public bool KeepAlive => true;
+
+        #endregion Public Properties
+    }
+}

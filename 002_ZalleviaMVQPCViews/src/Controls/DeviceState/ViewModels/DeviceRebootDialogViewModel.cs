@@ -1,0 +1,44 @@
+using Zallevia.MV.Q.PC.Resources.Localization.Resources;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Events;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels.DeviceHandling;
+using NativeInterface.Extensions.Bases;
+using NativeInterface.Extensions.Commands;
+using Prism.Events;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
+{
+    /// <summary>
+    ///     This class is for rebooting a device
+    /// </summary>
+    public class DeviceRebootDialogViewModel : WizardPageViewModelBase
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// The title is resolved from this localization key by the wizard base.
+        /// </summary>
+        public override string TitleKeyOverride => LocalizationKeys.DeviceMenuRebootDevice_Text;
+
+        /// <summary>
+        /// Single-page dialog, so forward navigation is always allowed.
+        /// </summary>
+        public override bool CanNavigateForwardOverride => true;
+
+        /// <summary>
+        /// Marks this page as the last one, so forward acts as finish.
+        /// </summary>
+        public override bool IsFinishOverride => true;
+
+        /// <summary>
+        /// No following page; finishing here ends the wizard.
+        /// </summary>
+        public override WizardPageViewModelBase NextPageOverride => null;
+
+        #endregion Public Properties
+
+        #region Constructors
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,51 @@
+using System.ComponentModel.Composition;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
+using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
+using NativeInterface.Extensions.Delegates;
+using Prism.Mvvm;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
+{
+   /// <summary>
+   /// Informational page for using internal storage instead of the SD card. It can always move
+   /// forward, and forward finishes the wizard.
+   /// </summary>
+   public class IgnoreSdCardOffDialogViewModel : WizardPageViewModelBase
+   {
+      #region implicit interface implementation
+
+      #region overrides
+
+      /// <summary>
+      /// Localization key, not display text.
+      /// </summary>
+      public override string TitleKeyOverride
+      {
+         get { return "DeviceMenuUseInternalStorage_Text"; }
+      }
+
+      public override bool CanNavigateForwardOverride
+      {
+         get { return true; }
+      }
+
+      public override bool IsFinishOverride
+      {
+         get { return true; }
+      }
+
+      public override WizardPageViewModelBase NextPageOverride
+      {
+         // No further page, because this page finishes the wizard.
+         get { return null; }
+      }
+
+      #endregion
+
+      #endregion
+
+      #region c´tor
+      #endregion
+   }
+}

@@ -1,0 +1,41 @@
+using Zallevia.MV.Q.PC.Resources.Localization.Resources;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Events;
+using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels.DeviceHandling;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
+{
+    /// <summary>
+    ///     This class is for switching to the SD-Card as storage
+    /// </summary>
+    public class SwitchToSdDialogViewModel : WizardPageViewModelBase
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// The title is resolved from this localization key by the wizard base.
+        /// </summary>
+        public override string TitleKeyOverride => LocalizationKeys.DeviceMenuUseSDCard_Text;
+
+        /// <summary>
+        /// Single-page dialog, so forward navigation is always allowed.
+        /// </summary>
+        public override bool CanNavigateForwardOverride => true;
+
+        /// <summary>
+        /// Marks this page as the last one, so forward acts as finish.
+        /// </summary>
+        public override bool IsFinishOverride => true;
+
+        /// <summary>
+        /// No following page; finishing here ends the wizard.
+        /// </summary>
+        public override WizardPageViewModelBase NextPageOverride => null;
+
+        #endregion Public Properties
+
+        #region Constructors
+
+        #endregion Constructors
+    }
+}

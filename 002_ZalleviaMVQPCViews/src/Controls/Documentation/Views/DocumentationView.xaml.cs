@@ -1,0 +1,23 @@
+using Zallevia.MV.Q.PC.Resources;
+using NativeInterface;
+using Prism.Regions;
+using System.Windows.Controls;
+using System.ComponentModel.Composition;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.Views
+{
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class DocumentationView : IRegionMemberLifetime
+    {
+        public DocumentationView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Keeps the docked view in the region after navigation so its tab contents persist.
+        /// </summary>
+        public bool KeepAlive { get; } = true;
+    }
+}

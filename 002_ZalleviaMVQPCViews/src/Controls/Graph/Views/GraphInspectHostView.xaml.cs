@@ -1,0 +1,37 @@
+using AvalonDock;
+using Prism.Regions;
+using System.ComponentModel.Composition;
+using PartCreationPolicyAttribute = System.ComponentModel.Composition.PartCreationPolicyAttribute;
+using CreationPolicy = System.ComponentModel.Composition.CreationPolicy;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Views
+{
+    /// <summary>
+    /// Interaction logic for GraphInspectHostView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class GraphInspectHostView : DockableContent, IRegionMemberLifetime
+    {
+        /// <summary>
+        /// MEF makes a new instance for each import, so every region placement gets its own
+        /// dockable view.
+        /// </summary>
+        public GraphInspectHostView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// KeepAlive true keeps the view in its Prism region when deactivated, so docking state
+        /// survives navigation.
+        /// </summary>
+        public bool KeepAlive
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

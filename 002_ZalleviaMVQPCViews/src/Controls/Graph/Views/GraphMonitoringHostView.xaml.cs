@@ -1,0 +1,37 @@
+using AvalonDock;
+using System.ComponentModel.Composition;
+using PartCreationPolicyAttribute = System.ComponentModel.Composition.PartCreationPolicyAttribute;
+using CreationPolicy = System.ComponentModel.Composition.CreationPolicy;
+using Prism.Regions;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Views
+{
+    /// <summary>
+    /// Interaction logic for GraphMonitoringHostView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class GraphMonitoringHostView : DockableContent, IRegionMemberLifetime
+    {
+        /// <summary>
+        /// MEF makes a new instance for each import, so every placement of this monitoring host is
+        /// separate.
+        /// </summary>
+        public GraphMonitoringHostView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// KeepAlive true tells Prism not to remove this view from its region when it is
+        /// deactivated.
+        /// </summary>
+        public bool KeepAlive
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using Prism.Regions;
+using System.Windows.Controls;
+using Microsoft.Practices.ServiceLocation;
+using System.ComponentModel.Composition;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
+using NativeInterface.Extensions.Contracts.Enums;
+using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.NavigationAssistant.Views
+{
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [KeepAlive(KeepAliveOptions.explicitKeepAliveON)]
+    public partial class NavigationAssistantExpertView : IRegionMemberLifetime
+    {
+        /// <summary>
+        /// The data context is the shared navigation assistant, so this view shows that instance's
+        /// steps.
+        /// </summary>
+        public NavigationAssistantExpertView()
+        {
+            InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<INavigationAssistant>();
+        }
+
+        /// <summary>
+        /// Keeps the view in the region when navigated away so it is not recreated.
+        /// </summary>
+        public bool KeepAlive { get; } = true;
+    }
+}

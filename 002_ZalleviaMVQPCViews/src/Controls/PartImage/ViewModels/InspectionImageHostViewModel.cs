@@ -1,0 +1,38 @@
+using System;
+using System.ComponentModel.Composition;
+using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
+using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
+{
+    /// <summary>
+    /// Exported as non-shared, so each panel that imports it gets its own instance and its own
+    /// image data source.
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class InspectionImageHostViewModel
+        : PartImageHostViewModelBase,
+          ILifeTimeRestricted
+    {
+        #region Constructors
+
+        public InspectionImageHostViewModel()
+            : base()
+        {
+            // Takes the inspection image data; the base class disposes it on the dispatcher and
+            // then drops it.
+            PartImage = PartImageInspectionDataProvider.Create();
+            LoggerService.Instance.LogDebug();
+        }
+
+        #endregion
+
+        #region Interface ILifeTimeRestricted
+
+        public const Boolean IsDebugLoggingEnabled = false;
+
+        #endregion
+    }
+}

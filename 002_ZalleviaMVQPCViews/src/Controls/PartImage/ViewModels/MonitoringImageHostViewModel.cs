@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel.Composition;
+using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
+using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
+{
+    /// <summary>
+    /// Exported as non-shared, so each panel that imports it gets its own instance and its own
+    /// image data source.
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public class MonitoringImageHostViewModel
+        : PartImageHostViewModelBase,
+          ILifeTimeRestricted
+    {
+        #region Constructors
+
+        public MonitoringImageHostViewModel()
+            : base()
+        {
+            // Takes the monitoring image data; the base class disposes it on the dispatcher and
+            // then drops it.
+            PartImage = PartImageMonitoringDataProvider.Create();
+        }
+
+        #endregion
+
+        #region Interface ILifeTimeRestricted
+
+        public const Boolean IsDebugLoggingEnabled = false;
+
+        #endregion
+    }
+}

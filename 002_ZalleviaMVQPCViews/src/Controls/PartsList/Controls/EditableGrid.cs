@@ -1,0 +1,12 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.Controls
+{
+    /// <summary>
+    /// Marker type that lets styles and templates target editable grid cells separately.
+    /// </summary>
+    public class EditableGrid : Grid
+    {
+    }
+}

@@ -1,0 +1,24 @@
+using Prism.Regions;
+using System.ComponentModel.Composition;
+using System.Windows;
+
+namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
+{
+    /// <summary>
+    /// Interaction logic for DeviceStateView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    [ViewSortHint("170")]
+    public partial class DeviceStateView
+    {
+        /// <summary>
+        /// The group box is named ReduceOrder8DeviceState, and sort hint 170 places it after the
+        /// edit group.
+        /// </summary>
+        public DeviceStateView()
+        {
+            InitializeComponent();
+        }
+    }
+}

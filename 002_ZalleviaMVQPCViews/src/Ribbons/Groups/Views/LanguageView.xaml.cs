@@ -1,0 +1,25 @@
+using System.ComponentModel.Composition;
+using Prism.Regions;
+using Fluent;
+
+namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
+{
+    [Export]
+    [ViewSortHint("000")]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class LanguageView : RibbonGroupBox, IRegionMemberLifetime
+    {
+        public LanguageView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Always true, so Prism keeps this view in its region when it is deactivated.
+        /// </summary>
+        public bool KeepAlive
+        {
+            get { return true; }
+        }
+    }
+}

@@ -1,0 +1,180 @@
+using System.ComponentModel.Composition;
+
+using Zallevia.MV.Q.PC.Controllers.Devices;
+using NativeInterface.Extensions.Models;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+
+using Microsoft.Practices.ServiceLocation;
+using NativeInterface.Extensions.Contracts.Interfaces;
+using NativeInterface.Extensions.Services;
+
+
+
+namespace Zallevia.MV.Q.PC.Controllers.Permissions
+{
+  /// <summary>
+  /// The shared creation policy makes MEF hand out a single instance, which Instance retrieves
+  /// through the service locator.
+  /// </summary>
+  [PartCreationPolicy(CreationPolicy.Shared)]
+  [Export(typeof(IPermissionsChecker))]
+  public class PermissionsChecker : IPermissionsChecker
+  {
+    /// <summary>
+    /// Resolved once, on first access to the type, so the service locator must be configured before
+    /// anything touches this property.
+    /// </summary>
+    public static IPermissionsChecker Instance { get; } = ServiceLocator.Current.GetInstance<IPermissionsChecker>();
+    /// <summary>
+    /// The private constructor keeps callers on the exported instance, while MEF can still
+    /// construct it through reflection.
+    /// </summary>
+    private PermissionsChecker() { }
+
+    public bool IsAllowed(OperationId operation)
+    {
+      // Every value of OperationId needs a case here. An unlisted value reaches default, which
+      // logs the error and throws through the logger.
+      switch (operation)
+      {
+        case OperationId.Undo:
+          // Single-step undo and redo are blocked in diagnosis-only mode, while UndoAll and
+          // RedoAll stay allowed.
+          return !Options.Instance.DiagnosisOnlyMode;
+
+        case OperationId.UndoAll:
+          return true;
+        
+        case OperationId.Redo:
+          return !Options.Instance.DiagnosisOnlyMode;
+
+        case OperationId.RedoAll:
+          return true;
+
+        case OperationId.ConfigMode_Set:
+          // With no active physical device the null-coalescing yields false, so
+          // configuration-dependent operations are refused until a device is present and in config
+          // mode.
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.ConfigMode_Unset:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.ConfigMode_ConfirmationOn:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.ConfigMode_ConfirmationOff:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.ConfigMode_UnsetSetMode_SignalManagement:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+        
+        case OperationId.ConfigMode_UnsetSetConfirmationMode_SignalManagement:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.ConfigMode_UnsetSetConfirmationMode_SignalManagement_MSP:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.PartSets_Store:
+          return true;
+        
+        case OperationId.PartSets_Restore:
+          return true;
+        
+        case OperationId.Projects_Backout:
+          return true;
+        
+        case OperationId.Projects_Save:
+          return true;
+        
+        case OperationId.Projects_SaveAs:
+          return true;
+        
+        case OperationId.Projects_Load:
+          return true;
+        
+        case OperationId.Projects_Upload:
+          return true;
+        
+        case OperationId.Projects_Download:
+          return true;
+        
+        case OperationId.Manipulations_Set:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Manipulations_Unset:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Iolink_Set:
+          return true;
+        
+        case OperationId.Iolink_Unset:
+          return true;
+        
+        case OperationId.Monitoring_Tolerance_Set:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Monitoring_Tolerance_Unset:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Help_Show:
+          return true;
+
+        case OperationId.About_Show:
+          return true;
+
+        case OperationId.Data_Edit:
+          // Editing depends only on the read-only option, not on config mode.
+          return !Options.Instance.ReadOnlyMode;
+
+        case OperationId.Data_View:
+          return true;
+
+        case OperationId.Images_Load:
+          return true;
+
+        case OperationId.Images_Save:
+          return true;
+
+        case OperationId.Images_Record:
+          return true;
+
+        case OperationId.Tools_Set:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Tools_Unset:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Tools_Add:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Tools_Remove:
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
+        case OperationId.Tools_Copy:
+          return true;
+
+        case OperationId.Tools_Paste:
+          return true;
+
+        case OperationId.Live_Start:
+          return true;
+
+        case OperationId.Live_Stop:
+          return true;
+
+        case OperationId.Statistics_Reset:
+          return true;
+
+        case OperationId.Firmware_Update:
+          // Firmware update is refused unconditionally.
+          return false;
+
+        default:
+          LoggerService.Instance.Throw(new System.ArgumentOutOfRangeException(nameof(operation), operation, null));
+          // This return only matters if Throw comes back without throwing.
+          return false;
+      }
+    }
+  }
+}

@@ -1,0 +1,21 @@
+using NativeInterface.Extensions.Annotations;
+using NativeInterface.Extensions.Resources.Localization;
+
+namespace NativeInterface.Extensions.Contracts.Enums
+{
+    /// <summary>
+    ///    View mode for scalable editor view
+    /// </summary>
+    public enum EditorViewMode
+    {
+        /// <summary>
+        ///    View with standard width. 
+        /// </summary>
+        StandardWidth,
+
+        /// <summary>
+        ///    View with full width.
+        /// </summary>
+        FullWidth
+    }
+}

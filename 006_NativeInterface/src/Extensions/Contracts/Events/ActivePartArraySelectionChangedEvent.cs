@@ -1,0 +1,12 @@
+using NativeInterface.MvKernel.Kernel.Infrastructure;
+using Prism.Events;
+
+namespace NativeInterface.Extensions.Contracts.Events
+{
+	/// <summary>
+	/// A generic event that can be sent through the<see cref = "Base.Prism.EventAggregation" /> system.
+	/// </summary>
+	public class ActivePartArraySelectionChangedEvent : PubSubEvent<OType_Part.ClassificationType>
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Prism.Events;
+
+namespace NativeInterface.Extensions.Contracts.Events
+{
+    /// <summary>
+    /// Payloadless notice that the feature selection changed.
+    /// </summary>
+    public class FeatureSelectionChangedEvent : PubSubEvent
+    {
+    }
+}
