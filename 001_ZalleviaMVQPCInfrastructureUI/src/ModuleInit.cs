@@ -3,7 +3,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Prism.Mef.Modularity;
 using Prism.Modularity;
 using Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace Zallevia.MV.Q.PC.Infrastructure.UI
 {

@@ -9,7 +9,7 @@ using Prism.Events;
 using Prism.Modularity;
 using Prism.Mef.Modularity;
 using Prism.Regions;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 

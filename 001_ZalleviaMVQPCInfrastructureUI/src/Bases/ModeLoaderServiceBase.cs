@@ -9,7 +9,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.Extensions.Services.Logging;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using KeepAliveOptions = NativeInterface.Extensions.Contracts.Enums.KeepAliveOptions;
 
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Bases

@@ -4,7 +4,7 @@ using System.Windows;
 using AvalonDock;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;
 using NativeInterface.Extensions.Contracts.Events;

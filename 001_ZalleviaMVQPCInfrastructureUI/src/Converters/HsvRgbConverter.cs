@@ -4,7 +4,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
 
     using NativeInterface.MvKernel.Foundation.Base;
 
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     using Prism.Logging;
 

@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Data;
 
 using Zallevia.MV.Q.PC.Infrastructure.UI.Annotations;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using Prism.Logging;
 

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Xml;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Collections;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Persistence;

@@ -1,7 +1,7 @@
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
 {
     using Annotations;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using Prism.Events;
 
     public static class EventService

@@ -5,7 +5,7 @@ using System.Diagnostics.Contracts;
 using System.IO;
 using System.Linq;
 using Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Collections;
 using Prism.Logging;
 using Prism.Regions;

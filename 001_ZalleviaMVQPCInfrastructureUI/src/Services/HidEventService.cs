@@ -4,7 +4,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
     using System.ComponentModel.Composition;
     using System.Windows;
     using System.Windows.Input;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using NativeInterface.Extensions.Contracts.Interfaces.Services;
     using NativeInterface.Extensions.Services.Dispatcher;
 

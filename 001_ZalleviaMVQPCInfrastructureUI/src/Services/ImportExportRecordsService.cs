@@ -1,5 +1,5 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;

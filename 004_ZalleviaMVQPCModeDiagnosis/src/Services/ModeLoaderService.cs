@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
 using NativeInterface.Extensions.Contracts.Interfaces.Navigation;

@@ -20,7 +20,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Fluent;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Microsoft.Win32;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;

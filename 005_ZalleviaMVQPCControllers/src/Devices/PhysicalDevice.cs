@@ -14,7 +14,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Properties;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.ValidationRules;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;

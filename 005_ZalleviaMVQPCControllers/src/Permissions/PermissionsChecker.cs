@@ -4,7 +4,7 @@ using Zallevia.MV.Q.PC.Controllers.Devices;
 using NativeInterface.Extensions.Models;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services;
 

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Reflection;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using Prism.Logging;
 

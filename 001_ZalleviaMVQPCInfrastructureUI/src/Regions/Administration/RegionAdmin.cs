@@ -20,7 +20,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
     using NativeInterface.Extensions.Models;
     using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.Services.Dispatcher;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using Prism.Logging;
     using Prism.Regions;
     using Services;

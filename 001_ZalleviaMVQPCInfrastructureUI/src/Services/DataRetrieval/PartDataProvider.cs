@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval.Entries;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval
 {
     /// <summary>

@@ -1,7 +1,7 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using Zallevia.MV.Q.PC.Resources.Localization.Helpers;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Events;
 using System;
 using System.ComponentModel;

@@ -1,5 +1,5 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Helpers;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System;
 using System.ComponentModel.Composition;
 using System.Globalization;

@@ -4,7 +4,7 @@ using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.Extensions.Services.Infrastructure.Math;

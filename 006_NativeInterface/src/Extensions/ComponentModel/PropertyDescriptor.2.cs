@@ -12,7 +12,7 @@ using Prism.Events;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services.Dispatcher;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;

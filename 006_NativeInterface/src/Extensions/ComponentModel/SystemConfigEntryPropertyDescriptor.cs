@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using NativeInterface.Extensions.Contracts.Converters;
 using NativeInterface.Extensions.Models;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Constants;
 using NativeInterface.Extensions.Contracts.Events;

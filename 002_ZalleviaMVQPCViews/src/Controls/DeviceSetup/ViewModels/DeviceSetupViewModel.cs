@@ -22,7 +22,7 @@ using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
 using Prism.Commands;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels
 {

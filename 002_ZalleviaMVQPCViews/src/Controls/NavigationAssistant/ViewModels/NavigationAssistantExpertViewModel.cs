@@ -7,7 +7,7 @@ using System.Windows.Controls.Primitives;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Commands;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;

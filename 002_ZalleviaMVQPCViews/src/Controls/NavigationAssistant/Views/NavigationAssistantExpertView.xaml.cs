@@ -1,6 +1,6 @@
 using Prism.Regions;
 using System.Windows.Controls;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
 using NativeInterface.Extensions.Contracts.Enums;

@@ -9,7 +9,7 @@ using System.Windows.Input;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Commands.Actions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Converters;

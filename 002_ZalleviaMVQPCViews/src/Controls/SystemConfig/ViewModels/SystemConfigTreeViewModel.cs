@@ -10,7 +10,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.ChildViews;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Commands.Actions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Converters;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;

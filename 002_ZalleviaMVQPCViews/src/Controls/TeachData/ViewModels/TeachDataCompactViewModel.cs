@@ -5,7 +5,7 @@ using System.Windows;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.Sliders;
 using Zallevia.MV.Q.PC.Views.Controls.TeachData.DataAdapters;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.MvKernel.Kernel.Infrastructure;

@@ -1,7 +1,7 @@
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
 using NativeInterface.Extensions.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 namespace NativeInterface.Extensions.Contracts.Enums
 {

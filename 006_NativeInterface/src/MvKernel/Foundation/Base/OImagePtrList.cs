@@ -6,7 +6,7 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services;
 using System.Collections.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;

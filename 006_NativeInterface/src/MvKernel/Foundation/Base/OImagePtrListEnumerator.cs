@@ -1,5 +1,5 @@
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,6 @@
 namespace NativeInterface.MvKernel.Foundation.Base {
   using NativeInterface.Extensions.Contracts.Interfaces.Services;
-  using Microsoft.Practices.ServiceLocation;
+  using CommonServiceLocator;
   using Prism.Logging;
 
   // ------------------------------------------------------------------------------

@@ -6,7 +6,7 @@ namespace NativeInterface.MvKernel.Foundation.Base {
   using NativeInterface.Extensions.Contracts.Interfaces.Services;
   using NativeInterface.MvKernel.Foundation.Collections;
   using NativeInterface.MvKernel.Foundation.Streams;
-  using Microsoft.Practices.ServiceLocation;
+  using CommonServiceLocator;
   using Prism.Logging;
   using System;
   using System.Collections.Generic;

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Foundation.Base {
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
-using global::Microsoft.Practices.ServiceLocation;
+using global::CommonServiceLocator;
 using global::Prism.Logging;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 

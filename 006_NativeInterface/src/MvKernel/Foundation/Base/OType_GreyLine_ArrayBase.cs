@@ -1,5 +1,5 @@
 namespace NativeInterface.MvKernel.Foundation.Base {
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using NativeInterface.Extensions.Contracts.Interfaces;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;

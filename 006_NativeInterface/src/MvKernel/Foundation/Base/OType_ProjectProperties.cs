@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Foundation.Base
     using System;
     using System.Runtime.InteropServices;
 
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     using Prism.Events;
 

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Foundation.Base
     using System;
     using System.Collections.Generic;
 
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     using NativeInterface.Extensions.Contracts.Interfaces.Services;
 

@@ -28,14 +28,14 @@ public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKer
     // Once the enumerator is invalid it stays invalid; even Reset does not bring it back.
     if (_isValid == false) return false;
     if (_underlyingArray == null) {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       _isValid = false;
       return false;
     }
     // The version check runs before the index advances, so a change made in the middle of the walk
     // stops it without reading a moved element.
     if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       _isValid = false;
       return false;
     }
@@ -56,12 +56,12 @@ public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKer
     get {
       if (_isValid == false) return null;
       if (_underlyingArray == null) {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }
       if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OVector_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }

@@ -6,7 +6,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Collections.Iterators;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Logging;
 
 public class OIntFixArrayEnumerator : IDisposable, System.Collections.Generic.IEnumerator<int>

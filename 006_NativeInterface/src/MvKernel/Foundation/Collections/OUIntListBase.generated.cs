@@ -343,7 +343,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
       // Reached for a null list passed to the constructor and after Dispose, which clears the list
       // reference.
       if (_underlyingArray == null) {
-        global::Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        global::CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return false;
       }
@@ -351,7 +351,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
       // version makes this enumerator permanently invalid, so iteration ends early with a logged
       // warning rather than throwing as BCL enumerators do.
       if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-        global::Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        global::CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return false;
       }
@@ -368,7 +368,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
       get {
         if (!_isValid) return default(uint);
         if (_underlyingArray == null) {
-          global::Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+          global::CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
           _isValid = false;
           return default(uint);
         }
@@ -376,7 +376,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
         // Same version guard as MoveNext, so reading Current after the list changed yields zero
         // and disables the enumerator instead of reading a shifted element.
         if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-          global::Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+          global::CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + nameof(OUIntList) + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
           _isValid = false;
           return default(uint);
         }

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Prism.Logging;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 
 namespace NativeInterface.MvKernel.Foundation.Shapes

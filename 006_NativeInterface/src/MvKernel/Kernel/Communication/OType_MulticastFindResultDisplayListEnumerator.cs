@@ -1,6 +1,6 @@
 namespace NativeInterface.MvKernel.Kernel.Communication {
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using System;
 using System.Collections;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 

@@ -11,7 +11,7 @@ using NativeInterface.Extensions.Entities;
 using System.Collections.Generic;
 using System.Threading;
 using NativeInterface.Extensions.Services.Dispatcher;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Contracts.Events;

@@ -10,7 +10,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Streams;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Untyped;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using Prism.Logging;

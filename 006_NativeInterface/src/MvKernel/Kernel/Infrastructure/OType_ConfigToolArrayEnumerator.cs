@@ -1,5 +1,5 @@
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Logging;
 using System;
 using System.Collections;

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 

@@ -33,14 +33,14 @@ public class OType_ConfigToolFeatureFixArrayEnumerator : IDisposable, IEnumerato
     }
     if (_underlyingArray == null)
     {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolFeatureFixArray).Name +  "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolFeatureFixArray).Name +  "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       // Invalidation is permanent; later calls return false without logging again.
       _isValid = false;
       return false;
     }
     if (_underlyingArrayVersion != _underlyingArray.GetVersion())
     {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolFeatureFixArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolFeatureFixArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       _isValid = false;
       return false;
     }
@@ -67,13 +67,13 @@ public class OType_ConfigToolFeatureFixArrayEnumerator : IDisposable, IEnumerato
       }
       if (_underlyingArray == null)
       {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolFeatureFixArray).Name +  "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolFeatureFixArray).Name +  "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }
       if (_underlyingArrayVersion != _underlyingArray.GetVersion())
       {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolFeatureFixArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolFeatureFixArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Serialization;
 using Prism.Logging;

@@ -29,7 +29,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 			}
 			if (_underlyingArray == null)
 			{
-				Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+				CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 				_isValid = false;
 				return false;
 			}
@@ -37,7 +37,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 			// count, ends the enumeration instead of reading stale indexes.
 			if (_underlyingArrayVersion != _underlyingArray.GetVersion())
 			{
-				Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+				CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 				_isValid = false;
 				return false;
 			}
@@ -66,13 +66,13 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 				}
 				if (_underlyingArray == null)
 				{
-					Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+					CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 					_isValid = false;
 					return null;
 				}
 				if (_underlyingArrayVersion != _underlyingArray.GetVersion())
 				{
-					Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+					CommonServiceLocator.ServiceLocator.Current.GetInstance<global::NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_ConfigToolPosition_ReferenceArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 					_isValid = false;
 					return null;
 				}

@@ -8,7 +8,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Services;
 
 using Prism.Logging;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using System.Collections;
 using System.Collections.Generic;

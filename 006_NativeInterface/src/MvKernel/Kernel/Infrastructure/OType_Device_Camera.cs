@@ -1,5 +1,5 @@
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using NativeInterface.Extensions.Bases;
     using NativeInterface.Extensions.Contracts.Interfaces;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;

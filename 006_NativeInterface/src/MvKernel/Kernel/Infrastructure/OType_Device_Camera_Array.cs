@@ -509,7 +509,7 @@ public class OType_Device_Camera_ArrayEnumerator : System.IDisposable, System.Co
     }
 
     if (_underlyingArray == null) {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       _isValid = false;
       return false;
     }
@@ -517,7 +517,7 @@ public class OType_Device_Camera_ArrayEnumerator : System.IDisposable, System.Co
     // If the native version changed after creation, the enumerator is invalidated for good and
     // every later call returns false. It does not throw the usual InvalidOperationException.
     if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-      Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+      CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
       _isValid = false;
       return false;
     }
@@ -542,13 +542,13 @@ public class OType_Device_Camera_ArrayEnumerator : System.IDisposable, System.Co
       }
 
       if (_underlyingArray == null) {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }
 
       if (_underlyingArrayVersion != _underlyingArray.GetVersion()) {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_Device_Camera_Array).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         _isValid = false;
         return null;
       }

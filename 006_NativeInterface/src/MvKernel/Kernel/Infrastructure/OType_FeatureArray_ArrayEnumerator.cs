@@ -1,4 +1,4 @@
-using System; using System.Collections; using System.Collections.Generic; using Microsoft.Practices.ServiceLocation; using Prism.Logging; using NativeInterface.Extensions.Contracts.Interfaces.Services;
+using System; using System.Collections; using System.Collections.Generic; using CommonServiceLocator; using Prism.Logging; using NativeInterface.Extensions.Contracts.Interfaces.Services;
 namespace NativeInterface.MvKernel.Kernel.Infrastructure
 {
     /// <summary>

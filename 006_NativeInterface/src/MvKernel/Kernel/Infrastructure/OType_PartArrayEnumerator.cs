@@ -21,14 +21,14 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 				result = false;
 			} else {
 				if (this._underlyingArray == null) {
-					((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an iterator of a non-initialized '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+					((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)CommonServiceLocator.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an iterator of a non-initialized '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 					this._isValid = false;
 					result = false;
 				} else {
 					// Any version change since construction ends the enumeration, even if the
 					// count is unchanged.
 					if (this._underlyingArrayVersion != this._underlyingArray.GetVersion()) {
-						((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an invalidated iterator on '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+						((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)CommonServiceLocator.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an invalidated iterator on '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 						this._isValid = false;
 						result = false;
 					} else {
@@ -56,12 +56,12 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 					result = null;
 				} else {
 					if (this._underlyingArray == null) {
-						((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an iterator of a non-initialized '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+						((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)CommonServiceLocator.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an iterator of a non-initialized '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 						this._isValid = false;
 						result = null;
 					} else {
 						if (this._underlyingArrayVersion != this._underlyingArray.GetVersion()) {
-							((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an invalidated iterator on '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+							((NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService)CommonServiceLocator.ServiceLocator.Current.GetInstance(typeof(NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService))).LogDebug("Trying to access an invalidated iterator on '" + typeof(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
 							this._isValid = false;
 							result = null;
 						} else {

@@ -50,7 +50,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		internal static readonly Func<IntPtr, bool, OType_PartSet> Factory = (IntPtr instancePointer, bool isLifecycleManaged) => new OType_PartSet(instancePointer, isLifecycleManaged);
 		internal static readonly Func<IntPtr, long> PointerResolver = PointerResolve;
 
-		private static readonly IConfigurationManager _configurationManager = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IConfigurationManager>();
+		private static readonly IConfigurationManager _configurationManager = CommonServiceLocator.ServiceLocator.Current.GetInstance<IConfigurationManager>();
 		private static readonly IEventAggregator _eventAggregator = EventService.Aggregator;
 
 		private static readonly ActiveCameraSelectionChangedEvent _activeCameraSelectionChangedEvent = _eventAggregator.GetEvent<ActiveCameraSelectionChangedEvent>();
@@ -73,7 +73,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		private static readonly ToolPropertyChangedEvent _toolPropertyChangedEvent = _eventAggregator.GetEvent<ToolPropertyChangedEvent>();
 		private static readonly ToolSelectionChangedEvent _toolSelectionChangedEvent = _eventAggregator.GetEvent<ToolSelectionChangedEvent>();
 
-		private static readonly IPermissionsChecker _permissionsChecker = Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<IPermissionsChecker>();
+		private static readonly IPermissionsChecker _permissionsChecker = CommonServiceLocator.ServiceLocator.Current.GetInstance<IPermissionsChecker>();
 
 		private static readonly uint[] _regularDdioTypeIds = { 0xFED07001U, 0xFED07003U, 0xFED07004U, 0xFED07007U, 0xFED07008U, 0xFED07009U, 0xFED0700AU, 0xFED0700BU };
 		private static readonly uint[,] _regularToolTypeConfigs = { { 0xFED06001U, 0x12CU }, { 0XFED06001U, 0X13AU }, { 0xFED06002U, 0X258U }, { 0xFED06101U, 0X068U }, { 0XFED06102U, 0X096U }, { 0XFED06103U, 0X0C9U }, { 0XFED06103U, 0X39CU }, { 0XFED06104U, 0X103U }, { 0XFED06105U, 0X171U }, { 0XFED06105U, 0X174U }, { 0XFED06106U, 0X190U }, { 0XFED06108U, 0X1F4U }, { 0xFED0610AU, 0X28AU }, { 0xFED0610BU, 0X2BCU }, { 0XFED0610CU, 0X320U }, { 0XFED0610CU, 0X323U }, { 0XFED0610EU, 0X3E8U }, { 0xFED0610FU, 0X41AU }, { 0xFED06110U, 0X44CU }, { 0xFED06113U, 0X4B4U }, { 0XFED06114U, 0X581U } };

@@ -29,14 +29,14 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
       // changed collection.
       if (this._underlyingArray == null)
       {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_VectorArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an iterator of a non-initialized '" + typeof(OType_VectorArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         this._isValid = false;
         return false;
       }
 
       if (this._underlyingArrayVersion != this._underlyingArray.GetVersion())
       {
-        Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_VectorArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+        CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug("Trying to access an invalidated iterator on '" + typeof(OType_VectorArray).Name + "' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
         this._isValid = false;
         return false;
       }
@@ -68,7 +68,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
         // Check for underlying array
         if (this._underlyingArray == null)
         {
-          Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug($"Trying to access an iterator of a non-initialized '{typeof(OType_VectorArray).Name}' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+          CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug($"Trying to access an iterator of a non-initialized '{typeof(OType_VectorArray).Name}' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
           this._isValid = false;
           return null;
         }
@@ -76,7 +76,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
         // Check for valid iterator
         if (this._underlyingArrayVersion != this._underlyingArray.GetVersion())
         {
-          Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug($"Trying to access an invalidated iterator on '{typeof(OType_VectorArray).Name}' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
+          CommonServiceLocator.ServiceLocator.Current.GetInstance<NativeInterface.Extensions.Contracts.Interfaces.Services.ILoggerService>().LogDebug($"Trying to access an invalidated iterator on '{typeof(OType_VectorArray).Name}' collection that was modified after the iterator was created.", 0, Prism.Logging.Category.Warn, Prism.Logging.Priority.None, 0);
           this._isValid = false;
           return null;
         }

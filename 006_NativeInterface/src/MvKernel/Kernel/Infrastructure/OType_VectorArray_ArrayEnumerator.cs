@@ -33,7 +33,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 
             if (_underlyingArray == null)
             {
-                Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
+                CommonServiceLocator.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
                     "Trying to access an iterator of a non-initialized '" + typeof(OType_VectorArray_Array).Name +
                     "' collection that was modified after the iterator was created.",
                     0, Category.Warn, Priority.None, 0);
@@ -45,7 +45,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
             // false, so even Reset cannot revive it.
             if (_underlyingArrayVersion != _underlyingArray.GetVersion())
             {
-                Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
+                CommonServiceLocator.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
                     "Trying to access an invalidated iterator on '" + typeof(OType_VectorArray_Array).Name +
                     "' collection that was modified after the iterator was created.",
                     0, Category.Warn, Priority.None, 0);
@@ -81,7 +81,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 
                 if (_underlyingArray == null)
                 {
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
                         "Trying to access an iterator of a non-initialized '" + typeof(OType_VectorArray_Array).Name +
                         "' collection that was modified after the iterator was created.",
                         0, Category.Warn, Priority.None, 0);
@@ -91,7 +91,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 
                 if (_underlyingArrayVersion != _underlyingArray.GetVersion())
                 {
-                    Microsoft.Practices.ServiceLocation.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
+                    CommonServiceLocator.ServiceLocator.Current.GetInstance<ILoggerService>().LogDebug(
                         "Trying to access an invalidated iterator on '" + typeof(OType_VectorArray_Array).Name +
                         "' collection that was modified after the iterator was created.",
                         0, Category.Warn, Priority.None, 0);

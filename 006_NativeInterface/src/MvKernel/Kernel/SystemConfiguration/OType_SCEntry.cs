@@ -9,7 +9,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
     using System.Threading;
     using System.Runtime.InteropServices;
 
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
 
     using Zallevia.MV.Q.PC.Resources.Localization.Events;
 

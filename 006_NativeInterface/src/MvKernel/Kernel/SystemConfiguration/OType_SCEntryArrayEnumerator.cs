@@ -1,7 +1,7 @@
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
-using global::Microsoft.Practices.ServiceLocation;
+using global::CommonServiceLocator;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Services;
 
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {

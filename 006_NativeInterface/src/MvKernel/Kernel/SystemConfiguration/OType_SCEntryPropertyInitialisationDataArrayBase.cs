@@ -2,7 +2,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
     using Prism.Logging;
     using System;
     using System.Runtime.InteropServices;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using NativeInterface.Extensions;
     using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.Contracts.Interfaces;

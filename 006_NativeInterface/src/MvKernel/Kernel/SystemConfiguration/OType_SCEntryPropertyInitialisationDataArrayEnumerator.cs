@@ -2,7 +2,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces;

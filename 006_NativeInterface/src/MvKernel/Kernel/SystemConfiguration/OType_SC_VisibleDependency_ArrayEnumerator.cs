@@ -5,7 +5,7 @@ using Prism.Logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 /// <summary>
 /// Forward-only iterator over the array. After any detected change or a missing array it turns

@@ -1,6 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface;
 using NativeInterface.Exceptions;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;

@@ -23,7 +23,7 @@ using ModifiableFlag = NativeInterface.MvKernel.Kernel.Infrastructure.OType_Conf
 using NativeInterface.Extensions.Contracts.Interfaces.Configurations;
 using NativeInterface.Extensions.Contracts.Interfaces.ToolProperties.Halcon;
 using NativeInterface.Untyped;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using System.Collections.Generic;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsHalcon {

@@ -28,7 +28,7 @@ using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.ComponentModel;
     using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
     using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using System.Collections.Generic;
     using NativeInterface.Extensions.Contracts.Events;
 

@@ -1,4 +1,4 @@
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using Prism.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;

@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 
 using Prism.Modularity;
 using Prism.Mef.Modularity;

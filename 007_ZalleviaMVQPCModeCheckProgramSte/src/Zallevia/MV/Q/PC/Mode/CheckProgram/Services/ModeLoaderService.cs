@@ -9,7 +9,7 @@ using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.RecordParts.ViewModels;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
 using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
