@@ -36,9 +36,9 @@ namespace Prism.Regions
 
         IRegionBehaviorCollection Behaviors { get; }
 
-        IRegionManager Add(object view);
+        void Add(object view);
 
-        IRegionManager Add(object view, string viewName);
+        void Add(object view, string viewName);
 
         void Remove(object view);
 
