@@ -1,5 +1,6 @@
 // Stand-in for System.Windows.Interactivity (TriggerBase, EventTrigger, TriggerAction, TriggerAction<T>), written from the project's calls.
 using System.Linq;
+using LinqExpression = System.Linq.Expressions.Expression;
 using System.Reflection;
 using System.Windows.Markup;
 
@@ -75,9 +76,6 @@ namespace System.Windows.Interactivity
     /// <summary>Fires on the named event (CLR event, or routed event by name) of its element, passing the event arguments.</summary>
     public class EventTrigger : TriggerBase
     {
-        private static readonly MethodInfo HandlerMethod =
-            typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic);
-
         private EventInfo _event;
         private RoutedEvent _routedEvent;
         private Delegate _handler;
@@ -120,7 +118,16 @@ namespace System.Windows.Interactivity
             base.OnDetaching();
         }
 
-        private void OnEvent(object sender, EventArgs eventArgs) => InvokeActions(eventArgs);
+        private void OnEvent(object eventArgs) => InvokeActions(eventArgs);
+
+        /// <summary>A handler of the event's own delegate type that passes the event arguments on.</summary>
+        private Delegate CreateHandler(Type handlerType)
+        {
+            var parameters = handlerType.GetMethod("Invoke").GetParameters().Select(p => LinqExpression.Parameter(p.ParameterType)).ToArray();
+            var eventArgs = parameters.Length > 1 ? LinqExpression.Convert(parameters[1], typeof(object)) : (System.Linq.Expressions.Expression)LinqExpression.Constant(null);
+            var onEvent = typeof(EventTrigger).GetMethod(nameof(OnEvent), BindingFlags.Instance | BindingFlags.NonPublic);
+            return LinqExpression.Lambda(handlerType, LinqExpression.Call(LinqExpression.Constant(this), onEvent, eventArgs), parameters).Compile();
+        }
 
         private void Hook()
         {
@@ -133,7 +140,7 @@ namespace System.Windows.Interactivity
             _event = source.GetType().GetEvent(_eventName);
             if (_event != null)
             {
-                _handler = Delegate.CreateDelegate(_event.EventHandlerType, this, HandlerMethod);
+                _handler = CreateHandler(_event.EventHandlerType);
                 _event.AddEventHandler(source, _handler);
                 return;
             }
@@ -145,7 +152,7 @@ namespace System.Windows.Interactivity
                 throw new ArgumentException($"{source.GetType().Name} has no event named {_eventName}.");
             }
 
-            _handler = Delegate.CreateDelegate(_routedEvent.HandlerType, this, HandlerMethod);
+            _handler = CreateHandler(_routedEvent.HandlerType);
             element.AddHandler(_routedEvent, _handler);
         }
 

@@ -37,7 +37,8 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
             if (!IsFolderPicker)
             {
                 var fileDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = Multiselect };
-                if (fileDialog.ShowDialog(ActiveOwner()) != true)
+                var fileOwner = ActiveOwner();
+                if ((fileOwner != null && fileOwner.IsLoaded ? fileDialog.ShowDialog(fileOwner) : fileDialog.ShowDialog()) != true)
                 {
                     return false;
                 }
