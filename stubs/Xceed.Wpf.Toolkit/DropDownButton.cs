@@ -29,11 +29,11 @@ namespace Xceed.Wpf.Toolkit
         private const string TemplateXaml =
             "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation' xmlns:x='http://schemas.microsoft.com/winfx/2006/xaml'>" +
             "<Grid><ToggleButton x:Name='PART_DropDownButton' IsChecked='{Binding IsOpen, RelativeSource={RelativeSource TemplatedParent}, Mode=TwoWay}'>" +
-            "<StackPanel Orientation='Horizontal'><ContentPresenter Content='{TemplateBinding Content}' ContentTemplate='{TemplateBinding ContentTemplate}'/>" +
+            "<StackPanel Orientation='Horizontal'><ContentPresenter Content='{Binding Content, RelativeSource={RelativeSource TemplatedParent}}' ContentTemplate='{Binding ContentTemplate, RelativeSource={RelativeSource TemplatedParent}}'/>" +
             "<Path Data='M0,0 L6,0 3,3Z' Margin='4,0,0,0' VerticalAlignment='Center' Fill='{DynamicResource {x:Static SystemColors.ControlTextBrushKey}}'/></StackPanel></ToggleButton>" +
             "<Popup IsOpen='{Binding IsOpen, RelativeSource={RelativeSource TemplatedParent}, Mode=TwoWay}' StaysOpen='False' Placement='Bottom' PlacementTarget='{Binding ElementName=PART_DropDownButton}'>" +
             "<Border BorderThickness='1' BorderBrush='{DynamicResource {x:Static SystemColors.ActiveBorderBrushKey}}' Background='{DynamicResource {x:Static SystemColors.WindowBrushKey}}'>" +
-            "<ContentPresenter Content='{TemplateBinding DropDownContent}'/></Border></Popup></Grid>" +
+            "<ContentPresenter Content='{Binding DropDownContent, RelativeSource={RelativeSource TemplatedParent}}'/></Border></Popup></Grid>" +
             // While open the button takes no clicks, so a click on it only closes the popup.
             "<ControlTemplate.Triggers><DataTrigger Binding='{Binding IsOpen, RelativeSource={RelativeSource TemplatedParent}}' Value='True'>" +
             "<Setter TargetName='PART_DropDownButton' Property='IsHitTestVisible' Value='False'/></DataTrigger></ControlTemplate.Triggers></ControlTemplate>";

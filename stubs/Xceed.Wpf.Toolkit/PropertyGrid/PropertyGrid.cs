@@ -341,7 +341,7 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
                     ? converter.ConvertFromString(null, CultureInfo.CurrentCulture, text)
                     : Convert.ChangeType(value, type, CultureInfo.CurrentCulture);
             }
-            catch (Exception exception) when (exception is FormatException || exception is InvalidCastException || exception is NotSupportedException || exception is OverflowException || exception.InnerException is FormatException)
+            catch (Exception)
             {
                 return item.GetValue(ValueProperty);
             }
