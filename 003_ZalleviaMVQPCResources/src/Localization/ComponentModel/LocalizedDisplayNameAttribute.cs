@@ -1,6 +1,5 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
-using Zallevia.MV.Q.PC.Resources.Localization.Helpers;
 using CommonServiceLocator;
 using Prism.Events;
 using System;
