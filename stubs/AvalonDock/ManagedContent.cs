@@ -1,0 +1,16 @@
+// Stand-in for AvalonDock 1.x's ManagedContent and DockableContent, written from the project's calls: the contents
+// that the docking manager lays out, saves and floats.
+using System.Windows.Controls;
+
+namespace AvalonDock
+{
+    public class ManagedContent : ContentControl, IPersistent
+    {
+        /// <summary>The name a layout stores this content under: its Name, or else its type's full name.</summary>
+        internal string PersistName => string.IsNullOrEmpty(Name) ? GetType().FullName : Name;
+    }
+
+    public class DockableContent : ManagedContent
+    {
+    }
+}
