@@ -2,7 +2,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.AttachedProperties
 {
     using System.Windows;
 
-    public class IsInEditModeAttachedProperty
+    public static class IsInEditModeAttachedProperty
     {
         /// <summary>
         /// The flag defaults to false and has no change callback. Elements must read it or bind to
@@ -14,7 +14,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.AttachedProperties
             typeof (IsInEditModeAttachedProperty),
             new PropertyMetadata(false));
 
-        public static void SetEditModeState(UIElement element, bool value)
+        public static void SetEditModeState(this UIElement element, bool value)
         {
             element.SetValue(IsInEditModeProperty, value);
         }

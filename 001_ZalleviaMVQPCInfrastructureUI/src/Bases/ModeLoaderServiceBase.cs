@@ -6,7 +6,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
 using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Logging;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using CommonServiceLocator;

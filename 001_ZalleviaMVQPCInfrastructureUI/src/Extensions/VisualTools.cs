@@ -23,7 +23,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <param name="source">The element to start search from</param>
     /// <param name="acceptSourceAsAncestor"><see langword="true"/> allow source to be considered the first ancestor to match with parameter, <see langword="false"/> will always ignore source and never match it</param>
     /// <returns>Found ancestor or <see langword="null"/> if nothing was found in the visual tree</returns>
-    public static TAncestor FindVisualAncestor<TAncestor>(object source, bool acceptSourceAsAncestor)
+    public static TAncestor FindVisualAncestor<TAncestor>(this object source, bool acceptSourceAsAncestor)
       where TAncestor : DependencyObject
     {
       // Non-DependencyObject input, including null, gives null instead of throwing.
@@ -244,7 +244,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="action">Required! The Action to be invoked when the condition is met</param>
     [UsedImplicitly]
-    public static void InvokeActionWhenLoaded(FrameworkElement sourceElement, Action action)
+    public static void InvokeActionWhenLoaded(this FrameworkElement sourceElement, Action action)
     {
       // do not even bother if we have nothing to work with...
       if ((sourceElement == null) || (action == null))
@@ -284,7 +284,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// </summary>
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="action">Required! The Action to be invoked when the condition is met, The source is forwarded as an argument to the action</param>
-    public static void InvokeActionWhenLoaded<TFrameworkElement>(TFrameworkElement sourceElement, Action<TFrameworkElement> action)
+    public static void InvokeActionWhenLoaded<TFrameworkElement>(this TFrameworkElement sourceElement, Action<TFrameworkElement> action)
       where TFrameworkElement : FrameworkElement
     {
       // The element itself is passed as the argument, so the action sees the loaded element.
@@ -297,7 +297,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="action">Required! The Action to be invoked when the condition is met</param>
     [UsedImplicitly]
-    public static void InvokeActionWhenLoaded<TArgument>(FrameworkElement sourceElement, Action<TArgument> action, TArgument argument)
+    public static void InvokeActionWhenLoaded<TArgument>(this FrameworkElement sourceElement, Action<TArgument> action, TArgument argument)
     {
       // do not even bother if we have nothing to work with...
       if ((sourceElement == null) || (action == null))
@@ -335,7 +335,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="validator">Optional! A method to be invoked to check a condition, only invokes the <see cref="Action"/> if the condition is true. If not provided invokes the <see cref="Action"/> since Loaded is true</param>
     /// <param name="action">Required! The Action to be invoked when the conditions are met</param>
-    public static void InvokeActionWhenLoaded<TFrameworkElement>(TFrameworkElement sourceElement, Predicate<TFrameworkElement> validator, Action<TFrameworkElement> action)
+    public static void InvokeActionWhenLoaded<TFrameworkElement>(this TFrameworkElement sourceElement, Predicate<TFrameworkElement> validator, Action<TFrameworkElement> action)
       where TFrameworkElement : FrameworkElement
     {
       // When the action runs, the element itself is passed to it as the argument.
@@ -350,7 +350,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <param name="validator">Optional! A method to be invoked to check a condition, only invokes the <see cref="Action"/> if the condition is true. If not provided invokes the <see cref="Action"/> since Loaded is true</param>
     /// <param name="action">Required! The Action to be invoked when the conditions are met</param>
     [UsedImplicitly]
-    public static void InvokeActionWhenLoaded<TArgument, TFrameworkElement>(TFrameworkElement sourceElement, Predicate<TFrameworkElement> validator, Action<TArgument> action, TArgument argument)
+    public static void InvokeActionWhenLoaded<TArgument, TFrameworkElement>(this TFrameworkElement sourceElement, Predicate<TFrameworkElement> validator, Action<TArgument> action, TArgument argument)
       where TFrameworkElement : FrameworkElement
     {
       // do not even bother if we have nothing to work with...
@@ -399,7 +399,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// <typeparam name="TFrameworkElement">Required! The element to check for the Loaded state</typeparam>
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="action">Required! The Action to be invoked when the condition is met, The source is forwarded as an argument to the Action</param>
-    public static void InvokeActionWhenLoaded<TFrameworkElement, TArgument2>(TFrameworkElement sourceElement, Action<TFrameworkElement, TArgument2> action, TArgument2 argument2)
+    public static void InvokeActionWhenLoaded<TFrameworkElement, TArgument2>(this TFrameworkElement sourceElement, Action<TFrameworkElement, TArgument2> action, TArgument2 argument2)
       where TFrameworkElement : FrameworkElement
     {
       // The element itself is passed as the first argument and argument2 as the second.
@@ -411,7 +411,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     /// </summary>
     /// <param name="sourceElement">Required! The element to check for the Loaded state</param>
     /// <param name="action">Required! The Action to be invoked when the condition is met</param>
-    public static void InvokeActionWhenLoaded<TArgument1, TArgument2>(FrameworkElement sourceElement, Action<TArgument1, TArgument2> action, TArgument1 argument1, TArgument2 argument2)
+    public static void InvokeActionWhenLoaded<TArgument1, TArgument2>(this FrameworkElement sourceElement, Action<TArgument1, TArgument2> action, TArgument1 argument1, TArgument2 argument2)
     {
       // do not even bother if we have nothing to work with...
       if ((sourceElement == null) || (action == null))

@@ -2,7 +2,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.AttachedProperties.ShouldLocalize
 {
     using System.Windows;
 
-    public class ShouldLocalizeAttachedProperty
+    public static class ShouldLocalizeAttachedProperty
     {
         /// <summary>
         /// The default is true, so every element is localized unless it opts out by setting false.
@@ -16,7 +16,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.AttachedProperties.ShouldLocalize
             element.SetValue(ShouldLocalizeProperty, value);
         }
 
-        public static bool GetShouldLocalize(UIElement element)
+        public static bool GetShouldLocalize(this UIElement element)
         {
             return (bool) element.GetValue(ShouldLocalizeProperty);
         }

@@ -4,8 +4,6 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters.ArithmeticConverters
     using System.Globalization;
     using System.Windows.Data;
 
-    using Zallevia.MV.Q.PC.Infrastructure.UI.Config;
-    using Zallevia.MV.Q.PC.Resources.Extensions;
 
     public class IncrementConverter : IValueConverter
     {

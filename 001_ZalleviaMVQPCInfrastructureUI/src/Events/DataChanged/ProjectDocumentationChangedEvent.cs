@@ -1,5 +1,3 @@
-using NativeInterface.Extensions.Contracts.DTO;
-using NativeInterface.Extensions.Contracts.Interfaces.Logic;
 using Prism.Events;
 
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged

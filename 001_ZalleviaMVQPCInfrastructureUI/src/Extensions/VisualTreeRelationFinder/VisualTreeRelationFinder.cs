@@ -8,7 +8,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder
   /// </summary>
   public static class VisualTreeRelationFinder
   {
-    public static T FindChild<T> (DependencyObject dependencyObject)
+    public static T FindChild<T> (this DependencyObject dependencyObject)
       where T : DependencyObject
     {
       if (dependencyObject == null)
@@ -39,7 +39,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder
       return null;
     }
 
-    public static T FindParent<T> (DependencyObject dependencyObject)
+    public static T FindParent<T> (this DependencyObject dependencyObject)
       where T : DependencyObject
     {
       if (dependencyObject == null)

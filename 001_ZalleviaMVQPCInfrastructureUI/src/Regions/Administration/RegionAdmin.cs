@@ -39,6 +39,13 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
         private const string _layoutDataPartName = "layout.bin";
         #endregion
 
+        /// <summary>
+        /// The region names of RegionNames, read as RegionAdmin.RegionName.X.
+        /// </summary>
+        public abstract class RegionName : RegionNames
+        {
+        }
+
         //===============================================================
         #region REGION: Private Fields
 

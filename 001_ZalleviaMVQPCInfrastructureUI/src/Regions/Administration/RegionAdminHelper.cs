@@ -29,11 +29,11 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
     }
 
     /// <summary>
-    /// MEF Export on a static class exports nothing usable as an instance; the names are meant to
-    /// be read as constants.
+    /// MEF Export on an abstract class exports nothing usable as an instance; the names are meant
+    /// to be read as constants, here or through RegionAdmin.RegionName.
     /// </summary>
     [Export]
-    public static class RegionNames
+    public abstract class RegionNames
     {
         #region 1. Region Names
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval.Entries;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using CommonServiceLocator;
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval
