@@ -12,7 +12,19 @@ namespace NativeInterface.Extensions.Models
             ActiveJobFromDevice,
             CreateNewJob,
             RequiresSelectionByUser,
-            SelectJobFromDevice
+            SelectJobFromDevice,
+            CancelConfigMode,
+            ConfigMode,
+            CopyFromActiveDevice,
+            CopyFromConfigJob,
+            CopyFromDevice,
+            CopyFromDeviceJob,
+            CopyJobsToSd,
+            GetSpecificConfigurationViaWizard,
+            KeepLastJobActive,
+            LoadJobsFromDevice,
+            NewCheckProgramWithHiddenCamera,
+            OpenJob
         }
 
         /// <summary>

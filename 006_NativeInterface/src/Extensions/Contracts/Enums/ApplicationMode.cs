@@ -34,7 +34,27 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    Setup mode
         /// </summary>
-        Setup = 3
+        Setup = 3,
+
+        /// <summary>
+        ///    No mode loaded: the mode reported while no loader is active
+        /// </summary>
+        Settings = None,
+
+        /// <summary>
+        ///    Mode of the diagnosis loader
+        /// </summary>
+        DeviceDiagnosis = Diagnosis,
+
+        /// <summary>
+        ///    Expert steps of the check program mode
+        /// </summary>
+        Expert = CheckProgram,
+
+        /// <summary>
+        ///    Editor of the normal parameter bounds
+        /// </summary>
+        NormalParameterBoundsEditor = 4
 
         #endregion
     }

@@ -103,6 +103,18 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         /// feature quality is bad
         /// </summary>
-        Bad = 19
+        Bad = 19,
+        GoodResult = Good,
+        GoodOversize = GoodBig,
+        GoodUndersize = GoodSmall,
+        CriticalOversize = CriticalBig,
+        CriticalUndersize = CriticalSmall,
+        BadOversize = BadBig,
+        BadUndersize = BadSmall,
+        Ignored = Disable,
+        Default = NoInfo,
+        GoodResultInvalid = GoodInvalid,
+        InvalidValue = Invalid,
+        BadValue = Bad
     }
 }

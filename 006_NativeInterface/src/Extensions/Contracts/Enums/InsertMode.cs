@@ -42,6 +42,40 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    replace the given item with the new one
         /// </summary>
-        Replace = 3
+        Replace = 3,
+        /// <summary>
+        ///    further names of the modes above
+        /// </summary>
+        AddBefore = InsertBefore,
+        Before = InsertBefore,
+        BeforeCurrent = InsertBefore,
+        Insert = InsertBefore,
+        AddAfter = InsertAfter,
+        AfterCurrent = InsertAfter,
+        Append = Add,
+        ToEnd = Add,
+        InsertSourceIntoCategory = Add,
+        ReplaceOrInsert = Replace,
+        ReplaceTarget = Replace,
+        InsertSourceAsNewEntry = Replace,
+        InsertSourceOverTargetEntry = Replace,
+        /// <summary>
+        ///    move the item within its own list
+        /// </summary>
+        Move = 7,
+        Rearrange = Move,
+        Sort = Move,
+        /// <summary>
+        ///    move the item into another list
+        /// </summary>
+        Transfer = 8,
+        /// <summary>
+        ///    insert the tool into the x-run branch of the given tool
+        /// </summary>
+        ToToolXRun = 9,
+        /// <summary>
+        ///    insert the tool into the inverted x-run branch of the given tool
+        /// </summary>
+        ToToolIXRun = 10
     }
 }

@@ -78,6 +78,36 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    Star Line Tool.
         /// </summary>
-        StarLines = 9
+        StarLines = 9,
+        Rect = Rectangle,
+        Ellipse = Circle,
+        Nothing = None,
+        Undefined = None,
+        Unknown = None,
+        Unspecified = None,
+        Global = 12, // the tool has a global size
+        MmSizeGlobal = Global,
+        Square = 13,
+        TrapezoidMirror = 14,
+        TrapezoidRightTriangle = 15,
+        Erasor = 16,
+        Stick = 17,
+        CircleCenterBottom = 18,
+        CircleCenterBottomForked = 19,
+        CircleCenterLeft = 20,
+        CircleCenterRight = 21,
+        CircleCenterTop = 22,
+        CircleCenterTopForked = 23,
+        EllipseGroup = 24,
+        RingGroup = 25,
+        Circular = 26,
+        CircularFullSector = 27,
+        CircularHalfAnnulus = 28,
+        CircularHalfSector = 29,
+        CircularQuadrantSector = 30,
+        Circular_Inner = 31,
+        Circular_Outer = 32,
+        Blobs_CircularOuter = 33,
+        Edge_CircularOuter = 34
     }
 }

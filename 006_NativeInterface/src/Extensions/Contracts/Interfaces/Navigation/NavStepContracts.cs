@@ -21,7 +21,22 @@ namespace NativeInterface.Extensions.Contracts.Interfaces.Navigation
             Finish,
             CompareResults,
             MonitorDevice,
-            ManageJobs
+            ManageJobs,
+            ProcessWizardStep = SetupDevice,
+            ProcessViewStep = SetupImage,
+            ViewerStep = RecordParts,
+            Expert = LocateParts,
+            ExpertInspection = InspectParts,
+            OtherStep = OutputData,
+            Type_6_ChecProg = TestRun,
+            CheckProgramExpert = Finish,
+            CheckProgramExpertCompare = CompareResults,
+            PartSetMonitoring = MonitorDevice,
+            PartSetLiveMonitoring = TestRun,
+            CameraSelection = 11,
+            SetupTriggerProcessChannelsStep = 12,
+            SetupTriggerChannelPropertiesStep = 13,
+            FESTOENVelopeEditor3dScreen = 14
         }
 
         /// <summary>

@@ -61,7 +61,43 @@ namespace NativeInterface.Extensions.Contracts.Interfaces.Services
     KeyArrowUpUp,
     KeySpaceDown,
     KeySpaceUp,
-    MouseButtonDown
+    MouseButtonDown,
+    /// <summary>
+    /// Further names of the key and mouse events above.
+    /// </summary>
+    KeyAlt = KeyAltDown,
+    KeyAlt_Up = KeyAltUp,
+    KeyCtrl = KeyCtrlDown,
+    CtrlKeyDown = KeyCtrlDown,
+    KeyDownCtrl = KeyCtrlDown,
+    KeyCtrl_Up = KeyCtrlUp,
+    CtrlKeyUp = KeyCtrlUp,
+    KeyUpCtrl = KeyCtrlUp,
+    KeyShift = KeyShiftDown,
+    ShiftKeyDown = KeyShiftDown,
+    KeyDownShift = KeyShiftDown,
+    KeyShift_Up = KeyShiftUp,
+    ShiftKeyUp = KeyShiftUp,
+    KeyUpShift = KeyShiftUp,
+    KeyArrowDown = KeyArrowDownDown,
+    KeyArrowDown_Up = KeyArrowDownUp,
+    KeyArrowLeft = KeyArrowLeftDown,
+    KeyArrowLeft_Up = KeyArrowLeftUp,
+    KeyArrowRight = KeyArrowRightDown,
+    KeyArrowRight_Up = KeyArrowRightUp,
+    KeyArrowUp = KeyArrowUpDown,
+    KeyArrowUp_Up = KeyArrowUpUp,
+    KeySpace = KeySpaceDown,
+    SpaceKeyDown = KeySpaceDown,
+    KeySpace_Up = KeySpaceUp,
+    SpaceKeyUp = KeySpaceUp,
+    /// <summary>
+    /// The modifier key changes that refresh the cursor of a tracker.
+    /// </summary>
+    KeyDown = KeyCtrlDown,
+    KeyUp = KeyCtrlUp,
+    MouseGlobal_ButtonClick = MouseButtonDown,
+    MouseMove_Up = MouseButtonDown
   }
 
   /// <summary>

@@ -1,4 +1,4 @@
-namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
+namespace NativeInterface.Extensions.Services
 {
     using Annotations;
     using CommonServiceLocator;
