@@ -182,6 +182,46 @@ class NativeInterfaceMvKernelFoundationShapesPINVOKE {
 
   protected static SWIGU16StringHelper swigu16StringHelper = new SWIGU16StringHelper();
 
+  public class SWIGPendingException {
+    [global::System.ThreadStatic]
+    private static global::System.Exception pendingException = null;
+    private static int numExceptionsPending = 0;
+
+    public static bool Pending {
+      get {
+        bool pending = false;
+        if (numExceptionsPending > 0)
+          if (pendingException != null)
+            pending = true;
+        return pending;
+      }
+    }
+
+    public static void Set(global::System.Exception e) {
+      if (pendingException != null)
+        throw new global::System.ApplicationException("FATAL: An earlier pending exception from unmanaged code was missed and thus not thrown (" + pendingException.ToString() + ")", e);
+      pendingException = e;
+      lock(typeof(NativeInterfaceMvKernelFoundationShapesPINVOKE)) {
+        numExceptionsPending++;
+      }
+    }
+
+    public static global::System.Exception Retrieve() {
+      global::System.Exception e = null;
+      if (numExceptionsPending > 0) {
+        if (pendingException != null) {
+          e = pendingException;
+          pendingException = null;
+          lock(typeof(NativeInterfaceMvKernelFoundationShapesPINVOKE)) {
+            numExceptionsPending--;
+          }
+        }
+      }
+      return e;
+    }
+  }
+
+
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("shapes.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfShapes_OShapePtrListBase_npos_get___")]
   public static extern int OShapePtrListBase_npos_get();
