@@ -10,11 +10,6 @@ namespace Prism.Mef.Modularity
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public class ModuleExportAttribute : ExportAttribute
     {
-        public ModuleExportAttribute(Type moduleType)
-            : this(moduleType?.Name, moduleType)
-        {
-        }
-
         public ModuleExportAttribute(string moduleName, Type moduleType)
             : base(typeof(IModule))
         {
