@@ -102,7 +102,7 @@ namespace AvalonDock
             window.Show();
         }
 
-        internal void OnFloatingWindowClosed(FloatingWindow window)
+        internal void OnFloatingWindowClosing(FloatingWindow window)
         {
             _floatingWindows.Remove(window);
             if (!(window.Content is ManagedContent content))

@@ -1,6 +1,6 @@
 // Stand-in for AvalonDock 1.x's FloatingWindow, written from the project's calls: a window that hosts one content
 // outside the docked layout; its title follows ContentTitle, and closing it hands its layout to the docking manager.
-using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Data;
 
@@ -27,10 +27,13 @@ namespace AvalonDock
             set => SetValue(ContentTitleProperty, value);
         }
 
-        protected override void OnClosed(EventArgs e)
+        protected override void OnClosing(CancelEventArgs e)
         {
-            base.OnClosed(e);
-            _manager.OnFloatingWindowClosed(this);
+            base.OnClosing(e);
+            if (!e.Cancel)
+            {
+                _manager.OnFloatingWindowClosing(this);
+            }
         }
     }
 }

@@ -6,8 +6,8 @@ namespace AvalonDock
 {
     public class ManagedContent : ContentControl, IPersistent
     {
-        /// <summary>The name a layout stores this content under: its Name, or else its type's full name.</summary>
-        internal string PersistName => string.IsNullOrEmpty(Name) ? GetType().FullName : Name;
+        /// <summary>The name a layout stores this content under: its type's full name.</summary>
+        internal string PersistName => GetType().FullName;
     }
 
     public class DockableContent : ManagedContent

@@ -68,9 +68,11 @@ namespace Fluent
         {
             if (!_widthCache.TryGetValue(state, out double width))
             {
-                State = state;
+                var current = State;
+                SetCurrentValue(StateProperty, state);
                 Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
                 _widthCache[state] = width = DesiredSize.Width;
+                SetCurrentValue(StateProperty, current);
             }
             return width;
         }

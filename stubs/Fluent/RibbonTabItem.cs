@@ -96,13 +96,18 @@ namespace Fluent
 
             protected override Size MeasureOverride(Size constraint)
             {
+                // Only the groups that ReduceOrder names are reduced; the others keep the state they are given.
+                var steps = (_tab.ReduceOrder ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(step => step.Trim()).ToList();
                 var groups = InternalChildren.OfType<RibbonGroupBox>().ToList();
-                var states = groups.ToDictionary(group => group, group => RibbonGroupBoxState.Large);
-                double width = groups.Sum(group => group.WidthIn(RibbonGroupBoxState.Large));
-                var steps = (_tab.ReduceOrder ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                for (int i = 0; i < steps.Length && width > constraint.Width; i++)
+                var states = groups.Where(group => steps.Contains(group.Name)).ToDictionary(group => group, group => RibbonGroupBoxState.Large);
+                double width = groups.Sum(group => group.WidthIn(states.TryGetValue(group, out var state) ? state : group.State));
+                foreach (var step in steps)
                 {
-                    var group = groups.FirstOrDefault(g => g.Name == steps[i].Trim());
+                    if (width <= constraint.Width)
+                    {
+                        break;
+                    }
+                    var group = states.Keys.FirstOrDefault(g => g.Name == step);
                     if (group == null || states[group] == RibbonGroupBoxState.Collapsed)
                     {
                         continue;
@@ -111,9 +116,9 @@ namespace Fluent
                     states[group]++;
                     width += group.WidthIn(states[group]);
                 }
-                foreach (var group in groups)
+                foreach (var pair in states)
                 {
-                    group.State = states[group];
+                    pair.Key.SetCurrentValue(RibbonGroupBox.StateProperty, pair.Value);
                 }
                 return base.MeasureOverride(constraint);
             }
