@@ -4,6 +4,7 @@ using System.Threading;
 using System.Windows.Input;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 using NativeInterface.Extensions.Services.Dispatcher;
 
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Commands

@@ -14,6 +14,7 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Persistence;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Streams;
 

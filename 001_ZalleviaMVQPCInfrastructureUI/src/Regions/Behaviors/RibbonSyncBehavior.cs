@@ -12,6 +12,8 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Ribbon;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using Fluent;
 using Prism.Events;
