@@ -4,9 +4,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Services.Infrastructure;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Logging;
 namespace NativeInterface.Extensions.ComponentModel

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Infrastructure.Math;
-using NativeInterface.Extensions.Services.Infrastructure;
 using Zallevia.MV.Q.PC.Resources.Localization;
 
 namespace NativeInterface.Extensions.ComponentModel

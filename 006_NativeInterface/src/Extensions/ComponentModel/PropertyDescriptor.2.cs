@@ -15,7 +15,8 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using CommonServiceLocator;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using Action = System.Action;
 
 namespace NativeInterface.Extensions.ComponentModel
 {

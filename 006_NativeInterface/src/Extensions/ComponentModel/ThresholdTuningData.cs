@@ -1,6 +1,5 @@
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
-using NativeInterface.Extensions.Services.Infrastructure;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using System;

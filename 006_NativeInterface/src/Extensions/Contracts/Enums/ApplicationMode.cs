@@ -2,8 +2,6 @@
 
 using System.Diagnostics.CodeAnalysis;
 using NativeInterface.Annotations;
-using NativeInterface.Extensions.Annotations;
-using NativeInterface.Extensions.Resources.Localization;
 
 #endregion
 

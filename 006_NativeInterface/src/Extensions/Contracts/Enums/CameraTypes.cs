@@ -2,8 +2,6 @@
 
 using System.Linq;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Globalization;
-using NativeInterface.Extensions.Resources.Localization;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using NativeInterface.Extensions.Annotations;
 
 namespace NativeInterface.Extensions.Contracts.Enums
 {

@@ -1,5 +1,3 @@
-using NativeInterface.Extensions.Annotations;
-using NativeInterface.Extensions.Resources.Localization;
 
 namespace NativeInterface.Extensions.Contracts.Enums
 {

@@ -1,7 +1,5 @@
 using System;
 using NativeInterface.Annotations;
-using NativeInterface.Extensions.Annotations;
-using NativeInterface.Extensions.Resources.Localization;
 
 namespace NativeInterface.Extensions.Contracts.Enums
 {

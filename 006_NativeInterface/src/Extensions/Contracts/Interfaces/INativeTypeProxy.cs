@@ -1,4 +1,3 @@
-using NativeInterface.Extensions.Resources.Localization;
 
 namespace NativeInterface.Extensions.Contracts.Interfaces
 {

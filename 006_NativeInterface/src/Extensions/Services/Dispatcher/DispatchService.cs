@@ -6,9 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Threading;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Debug;
 using NativeInterface.Extensions.Delegates;
-using NativeInterface.Extensions.Events;
 using Prism.Events;
 
 namespace NativeInterface.Extensions.Services.Dispatcher
