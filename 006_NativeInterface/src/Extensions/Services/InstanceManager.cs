@@ -20,7 +20,7 @@ namespace NativeInterface.Extensions.Services
             Task.Factory.StartNew(RemoveOrphansAsync, TaskCreationOptions.LongRunning);
         }
 
-        internal static TType Manage<TType>(IntPtr instancePointer, bool isLifecycleManaged, Func<IntPtr, bool, TType> factory, Action<IntPtr> deallocator, Func<IntPtr, Int64> pointerResolver) where TType : class, INativeTypeProxy<TType>
+        internal static TType Manage<TType>(this IntPtr instancePointer, bool isLifecycleManaged, Func<IntPtr, bool, TType> factory, Action<IntPtr> deallocator, Func<IntPtr, Int64> pointerResolver) where TType : class, INativeTypeProxy<TType>
         {
             // Use pre computed address of the pointer to avoid further interop calls due to each address lookup being expensive
             Int64 pointerAddress = pointerResolver(instancePointer);
