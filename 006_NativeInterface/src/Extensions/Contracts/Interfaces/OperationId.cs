@@ -128,6 +128,7 @@ namespace NativeInterface.Extensions.Contracts.Interfaces
         Tools_Set = -2147483573,
         Tools_Unset = -2147483572,
         Undo = -2147483571,
-        UndoAll = -2147483570
+        UndoAll = -2147483570,
+        Permission_UiCalibrationsResult = -2147483569
     }
 }
