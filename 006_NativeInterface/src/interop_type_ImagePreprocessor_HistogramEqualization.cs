@@ -2,11 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using IntPtr = System.IntPtr;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using Inv = NativeInterface.Extensions.Inv;
 
 namespace NativeInterface {
   namespace MvKernel {
@@ -18,7 +16,7 @@ namespace NativeInterface {
 /// Managed proxy for a native histogram equalization preprocessor; this class holds its own handle
 /// and ownership flag, separate from the base class's copies.
 /// </summary>
-public class OType_ImagePreprocessor_HistogramEqualization : OType_ImagePreprocessor, INativeTypeProxy<OType_ImagePreprocessor_HistogramEqualization> {
+public partial class OType_ImagePreprocessor_HistogramEqualization : OType_ImagePreprocessor, INativeTypeProxy<OType_ImagePreprocessor_HistogramEqualization> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Contracts.Constants;
+using static NativeInterface.Extensions.Contracts.Constants;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Contracts.Interfaces;

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// Managed proxy for a native Visor2 R5B camera object; it keeps its own handle and ownership flag,
 /// separate from the base class, which is always built as non-owning.
 /// </summary>
-public class OType_Device_Camera_Visor2_R5B : OType_Device_Camera_Visor2, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_Visor2_R5B> {
+public partial class OType_Device_Camera_Visor2_R5B : OType_Device_Camera_Visor2, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_Visor2_R5B> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

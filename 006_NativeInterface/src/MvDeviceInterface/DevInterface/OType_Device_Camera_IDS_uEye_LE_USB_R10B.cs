@@ -6,21 +6,15 @@ using System.Runtime.InteropServices;
 using NativeInterface;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Services.Sensors.Modeling.Configuration;
-using NativeInterface.Extensions.Services.Sensors.Modeling;
-using NativeInterface.Extensions.Services.Sensors.Modeling.Configuration.Client;
-using NativeInterface.MvServices;
 using NativeInterface.Extensions.Contracts;
-using NativeInterface.Extensions.Contracts.ReturnProvider;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.MvKernel.Kernel.Objects;
 using NativeInterface.MvKernel.Foundation;
 
 
 
-public class OType_Device_Camera_IDS_uEye_LE_USB_R10B : OType_Device_Camera_IDS, IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_LE_USB_R10B> {
+public partial class OType_Device_Camera_IDS_uEye_LE_USB_R10B : OType_Device_Camera_IDS, IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_LE_USB_R10B> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

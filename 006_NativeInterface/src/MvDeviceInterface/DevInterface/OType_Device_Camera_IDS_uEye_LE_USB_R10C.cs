@@ -6,26 +6,18 @@ using global::System.Diagnostics;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Lifecycle;
-using NativeInterface.Extensions.Contracts.Interfaces.Managed;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
-using NativeInterface.MvKernel.Foundation.Core;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Communication;
-using NativeInterface.MvKernel.Kernel.FileSystem;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.MvKernel.Kernel.Streams;
-using NativeInterface.MvKernel.Online.ConnectionUtilities;
-using NativeInterface.MvKernel.Online.DomainAccess;
-using NativeInterface.MvKernel.Online.ValueChannel;
 
 /// <summary>
 /// Managed proxy over one native camera object. This class keeps its own handle and ownership flag.
 /// The base class is given the same pointer but never owns it, so the native object is deleted at
 /// most once, by this class.
 /// </summary>
-public class OType_Device_Camera_IDS_uEye_LE_USB_R10C : OType_Device_Camera_IDS, global::System.IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_LE_USB_R10C> {
+public partial class OType_Device_Camera_IDS_uEye_LE_USB_R10C : OType_Device_Camera_IDS, global::System.IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_LE_USB_R10C> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

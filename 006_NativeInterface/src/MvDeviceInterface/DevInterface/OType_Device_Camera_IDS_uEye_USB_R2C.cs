@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using NativeInterface.Extensions.Contracts.Attributes;
-using NativeInterface.Extensions.Contracts.Constants;
-using NativeInterface.Extensions.Contracts.Helpers;
+using static NativeInterface.Extensions.Contracts.Constants;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.MethodCalls;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
@@ -19,7 +16,7 @@ namespace NativeInterface.MvDeviceInterface.DevInterface {
 /// Managed proxy for one native uEye USB R2C camera object. Serialisation, copying and equality all
 /// run in native code through the P/Invoke layer.
 /// </summary>
-public class OType_Device_Camera_IDS_uEye_USB_R2C : OType_Device_Camera_IDS, IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R2C> {
+public partial class OType_Device_Camera_IDS_uEye_USB_R2C : OType_Device_Camera_IDS, IDisposable, INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R2C> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -12,7 +12,7 @@ namespace NativeInterface.MvDeviceInterface.DevInterface
     /// flag and passes false to the base, so the native object is deleted here, through the R5B
     /// delete entry point, and never by the base.
     /// </summary>
-    public class OType_Device_Camera_IDS_uEye_USB_R5B : OType_Device_Camera_IDS, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R5B>
+    public partial class OType_Device_Camera_IDS_uEye_USB_R5B : OType_Device_Camera_IDS, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R5B>
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;

@@ -12,7 +12,7 @@ namespace NativeInterface.MvDeviceInterface.DevInterface
     /// holds the ownership flag, and the base is built with ownership false so it never deletes the
     /// object.
     /// </summary>
-    public class OType_Device_Camera_IDS_uEye_USB_R5C : OType_Device_Camera_IDS, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R5C>
+    public partial class OType_Device_Camera_IDS_uEye_USB_R5C : OType_Device_Camera_IDS, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R5C>
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;

@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /**
  * Projection of native MType.
  */
-public class OType_Device_Camera_IDS_uEye_USB_R9B : OType_Device_Camera_IDS, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R9B> {
+public partial class OType_Device_Camera_IDS_uEye_USB_R9B : OType_Device_Camera_IDS, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_IDS_uEye_USB_R9B> {
   /// <summary>
   /// Each instance keeps its own handle to the native object. The base class is built with
   /// ownership false, so only this class deletes the object.

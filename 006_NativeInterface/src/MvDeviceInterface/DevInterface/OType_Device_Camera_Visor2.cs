@@ -9,7 +9,7 @@ using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace NativeInterface.MvDeviceInterface.DevInterface {
-public class OType_Device_Camera_Visor2 : OType_Device_Camera, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2>
+public partial class OType_Device_Camera_Visor2 : OType_Device_Camera, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2>
  {
 
   private HandleRef swigCPtr;

@@ -15,7 +15,7 @@ namespace NativeInterface.MvDeviceInterface.DevInterface {
 /// <para>Class handling platform camera devices specifically designed for the visual inspection system "Visor 2 dummy 1" device.</para>
 /// <para>(C++ type: NativeInterfaceLib::MvDeviceInterface::DevInterface::OType_Device_Camera_Visor2_Dummy1)</para>
 /// </summary>
-public class OType_Device_Camera_Visor2_Dummy1 : OType_Device_Camera_Visor2, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2_Dummy1> {
+public partial class OType_Device_Camera_Visor2_Dummy1 : OType_Device_Camera_Visor2, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2_Dummy1> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -10,7 +10,7 @@ using NativeInterface.Extensions.Services;
 /// Managed proxy for a native R2B camera object. It keeps its own handle beside the base class
 /// handle, so it can free the native object under its most derived type.
 /// </summary>
-public class OType_Device_Camera_Visor2_R2B : OType_Device_Camera_Visor2, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2_R2B> {
+public partial class OType_Device_Camera_Visor2_R2B : OType_Device_Camera_Visor2, IDisposable, INativeTypeProxy<OType_Device_Camera_Visor2_R2B> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -1,8 +1,6 @@
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.MvKernel.Foundation.Mathematics;
-using NativeInterface.Untyped;
 using System.Runtime.InteropServices;
 
 namespace NativeInterface.MvKernel.Foundation.Base {

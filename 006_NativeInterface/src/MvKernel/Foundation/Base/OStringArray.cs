@@ -17,7 +17,7 @@ namespace NativeInterface.MvKernel.Foundation.Base {
   /// Managed proxy over a native string array that exposes it as IList&lt;string&gt; and IList with
   /// change notification; it frees the native object on disposal only when it owns it.
   /// </summary>
-  public class OStringArray : WritableCollection_StdU16String, System.IDisposable, INativeTypeProxy<OStringArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<string>, IList<string>, ICollection<string>, IEnumerable<string>, INotifyCollectionChanged {
+  public partial class OStringArray : WritableCollection_StdU16String, System.IDisposable, INativeTypeProxy<OStringArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<string>, IList<string>, ICollection<string>, IEnumerable<string>, INotifyCollectionChanged {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
     private bool swigCMemOwnDerived;
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
-using NativeInterface.Extensions.Dispatcher;
-using NativeInterface.Extensions.Eventing.Base;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Streams;
 

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Foundation.Base {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_CheckProgramInfoItemArray : OType_CheckProgramInfoItemArrayBase, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_CheckProgramInfoItemArray>, global::System.Collections.IList, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_CheckProgramInfoItem> {
+public partial class OType_CheckProgramInfoItemArray : OType_CheckProgramInfoItemArrayBase, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_CheckProgramInfoItemArray>, global::System.Collections.IList, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_CheckProgramInfoItem> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -1,16 +1,10 @@
 namespace NativeInterface.MvKernel.Foundation.Base {
 using System;
 using System.Runtime.InteropServices;
-using NativeInterface.Interop;
-using NativeInterface.Extensions.Attributes;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Contracts.Attributes;
-using NativeInterface.Extensions.Contracts.Comparison;
-using NativeInterface.Extensions.Contracts.Instances;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Exceptions.Runtime.InvalidOperation;
 
 using Main = NativeInterface.MvKernel.Foundation.Base.NativeInterfaceMvKernelFoundationBasePINVOKE;
 

@@ -7,22 +7,17 @@ using System.Collections.Specialized;
 using System.Runtime.InteropServices;
 
 using NativeInterface;
-using NativeInterface.Common;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Serialization;
 using NativeInterface.MvKernel;
 using NativeInterface.MvKernel.Foundation;
-using NativeInterface.MvKernel.Foundation.Attributes;
-using NativeInterface.MvKernel.Foundation.Attributes.Metadata;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.Services.Logger;
 
-public class OType_DeviceDiagnosticArray : OType_DeviceDiagnosticArrayBase, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDiagnosticArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_DeviceDiagnostic>, System.Collections.Generic.IList<OType_DeviceDiagnostic>, System.Collections.Generic.ICollection<OType_DeviceDiagnostic>, System.Collections.Generic.IEnumerable<OType_DeviceDiagnostic>, INotifyCollectionChanged {
+public partial class OType_DeviceDiagnosticArray : OType_DeviceDiagnosticArrayBase, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDiagnosticArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_DeviceDiagnostic>, System.Collections.Generic.IList<OType_DeviceDiagnostic>, System.Collections.Generic.ICollection<OType_DeviceDiagnostic>, System.Collections.Generic.IEnumerable<OType_DeviceDiagnostic>, INotifyCollectionChanged {
   #region ConstructionAndDestruction
 
   private HandleRef swigCPtr;

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Runtime.InteropServices;
 
-public class OType_DeviceInfoArray : OType_DeviceInfoArrayBase, IDisposable, INativeTypeProxy<OType_DeviceInfoArray>, IList, INotifyList<OType_DeviceInfo> {
+public partial class OType_DeviceInfoArray : OType_DeviceInfoArrayBase, IDisposable, INativeTypeProxy<OType_DeviceInfoArray>, IList, INotifyList<OType_DeviceInfo> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -16,7 +16,7 @@ using System.Threading;
 
 
 namespace NativeInterface.MvKernel.Foundation.Base {
-public class OType_Device_Camera_InfoItem : ViewModelBaseCustomDisposable, IDisposable, INativeTypeProxy<OType_Device_Camera_InfoItem> {
+public partial class OType_Device_Camera_InfoItem : ViewModelBaseCustomDisposable, IDisposable, INativeTypeProxy<OType_Device_Camera_InfoItem> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnBase;
 

@@ -1,14 +1,10 @@
 namespace NativeInterface.MvKernel.Foundation.Base {
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Access;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Resolution;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.TCP;
 using NativeInterface.MvKernel;
-using NativeInterface.MvKernel.Logistics;
 using NativeInterface.MvKernel.Foundation.Base;
 
 using System;
@@ -17,7 +13,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Runtime.InteropServices;
 
-public class OType_Device_Camera_InfoItemArray : OType_Device_Camera_InfoItemArrayBase, IDisposable, INativeTypeProxy<OType_Device_Camera_InfoItemArray>, IList, INotifyList<OType_Device_Camera_InfoItem> {
+public partial class OType_Device_Camera_InfoItemArray : OType_Device_Camera_InfoItemArrayBase, IDisposable, INativeTypeProxy<OType_Device_Camera_InfoItemArray>, IList, INotifyList<OType_Device_Camera_InfoItem> {
   internal new static readonly Action<System.IntPtr> Deallocator = Deallocate;
   internal new static readonly Func<System.IntPtr, bool, OType_Device_Camera_InfoItemArray> Factory = (instancePointer, isLifecycleManaged) => new OType_Device_Camera_InfoItemArray(instancePointer, isLifecycleManaged);
   internal new static readonly Func<System.IntPtr, long> PointerResolver = PointerResolve;

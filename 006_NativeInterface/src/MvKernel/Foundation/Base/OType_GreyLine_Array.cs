@@ -7,7 +7,6 @@ using global::System.Collections;
 using global::System.Collections.Generic;
 using global::System.Collections.Specialized;
 using global::NativeInterface.MvKernel.Foundation.Collections;
-using global::NativeInterface.Untyped;
 using global::NativeInterface.Extensions;
 using global::NativeInterface.Extensions.Contracts.Interfaces;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Collections;

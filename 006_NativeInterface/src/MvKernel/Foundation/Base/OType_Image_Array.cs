@@ -9,12 +9,11 @@ using System.Threading;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Exceptions;
 
 /// <summary>
 ///    Implementation of the native type to proxy class implementation to OType_Image_Array.
 /// </summary>
-    public class OType_Image_Array : OImagePtrList, IDisposable, INativeTypeProxy<OType_Image_Array>, ICustomDisposable {
+    public partial class OType_Image_Array : OImagePtrList, IDisposable, INativeTypeProxy<OType_Image_Array>, ICustomDisposable {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using NativeInterface.Extensions.Constants;
-using NativeInterface.Extensions.Contracts.Bit32;
-using NativeInterface.Extensions.Contracts.Bit64;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services;
 

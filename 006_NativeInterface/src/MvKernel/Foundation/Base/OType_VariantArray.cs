@@ -5,9 +5,8 @@ using System.Runtime.InteropServices;
 using System.ComponentModel.Composition;  
 using System.Collections.Concurrent;  
 using System.Collections.Specialized;
-using Contract = NativeInterface.Extensions.Contracts.Interfaces.Contract;
 namespace NativeInterface.MvKernel.Foundation.Base {
-public class OType_VariantArray : OType_VariantArrayBase
+public partial class OType_VariantArray : OType_VariantArrayBase
   , global::System.IDisposable, Extensions.Contracts.Interfaces.INativeTypeProxy<OType_VariantArray>
   , global::System.Collections.IList
   , global::System.Collections.Generic.IList<OType_Variant>

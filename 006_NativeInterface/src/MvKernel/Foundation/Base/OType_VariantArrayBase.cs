@@ -5,17 +5,8 @@ namespace NativeInterface.MvKernel.Foundation.Base
     using NativeInterface.Extensions;
     using NativeInterface.Extensions.Contracts.Interfaces;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
-    using NativeInterface.Extensions.Contracts.Interfaces.Copy;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-    using NativeInterface.Extensions.Contracts.Interfaces.Events;
-    using NativeInterface.Extensions.Contracts.Interfaces.Indexer;
-    using NativeInterface.Extensions.Contracts.Interfaces.Properties;
     using NativeInterface.Extensions.Contracts.Interfaces.Services;
-    using NativeInterface.Extensions.Converters;
-    using NativeInterface.Extensions.Data;
-    using NativeInterface.Extensions.Helpers;
-    using NativeInterface.Extensions.Memory;
-    using NativeInterface.Extensions.Memory.Advanced;
     using NativeInterface.Extensions.Services;
     using Prism.Logging;
 

@@ -181,8 +181,8 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual int AddNative(global::NativeInterface.MvKernel.Foundation.Item.OVector in_item) {
-    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_AddNative(swigCPtr, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item));
+  public virtual int AddNative(global::NativeInterface.MvKernel.Foundation.Base.OVector in_item) {
+    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_AddNative(swigCPtr, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item));
     // The native layer stores its errors as pending, and each call checks for one right after
     // returning, so no failure is silently ignored.
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
@@ -205,11 +205,11 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual global::NativeInterface.MvKernel.Foundation.Item.OVector GetAt(int in_index) {
+  public virtual global::NativeInterface.MvKernel.Foundation.Base.OVector GetAt(int in_index) {
     global::System.IntPtr ptr = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetAt(swigCPtr, in_index);
     // A null native pointer gives back null; otherwise the instance manager returns a managed
     // wrapper that owns its element.
-    global::NativeInterface.MvKernel.Foundation.Item.OVector ret = ptr == global::System.IntPtr.Zero ? null : global::NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Foundation.Item.OVector>(ptr, true, global::NativeInterface.MvKernel.Foundation.Item.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Item.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Item.OVector.PointerResolver);
+    global::NativeInterface.MvKernel.Foundation.Base.OVector ret = ptr == global::System.IntPtr.Zero ? null : global::NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Foundation.Base.OVector>(ptr, true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -232,10 +232,10 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
     return ret;
   }
 
-  public virtual global::NativeInterface.MvKernel.Foundation.Item.OVector GetData() {
+  public virtual global::NativeInterface.MvKernel.Foundation.Base.OVector GetData() {
     global::System.IntPtr ptr = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetData(swigCPtr);
     // Converts the native result the same way GetAt does, so a null pointer becomes null.
-    global::NativeInterface.MvKernel.Foundation.Item.OVector ret = ptr == global::System.IntPtr.Zero ? null : global::NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Foundation.Item.OVector>(ptr, true, global::NativeInterface.MvKernel.Foundation.Item.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Item.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Item.OVector.PointerResolver);
+    global::NativeInterface.MvKernel.Foundation.Base.OVector ret = ptr == global::System.IntPtr.Zero ? null : global::NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Foundation.Base.OVector>(ptr, true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -245,14 +245,14 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
   /// to detect a failed search.
   /// </summary>
   public static readonly int npos = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_npos_get();
-  public virtual int GetIndexOf(global::NativeInterface.MvKernel.Foundation.Item.OVector in_item, int in_startIndex) {
-    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetIndexOf__SWIG_0(swigCPtr, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item), in_startIndex);
+  public virtual int GetIndexOf(global::NativeInterface.MvKernel.Foundation.Base.OVector in_item, int in_startIndex) {
+    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetIndexOf__SWIG_0(swigCPtr, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item), in_startIndex);
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public virtual int GetIndexOf(global::NativeInterface.MvKernel.Foundation.Item.OVector in_item) {
-    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetIndexOf__SWIG_1(swigCPtr, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item));
+  public virtual int GetIndexOf(global::NativeInterface.MvKernel.Foundation.Base.OVector in_item) {
+    int ret = NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_GetIndexOf__SWIG_1(swigCPtr, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item));
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -273,13 +273,13 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
     return ret;
   }
 
-  public virtual void InsertAt(int in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector in_item, int in_count) {
-    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_InsertAt__SWIG_0(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item), in_count);
+  public virtual void InsertAt(int in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector in_item, int in_count) {
+    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_InsertAt__SWIG_0(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item), in_count);
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void InsertAt(int in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector in_item) {
-    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_InsertAt__SWIG_1(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item));
+  public virtual void InsertAt(int in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector in_item) {
+    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_InsertAt__SWIG_1(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item));
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -308,13 +308,13 @@ public partial class OVector_ArrayBase : global::System.IDisposable, global::Nat
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void SetAt(int in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector in_item) {
-    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_SetAt(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item));
+  public virtual void SetAt(int in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector in_item) {
+    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_SetAt(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item));
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void SetAtGrow(int in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector in_item) {
-    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_SetAtGrow(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Item.OVector.getCPtr(in_item));
+  public virtual void SetAtGrow(int in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector in_item) {
+    NativeInterfaceMvKernelFoundationBasePINVOKE.OVector_ArrayBase_SetAtGrow(swigCPtr, in_index, global::NativeInterface.MvKernel.Foundation.Base.OVector.getCPtr(in_item));
     if (NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationBasePINVOKE.SWIGPendingException.Retrieve();
   }
 

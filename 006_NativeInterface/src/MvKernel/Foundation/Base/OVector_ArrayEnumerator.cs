@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// Walks an OVector_Array through native index calls. After any change to the array it stops and
 /// logs a warning instead of throwing.
 /// </summary>
-public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKernel.Foundation.Item.OVector>, IDisposable {
+public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKernel.Foundation.Base.OVector>, IDisposable {
   private bool _isValid;
   private OVector_Array _underlyingArray;
   private int _underlyingArrayIndex;
@@ -52,7 +52,7 @@ public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKer
     _underlyingArrayIndex = -1;
   }
 
-  global::NativeInterface.MvKernel.Foundation.Item.OVector IEnumerator<global::NativeInterface.MvKernel.Foundation.Item.OVector>.Current {
+  global::NativeInterface.MvKernel.Foundation.Base.OVector IEnumerator<global::NativeInterface.MvKernel.Foundation.Base.OVector>.Current {
     get {
       if (_isValid == false) return null;
       if (_underlyingArray == null) {
@@ -71,7 +71,7 @@ public class OVector_ArrayEnumerator : IEnumerator<global::NativeInterface.MvKer
     }
   }
 
-  public object Current { get { return ((IEnumerator<global::NativeInterface.MvKernel.Foundation.Item.OVector>)this).Current; } }
+  public object Current { get { return ((IEnumerator<global::NativeInterface.MvKernel.Foundation.Base.OVector>)this).Current; } }
 
   /// <summary>
   /// After Dispose, MoveNext returns false and Current returns null, and nothing is logged.

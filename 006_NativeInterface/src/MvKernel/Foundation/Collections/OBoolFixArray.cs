@@ -8,7 +8,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Foundation.Collections
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Foundation.Collections
 {

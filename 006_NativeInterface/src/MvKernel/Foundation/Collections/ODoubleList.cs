@@ -4,20 +4,16 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Runtime.InteropServices;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Attributes;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Foundation.Collections;
-using NativeInterface.Foundation.Common;
-using NativeInterface.Foundation.Logging;
 
 
 namespace NativeInterface.MvKernel.Foundation.Collections {
 using System;
 using System.Runtime.InteropServices;
 
-public class ODoubleList : ODoubleListBase, IDisposable, INativeTypeProxy<ODoubleList>, INotifyList<double> {
+public partial class ODoubleList : ODoubleListBase, IDisposable, INativeTypeProxy<ODoubleList>, INotifyList<double> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

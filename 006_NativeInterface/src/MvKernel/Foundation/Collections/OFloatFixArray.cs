@@ -7,7 +7,6 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Foundation.Collections {
 	public partial class OFloatFixArray : OFloatFixArrayBase, IDisposable, INativeTypeProxy<OFloatFixArray>, System.Collections.IList, INotifyList<float> {

@@ -2,7 +2,6 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
 using System;
 using System.Collections;
 
-using NativeInterface.Extensions.Contracts.Interfaces.Collections.Iterators;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;

@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
   /// Managed proxy over a native short list; equality and hashing follow the native shared pointer,
   /// not the managed reference.
   /// </summary>
-  public class OShortIntList
+  public partial class OShortIntList
    : OShortIntListBase
    , IDisposable
    , INativeTypeProxy<OShortIntList>

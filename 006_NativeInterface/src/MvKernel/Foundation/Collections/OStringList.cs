@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Assemblies;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
@@ -18,7 +17,7 @@ using System.Runtime.InteropServices;
 /// Proxy over a native text list, exposed as an editable list with change notification; equality
 /// and hashing follow the shared native instance, not the element contents.
 /// </summary>
-public class OStringList : WritableCollection_StdU16String
+public partial class OStringList : WritableCollection_StdU16String
  , IDisposable
  ,  INativeTypeProxy< OStringList>
  , IList 

@@ -5,15 +5,9 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.MvKernel.Foundation;
-using NativeInterface.MvKernel.Foundation.Memory;
-using NativeInterface.MvKernel.Foundation.DataStructures;
 using NativeInterface.MvKernel.Foundation.Base;
-using NativeInterface.MvKernel.Foundation.Blobs;
 using NativeInterface.MvKernel.Foundation.EdgeDetection;
-using NativeInterface.MvKernel.Foundation.Measure;
-using NativeInterface.MvKernel.Foundation.Platform;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Foundation.Strings;
 
 namespace NativeInterface.MvKernel.Foundation.EdgeDetection {
 using System;

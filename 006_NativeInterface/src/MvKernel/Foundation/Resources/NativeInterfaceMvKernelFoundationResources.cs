@@ -1,8 +1,6 @@
 using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Game;
-using NativeInterface.Extensions.Contracts.Interfaces.Streams;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Converters;

@@ -1,7 +1,6 @@
 namespace NativeInterface.MvKernel.Foundation.Shapes {
     using NativeInterface.Extensions;
     using NativeInterface.Extensions.Contracts.Interfaces;
-    using NativeInterface.Extensions.Contracts.Interfaces.Annotations;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
     using NativeInterface.Extensions.Services;

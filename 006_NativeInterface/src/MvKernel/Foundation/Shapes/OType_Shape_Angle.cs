@@ -11,7 +11,7 @@ using System.Windows.Shapes;
 namespace NativeInterface.MvKernel.Foundation.Shapes
 {
 
-    public class OType_Shape_Angle : OType_Shape, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Shape_Angle>
+    public partial class OType_Shape_Angle : OType_Shape, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Shape_Angle>
     {
     private HandleRef swigCPtr;
     private bool swigCMemOwnDerived;

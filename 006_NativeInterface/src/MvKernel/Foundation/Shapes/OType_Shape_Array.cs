@@ -1,5 +1,5 @@
 namespace NativeInterface.MvKernel.Foundation.Shapes {
-public class OType_Shape_Array : OShapePtrList, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Shape_Array> {
+public partial class OType_Shape_Array : OShapePtrList, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Shape_Array> {
   internal static readonly System.Action<System.IntPtr> Deallocator = Deallocate;
   internal static readonly System.Func<System.IntPtr, bool, OType_Shape_Array> Factory = (instancePointer, isLifecycleManaged) => new OType_Shape_Array(instancePointer, isLifecycleManaged);
   internal static readonly System.Func<System.IntPtr, long> PointerResolver = PointerResolve;

@@ -8,16 +8,14 @@ using NativeInterface.Extensions.Contracts.Converters;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Serialization;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
-using NativeInterface.MvKernel.Foundation.Leaf;
 using NativeInterface.MvKernel.Foundation.Streams;
 /// <summary>
 /// Managed proxy for the native circle or arc shape. Native calls go through swigCPtr, and each
 /// call is followed by a pending-exception check so native errors surface as managed exceptions.
 /// </summary>
-public class OType_Shape_Circle : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Circle> {
+public partial class OType_Shape_Circle : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Circle> {
   private HandleRef swigCPtr;
   /// <summary>
   /// Ownership is tracked here rather than in the base, which is always built with ownership off.

@@ -25,7 +25,7 @@ using System.Windows.Media.Imaging;
 using System.Windows.Ink;
 using System.IO;
     
-public class OType_Shape_Image : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Image> {
+public partial class OType_Shape_Image : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Image> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   

@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
     using NativeInterface.MvKernel.Foundation.Streams;
     using NativeInterface.Untyped;
 
-    public class OType_Shape_InvalidFeature : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_InvalidFeature> {
+    public partial class OType_Shape_InvalidFeature : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_InvalidFeature> {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;
         private IList<Path> _emptyShapePaths;

@@ -15,7 +15,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_Shape_Line : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Line> {
+public partial class OType_Shape_Line : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Line> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -13,7 +13,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
 /// constructed with cMemoryOwn true. It also caches the WPF geometry and text it derives from the
 /// native fields.
 /// </summary>
-public class OType_Shape_MeasureLine : OType_Shape, System.IDisposable, INativeTypeProxy<OType_Shape_MeasureLine> {
+public partial class OType_Shape_MeasureLine : OType_Shape, System.IDisposable, INativeTypeProxy<OType_Shape_MeasureLine> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   private System.Collections.Generic.IList<ShapeInfo> _shapeInfos;

@@ -18,7 +18,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
 /// the one in the base class, so this class frees its own native object and the base is built as a
 /// non-owner.
 /// </summary>
-public class OType_Shape_Point : global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point> {
+public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point> {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -13,7 +13,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
     using NativeInterface.MvKernel.Foundation.Streams;
     using NativeInterface.Untyped;
 
-public class OType_Shape_Rectangle : OType_Shape , IDisposable, INativeTypeProxy<OType_Shape_Rectangle>{
+public partial class OType_Shape_Rectangle : OType_Shape , IDisposable, INativeTypeProxy<OType_Shape_Rectangle>{
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

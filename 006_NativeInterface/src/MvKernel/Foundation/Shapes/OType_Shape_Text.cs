@@ -19,7 +19,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
   /// Managed proxy over a native text shape. It keeps its own handle and ownership flag, and the
   /// base is always built as non-owning, so only this class deletes the native object.
   /// </summary>
-  public class OType_Shape_Text : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Text>
+  public partial class OType_Shape_Text : OType_Shape, IDisposable, INativeTypeProxy<OType_Shape_Text>
   {
     private HandleRef swigCPtr;
     private bool swigCMemOwnDerived;

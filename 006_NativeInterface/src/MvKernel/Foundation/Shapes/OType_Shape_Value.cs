@@ -25,7 +25,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
 	/// Managed proxy over a native value shape. The base is built with ownership false, so only
 	/// this class decides whether its native object is deleted, through swigCMemOwnDerived.
 	/// </summary>
-	public class OType_Shape_Value
+	public partial class OType_Shape_Value
 	: OType_Shape
 	, IDisposable
 	, INativeTypeProxy<NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Value>

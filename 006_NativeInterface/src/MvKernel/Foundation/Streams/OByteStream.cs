@@ -6,7 +6,7 @@ namespace NativeInterface.MvKernel.Foundation.Streams {
 /// native exception, which is rethrown here, so native errors reach the caller as managed
 /// exceptions. Equality follows the native object, not the managed wrapper.
 /// </summary>
-public class OByteStream : NativeInterface.MvKernel.Foundation.Contracts.AByteStream, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OByteStream> {
+public partial class OByteStream : NativeInterface.MvKernel.Foundation.Contracts.AByteStream, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OByteStream> {
   /// <summary>
   /// Handle to the native object. It is set to a zero pointer once disposed, and a zero pointer is
   /// also what getCPtr passes for a null wrapper.

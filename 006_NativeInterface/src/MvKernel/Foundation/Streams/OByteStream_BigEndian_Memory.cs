@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using NativeInterface.Core;
-using NativeInterface.Core.SWIG;
 using NativeInterface.Extensions; 
 using NativeInterface.Extensions.Contracts.Interfaces; 
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;

@@ -10,7 +10,7 @@ using NativeInterface.Extensions.Services;
 /// <summary>
 /// Native instance of OByteStream_File
 /// </summary>
-public class OByteStream_File : OByteStream, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OByteStream_File> {
+public partial class OByteStream_File : OByteStream, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OByteStream_File> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -16,7 +16,7 @@ using System;
 using System.Runtime.InteropServices;
 
 [Serializable]
-public class OByteStream_Memory : OByteStream, IDisposable, INativeTypeProxy<OByteStream_Memory>, System.Runtime.Serialization.ISerializable {
+public partial class OByteStream_Memory : OByteStream, IDisposable, INativeTypeProxy<OByteStream_Memory>, System.Runtime.Serialization.ISerializable {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -7,7 +7,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 
-public class OType_MulticastFindResultDisplayList : OType_MulticastFindResultDisplayListBase, IDisposable, INativeTypeProxy<OType_MulticastFindResultDisplayList>, System.Collections.IList, System.Collections.Generic.IList<OType_MulticastFindResultDisplay>, INotifyList<OType_MulticastFindResultDisplay> {
+public partial class OType_MulticastFindResultDisplayList : OType_MulticastFindResultDisplayListBase, IDisposable, INativeTypeProxy<OType_MulticastFindResultDisplayList>, System.Collections.IList, System.Collections.Generic.IList<OType_MulticastFindResultDisplay>, INotifyList<OType_MulticastFindResultDisplay> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.Controllers {
 using System;
 using System.Runtime.InteropServices;
 
-public class OClassifier : OClassifierBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OClassifier> {
+public partial class OClassifier : OClassifierBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OClassifier> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   /// <summary>

@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Kernel.Controllers
 /// Managed proxy for a native undo item that snapshots a device controller's state into a memory
 /// stream and can write it back to a controller.
 /// </summary>
-public class OType_UndoItem_DeviceController : OType_UndoItem, IDisposable, INativeTypeProxy<OType_UndoItem_DeviceController> {
+public partial class OType_UndoItem_DeviceController : OType_UndoItem, IDisposable, INativeTypeProxy<OType_UndoItem_DeviceController> {
   private HandleRef swigCPtr;
   /// <summary>
   /// Kept apart from the base class's ownership flag because the base is always built as

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// <summary>
 /// PART-FEATURE IO ITEM
 /// </summary>
-public class OType_DeviceDataIOItem_PartFeature : global::NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItem, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<global::NativeInterface.MvKernel.Kernel.DataIo.OType_DeviceDataIOItem_PartFeature> {
+public partial class OType_DeviceDataIOItem_PartFeature : global::NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItem, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<global::NativeInterface.MvKernel.Kernel.DataIo.OType_DeviceDataIOItem_PartFeature> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   /// <summary>

@@ -7,7 +7,7 @@ using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace NativeInterface.MvKernel.Kernel.DataIo
 {
-    public class OType_DeviceDataIOItem_DigitalFunction : OType_DeviceDataIOItem, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIOItem_DigitalFunction>
+    public partial class OType_DeviceDataIOItem_DigitalFunction : OType_DeviceDataIOItem, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIOItem_DigitalFunction>
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;

@@ -15,7 +15,7 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
   /// object through swigCPtr, and a native error is rethrown as a managed exception right after
   /// each call.
   /// </summary>
-  public class OType_DeviceDataIOItem_DigitalResult : OType_DeviceDataIOItem, IDisposable, INativeTypeProxy<OType_DeviceDataIOItem_DigitalResult> {
+  public partial class OType_DeviceDataIOItem_DigitalResult : OType_DeviceDataIOItem, IDisposable, INativeTypeProxy<OType_DeviceDataIOItem_DigitalResult> {
 
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     private bool swigCMemOwnDerived;

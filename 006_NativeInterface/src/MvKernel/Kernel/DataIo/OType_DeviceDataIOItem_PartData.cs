@@ -3,14 +3,13 @@ using System.Runtime.InteropServices;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Identification;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace NativeInterface.MvKernel.Kernel.DataIo {
-	public class OType_DeviceDataIOItem_PartData : OType_DeviceDataIOItem, IDisposable, INativeTypeProxy<OType_DeviceDataIOItem_PartData>
+	public partial class OType_DeviceDataIOItem_PartData : OType_DeviceDataIOItem, IDisposable, INativeTypeProxy<OType_DeviceDataIOItem_PartData>
 	{
 	  private HandleRef swigCPtr;
 	  private bool swigCMemOwnDerived;

@@ -7,7 +7,7 @@ using NativeInterface.Extensions.Services;
 
 namespace NativeInterface.MvKernel.Kernel.DataIo {
 
-public class OType_DeviceDataIO_DigitalInputs : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, System.IDisposable, INativeTypeProxy<OType_DeviceDataIO_DigitalInputs> {
+public partial class OType_DeviceDataIO_DigitalInputs : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, System.IDisposable, INativeTypeProxy<OType_DeviceDataIO_DigitalInputs> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

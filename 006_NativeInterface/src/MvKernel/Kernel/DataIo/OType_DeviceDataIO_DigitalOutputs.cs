@@ -8,7 +8,7 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
     /// swigCMemOwnDerived is set, and equality follows the native identity rather than the wrapper
     /// reference.
     /// </summary>
-    public class OType_DeviceDataIO_DigitalOutputs : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_DigitalOutputs> {
+    public partial class OType_DeviceDataIO_DigitalOutputs : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_DigitalOutputs> {
         public static readonly UInt32 TypeId = NativeInterfaceMvKernelKernelDataIoPINVOKE.OType_DeviceDataIO_DigitalOutputs_TypeId_get();
         /// <summary>
         /// InstanceManager uses these delegates to build, free and identify wrappers. Deallocate

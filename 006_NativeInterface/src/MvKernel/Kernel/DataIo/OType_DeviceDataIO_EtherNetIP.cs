@@ -12,7 +12,7 @@ using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Untyped;
-public class OType_DeviceDataIO_EtherNetIP : OType_DeviceDataIO, IDisposable, INativeTypeProxy< OType_DeviceDataIO_EtherNetIP > {
+public partial class OType_DeviceDataIO_EtherNetIP : OType_DeviceDataIO, IDisposable, INativeTypeProxy< OType_DeviceDataIO_EtherNetIP > {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
 /// Managed proxy for a native part-detector data output. The native object is reached through
 /// swigCPtr, and this class frees it only when swigCMemOwnDerived is set.
 /// </summary>
-public class OType_DeviceDataIO_PartDetector : OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_PartDetector> {
+public partial class OType_DeviceDataIO_PartDetector : OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_PartDetector> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

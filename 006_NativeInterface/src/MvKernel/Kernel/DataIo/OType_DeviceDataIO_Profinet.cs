@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_DeviceDataIO_Profinet : OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_Profinet> {
+public partial class OType_DeviceDataIO_Profinet : OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_Profinet> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

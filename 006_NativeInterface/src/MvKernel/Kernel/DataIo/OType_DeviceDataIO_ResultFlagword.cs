@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// Managed proxy for one native result-flag-word DDIO object. Every call goes through swigCPtr, so
 /// members must not be used after Dispose, which sets the handle to zero.
 /// </summary>
-public class OType_DeviceDataIO_ResultFlagword : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_ResultFlagword> {
+public partial class OType_DeviceDataIO_ResultFlagword : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_ResultFlagword> {
   /// <summary>
   /// Holds this wrapper as the HandleRef wrapper so the GC cannot finalize the proxy while a native
   /// call that was passed swigCPtr is still running.

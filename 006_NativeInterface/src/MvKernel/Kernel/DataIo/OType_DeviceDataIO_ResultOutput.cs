@@ -2,18 +2,11 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
   using System;
   using ElementType = System.UInt32;
   
-using NativeInterface.Es.Contracts.Classification;
-using NativeInterface.Es.Contracts.Exposure;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.MemoryManagement.RegionMemory;
-using NativeInterface.Extensions.Contracts.Interfaces.MemoryManagement.RegionMemory.Collections;
-using NativeInterface.Extensions.Contracts.Interfaces.MemoryManagement.RegionMemory.Managed;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using NativeInterface.Extensions.Contracts.RegionManager;
-using NativeInterface.Extensions.Contracts.RegionManager.Interfaces;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Streams;
@@ -23,7 +16,7 @@ using NativeInterface.MvKernel.Foundation.Streams;
   /// when the object is created through the public constructor, or when a factory passes true.
   /// Disposal runs through the base proxy as well.
   /// </summary>
-  public class OType_DeviceDataIO_ResultOutput : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_ResultOutput> {
+  public partial class OType_DeviceDataIO_ResultOutput : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_ResultOutput> {
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
     private bool swigCMemOwnDerived;
 

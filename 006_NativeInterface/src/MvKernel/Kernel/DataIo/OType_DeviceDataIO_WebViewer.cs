@@ -14,7 +14,7 @@ using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
-public class OType_DeviceDataIO_WebViewer : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_WebViewer>
+public partial class OType_DeviceDataIO_WebViewer : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, INativeTypeProxy<OType_DeviceDataIO_WebViewer>
  {
   private	HandleRef swigCPtr;
   private bool swigCMemOwnDerived;

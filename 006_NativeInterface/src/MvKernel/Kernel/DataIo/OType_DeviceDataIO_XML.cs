@@ -1,6 +1,6 @@
 namespace NativeInterface.MvKernel.Kernel.DataIo {
   using System;
-  public class OType_DeviceDataIO_XML : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_XML> {
+  public partial class OType_DeviceDataIO_XML : NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIO, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIO_XML> {
     internal static readonly System.Action<System.IntPtr> Deallocator = Deallocate;
     internal static readonly System.Func<System.IntPtr, bool, OType_DeviceDataIO_XML> Factory = delegate(System.IntPtr instancePointer, bool isLifecycleManaged) { return new OType_DeviceDataIO_XML(instancePointer, isLifecycleManaged); };
     internal static readonly System.Func<System.IntPtr, long> PointerResolver = PointerResolve;

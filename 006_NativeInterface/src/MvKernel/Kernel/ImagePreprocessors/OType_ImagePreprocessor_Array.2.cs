@@ -4,23 +4,14 @@ using Prism;
 using Prism.Ioc;
 using Prism.Logging;
 using Prism.Events;
-using NativeInterface.Extensions.Configuration;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Services.NativeLibraryLoading;
-using NativeInterface.Extensions.Events;
-using NativeInterface.Extensions.Contracts.Base;
-using NativeInterface.Extensions.Contracts.Hosting;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Diagnostics;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-using NativeInterface.Extensions.Contracts.Interfaces.ResourceManagement;
 using NativeInterface.MvKernel.Kernel.ImagePreprocessors;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Foundation.Runtime.Diagnostics;
-using NativeInterface.MvKernel.Foundation.Runtime.Diagnostics.EventCodeBase;
 using NativeInterface;
 
 namespace NativeInterface.MvKernel.Kernel.ImagePreprocessors

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.ImagePreprocessors {
   /// Managed proxy for a native image-combination preprocessor; it holds its own handle and
   /// ownership flag apart from the base so each level frees only what it owns.
   /// </summary>
-  public class OType_ImagePreprocessor_ImageCombination : OType_ImagePreprocessor, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy< OType_ImagePreprocessor_ImageCombination > {
+  public partial class OType_ImagePreprocessor_ImageCombination : OType_ImagePreprocessor, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy< OType_ImagePreprocessor_ImageCombination > {
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
     private bool swigCMemOwnDerived;

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.ImagePreprocessors {
   /// Managed proxy for the native colour-to-grey preprocessor; it keeps its own handle and
   /// ownership flag apart from the base so only this level frees the native object.
   /// </summary>
-  public class OType_ImagePreprocessor_RGB2Gray : OType_ImagePreprocessor, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ImagePreprocessor_RGB2Gray> {
+  public partial class OType_ImagePreprocessor_RGB2Gray : OType_ImagePreprocessor, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ImagePreprocessor_RGB2Gray> {
     private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 
     private bool swigCMemOwnDerived;

@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 /// Managed proxy for a native Sobel preprocessor. The base is constructed without ownership, so
 /// only this class deletes the native object, through the derived delete entry point.
 /// </summary>
-public class OType_ImagePreprocessor_Sobel : OType_ImagePreprocessor, IDisposable, INativeTypeProxy<OType_ImagePreprocessor_Sobel> {
+public partial class OType_ImagePreprocessor_Sobel : OType_ImagePreprocessor, IDisposable, INativeTypeProxy<OType_ImagePreprocessor_Sobel> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

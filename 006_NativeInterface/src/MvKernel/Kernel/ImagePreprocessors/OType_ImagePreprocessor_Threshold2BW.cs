@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;
 /// Managed proxy for a native black-and-white threshold preprocessor. The base is built without
 /// ownership, and only this class deletes the native object through its own delete entry point.
 /// </summary>
-public class OType_ImagePreprocessor_Threshold2BW : OType_ImagePreprocessor, IDisposable, INativeTypeProxy<OType_ImagePreprocessor_Threshold2BW> {
+public partial class OType_ImagePreprocessor_Threshold2BW : OType_ImagePreprocessor, IDisposable, INativeTypeProxy<OType_ImagePreprocessor_Threshold2BW> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -7,7 +7,6 @@ using NativeInterface.Untyped;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Entities;
 using System.Collections.Generic;
 using System.Threading;
 using NativeInterface.Extensions.Services.Dispatcher;
@@ -23,7 +22,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_PartArray : OType_PartArrayBase, IDisposable, INativeTypeProxy<OType_PartArray>, ICollection, IEnumerable, INotifyList<OType_Part>, IList, ICustomConstructible, ICustomDisposable {
+public partial class OType_PartArray : OType_PartArrayBase, IDisposable, INativeTypeProxy<OType_PartArray>, ICollection, IEnumerable, INotifyList<OType_Part>, IList, ICustomConstructible, ICustomDisposable {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 using System;
 using System.Runtime.InteropServices;
 
-public class OComInterface_Server : OComInterface, global::System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OComInterface_Server> {
+public partial class OComInterface_Server : OComInterface, global::System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OComInterface_Server> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -13,12 +13,10 @@ using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.ImageExtraction;
 using NativeInterface.Extensions.Contracts.Interfaces.CoordTransformers;
 using NativeInterface.Extensions.Collections;
-using NativeInterface.Extensions.EventArgs;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Shapes;
-using NativeInterface.NetHelpers;
 using NativeInterface.Extensions.Contracts.Interfaces;
 
 public partial class ODataDisplay_Part : IDisposable, INativeTypeProxy<ODataDisplay_Part>, IPartImageExtractor, ICustomDisposable {

@@ -2,7 +2,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 using System;
 using System.Runtime.InteropServices;
 
-public class ODeviceComInterface : OComInterface, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<ODeviceComInterface> {
+public partial class ODeviceComInterface : OComInterface, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<ODeviceComInterface> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

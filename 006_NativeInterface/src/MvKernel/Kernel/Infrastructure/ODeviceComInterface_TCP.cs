@@ -15,7 +15,7 @@ using NativeInterface.Extensions.Services;
 /// Managed proxy for a native TCP device connection. Ownership of the native object is tracked
 /// here, separately from the base class, so only this level decides whether it gets deleted.
 /// </summary>
-public class ODeviceComInterface_TCP : ODeviceComInterface, IDisposable, INativeTypeProxy<ODeviceComInterface_TCP> {
+public partial class ODeviceComInterface_TCP : ODeviceComInterface, IDisposable, INativeTypeProxy<ODeviceComInterface_TCP> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -17,7 +17,7 @@ using NativeInterface.MvKernel.Foundation.Streams;
 /// natively; this class adapts them to IList, IList&lt;T&gt; and ICollection and raises
 /// CollectionChanged only when RaiseCollectionChanged is called.
 /// </summary>
-public class ODeviceController_List : ODeviceController_ListBase, IDisposable , NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<ODeviceController_List> , System.Collections.IList , System.Collections.Generic.IList<ODeviceController_Base> , NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<ODeviceController_Base>, System.Collections.ICollection , System.Collections.Generic.ICollection<ODeviceController_Base> , INotifyCollectionChanged {
+public partial class ODeviceController_List : ODeviceController_ListBase, IDisposable , NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<ODeviceController_List> , System.Collections.IList , System.Collections.Generic.IList<ODeviceController_Base> , NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<ODeviceController_Base>, System.Collections.ICollection , System.Collections.Generic.ICollection<ODeviceController_Base> , INotifyCollectionChanged {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

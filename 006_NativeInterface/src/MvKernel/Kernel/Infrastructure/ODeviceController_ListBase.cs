@@ -4,12 +4,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
     using global::System.Runtime.InteropServices;
     using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.Contracts.Interfaces;
-    using NativeInterface.Extensions.Contracts.Interfaces.Assigning;
     using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-    using NativeInterface.Extensions.Contracts.Interfaces.Comparison;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-    using NativeInterface.Extensions.Contracts.Interfaces.Equality;
 
     public partial class ODeviceController_ListBase : IDisposable, INativeTypeProxy<ODeviceController_ListBase>
     {

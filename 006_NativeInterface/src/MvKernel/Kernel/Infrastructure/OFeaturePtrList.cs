@@ -7,12 +7,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
     using global::System.Collections.Generic;
     using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.Contracts.Interfaces;
-    using NativeInterface.Extensions.Contracts.Interfaces.Assigning;
     using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-    using NativeInterface.Extensions.Contracts.Interfaces.Comparison;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-    using NativeInterface.Extensions.Contracts.Interfaces.Equality;
 
     public partial class OFeaturePtrList : OFeaturePtrListBase, IDisposable, INativeTypeProxy<OFeaturePtrList>, IList, ICollection, IEnumerable, INotifyList<OType_Feature>, IList<OType_Feature>, ICollection<OType_Feature>, IEnumerable<OType_Feature>, INotifyCollectionChanged
     {

@@ -9,7 +9,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Streams;
 
-public class OType_ComPackage2PC : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackage2PC> {
+public partial class OType_ComPackage2PC : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackage2PC> {
   /// <summary>
   /// Deallocator, Factory and PointerResolver are handed to InstanceManager so it can wrap, free
   /// and identify native instances of this type.

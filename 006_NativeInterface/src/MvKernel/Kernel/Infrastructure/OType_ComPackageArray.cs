@@ -11,7 +11,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Streams;
 using CommonServiceLocator;
-using NativeInterface.Untyped;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using Prism.Logging;
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
@@ -21,7 +20,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
   * @remarks
   * It is storing the header, payload and checksum values
   */
-public class OType_ComPackageArray : OType_ComPackageArrayBase, IDisposable, INativeTypeProxy<OType_ComPackageArray>, IList, ICollection, IEnumerable, INotifyList<OType_ComPackage>, IList<OType_ComPackage>, ICollection<OType_ComPackage>, IEnumerable<OType_ComPackage>, INotifyCollectionChanged {
+public partial class OType_ComPackageArray : OType_ComPackageArrayBase, IDisposable, INativeTypeProxy<OType_ComPackageArray>, IList, ICollection, IEnumerable, INotifyList<OType_ComPackage>, IList<OType_ComPackage>, ICollection<OType_ComPackage>, IEnumerable<OType_ComPackage>, INotifyCollectionChanged {
   /// <summary>
   /// Handle to the native array, held in a HandleRef so this wrapper stays reachable while a native
   /// call that receives it is running. It is zero after disposal.

@@ -13,7 +13,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 /**
   * @brief Class representing the query with type OT_QUERY_TYPE::QT_DEVICE_INFO
   */
-public class OType_ComPackageDeviceInfo : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackageDeviceInfo> {
+public partial class OType_ComPackageDeviceInfo : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackageDeviceInfo> {
   /// <summary>
   /// Handle to the native device-info package, held in a HandleRef so this wrapper stays reachable
   /// during native calls. It is zeroed on disposal.

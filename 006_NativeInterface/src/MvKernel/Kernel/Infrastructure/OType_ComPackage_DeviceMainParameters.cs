@@ -2,18 +2,15 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 using System;
 using System.Runtime.InteropServices;
-using NativeInterface.Extensions.Contracts.AttributesNative;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.General;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Utility.BaseTypeProxies;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.Untyped;
 
-public class OType_ComPackage_DeviceMainParameters : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackage_DeviceMainParameters> {
+public partial class OType_ComPackage_DeviceMainParameters : OType_ComPackage, IDisposable, INativeTypeProxy<OType_ComPackage_DeviceMainParameters> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -4,7 +4,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Persistence;
 using NativeInterface.Extensions.Services;
-using NativeInterface.MvKernel.Foundation.Debug;
 using NativeInterface.MvKernel.Foundation.Streams;							
 
 

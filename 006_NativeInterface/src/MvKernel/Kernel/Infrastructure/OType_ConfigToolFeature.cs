@@ -11,7 +11,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_ConfigToolFeature : NativeInterface.MvKernel.Foundation.Contracts.AConfigToolFeature, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolFeature> {
+public partial class OType_ConfigToolFeature : NativeInterface.MvKernel.Foundation.Contracts.AConfigToolFeature, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolFeature> {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

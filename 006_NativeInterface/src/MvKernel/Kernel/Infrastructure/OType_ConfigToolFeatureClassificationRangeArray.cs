@@ -10,7 +10,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 
-public class OType_ConfigToolFeatureClassificationRangeArray : OType_ConfigToolFeatureClassificationRangeArrayBase, IDisposable, INativeTypeProxy<OType_ConfigToolFeatureClassificationRangeArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.IList<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.ICollection<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.IEnumerable<OType_ConfigToolFeatureClassificationRange>, INotifyCollectionChanged {
+public partial class OType_ConfigToolFeatureClassificationRangeArray : OType_ConfigToolFeatureClassificationRangeArrayBase, IDisposable, INativeTypeProxy<OType_ConfigToolFeatureClassificationRangeArray>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.IList<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.ICollection<OType_ConfigToolFeatureClassificationRange>, System.Collections.Generic.IEnumerable<OType_ConfigToolFeatureClassificationRange>, INotifyCollectionChanged {
     private System.Runtime.InteropServices.HandleRef swigCPtr;
     private bool swigCMemOwnDerived;
 

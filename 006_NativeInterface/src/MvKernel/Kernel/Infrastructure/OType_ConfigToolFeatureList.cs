@@ -10,7 +10,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 /// Managed list over a native list: the IList members forward to the base class's native
 /// operations, and equality and hashing follow the shared native pointer.
 /// </summary>
-public class OType_ConfigToolFeatureList : OType_ConfigToolFeatureListBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolFeatureList>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_ConfigToolFeature>, System.Collections.Generic.IList<OType_ConfigToolFeature>, System.Collections.Generic.ICollection<OType_ConfigToolFeature>, System.Collections.Generic.IEnumerable<OType_ConfigToolFeature>, System.Collections.Specialized.INotifyCollectionChanged {
+public partial class OType_ConfigToolFeatureList : OType_ConfigToolFeatureListBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolFeatureList>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_ConfigToolFeature>, System.Collections.Generic.IList<OType_ConfigToolFeature>, System.Collections.Generic.ICollection<OType_ConfigToolFeature>, System.Collections.Generic.IEnumerable<OType_ConfigToolFeature>, System.Collections.Specialized.INotifyCollectionChanged {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Serialization;
 
 
 public partial class OType_ConfigToolFeatureListBase : IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolFeatureListBase> {

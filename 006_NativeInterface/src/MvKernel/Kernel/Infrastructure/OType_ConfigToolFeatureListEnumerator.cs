@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Serialization;
 using Prism.Logging;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure

@@ -1,7 +1,7 @@
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
   using static Extensions.Helpers;
 
-  public  class OType_ConfigToolPosition_Reference : ReadOnlyCollection_OType_ConfigToolReference_Feature, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolPosition_Reference>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_ConfigToolReference_Feature>, System.Collections.Generic.IList<OType_ConfigToolReference_Feature>, System.Collections.Generic.ICollection<OType_ConfigToolReference_Feature>, System.Collections.Generic.IEnumerable<OType_ConfigToolReference_Feature>, System.Collections.Specialized.INotifyCollectionChanged {
+  public  partial class OType_ConfigToolPosition_Reference : ReadOnlyCollection_OType_ConfigToolReference_Feature, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolPosition_Reference>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_ConfigToolReference_Feature>, System.Collections.Generic.IList<OType_ConfigToolReference_Feature>, System.Collections.Generic.ICollection<OType_ConfigToolReference_Feature>, System.Collections.Generic.IEnumerable<OType_ConfigToolReference_Feature>, System.Collections.Specialized.INotifyCollectionChanged {
     /// <summary>
     /// These three delegates are handed to InstanceManager.Manage when a native pointer of this
     /// type is wrapped, as opCreateCopy does below.

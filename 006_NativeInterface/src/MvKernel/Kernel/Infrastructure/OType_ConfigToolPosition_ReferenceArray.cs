@@ -5,11 +5,9 @@ using System;
 using System.Runtime.InteropServices;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Model.Attributes;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Exceptions;
 using System.Runtime.CompilerServices;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
@@ -18,7 +16,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 /// read-only in shape: every Add, Insert, Remove, RemoveAt and Clear throws NotSupportedException,
 /// but existing slots can still be replaced through the indexers.
 /// </summary>
-public class OType_ConfigToolPosition_ReferenceArray : OType_ConfigToolPosition_ReferenceArrayBase, IDisposable, INativeTypeProxy<OType_ConfigToolPosition_ReferenceArray>, IList, ICollection, IEnumerable, INotifyList<OType_ConfigToolPosition_Reference>, IList<OType_ConfigToolPosition_Reference>, ICollection<OType_ConfigToolPosition_Reference>, IEnumerable<OType_ConfigToolPosition_Reference>, INotifyCollectionChanged
+public partial class OType_ConfigToolPosition_ReferenceArray : OType_ConfigToolPosition_ReferenceArrayBase, IDisposable, INativeTypeProxy<OType_ConfigToolPosition_ReferenceArray>, IList, ICollection, IEnumerable, INotifyList<OType_ConfigToolPosition_Reference>, IList<OType_ConfigToolPosition_Reference>, ICollection<OType_ConfigToolPosition_Reference>, IEnumerable<OType_ConfigToolPosition_Reference>, INotifyCollectionChanged
 {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;

@@ -10,7 +10,7 @@ using System.Collections.Specialized;
 
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
-public class OType_ConfigToolPosition_Result : OType_ConfigToolPosition_ResultBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolPosition_Result>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<OType_Feature>, System.Collections.Generic.IList<OType_Feature>, INotifyCollectionChanged {
+public partial class OType_ConfigToolPosition_Result : OType_ConfigToolPosition_ResultBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolPosition_Result>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, INotifyList<OType_Feature>, System.Collections.Generic.IList<OType_Feature>, INotifyCollectionChanged {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -16,7 +16,7 @@ using System.Collections.Specialized;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
-public class OType_ConfigToolReferenceFeatureFixArray : NativeInterface.MvKernel.Kernel.Infrastructure.ReadOnlyCollection_OType_ConfigToolReference_Feature, global::System.IDisposable, INativeTypeProxy<OType_ConfigToolReferenceFeatureFixArray>, IList, ICollection, INotifyList<OType_ConfigToolReference_Feature>, IList<OType_ConfigToolReference_Feature>, ICollection<OType_ConfigToolReference_Feature>, IEnumerable<OType_ConfigToolReference_Feature>, System.Collections.IEnumerable, INotifyCollectionChanged {
+public partial class OType_ConfigToolReferenceFeatureFixArray : NativeInterface.MvKernel.Kernel.Infrastructure.ReadOnlyCollection_OType_ConfigToolReference_Feature, global::System.IDisposable, INativeTypeProxy<OType_ConfigToolReferenceFeatureFixArray>, IList, ICollection, INotifyList<OType_ConfigToolReference_Feature>, IList<OType_ConfigToolReference_Feature>, ICollection<OType_ConfigToolReference_Feature>, IEnumerable<OType_ConfigToolReference_Feature>, System.Collections.IEnumerable, INotifyCollectionChanged {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -1,7 +1,6 @@
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Untyped;
 using System;
 using System.Runtime.InteropServices;
 using NativeInterface.MvKernel.Foundation.Collections;

@@ -6,7 +6,6 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
     using CommonServiceLocator;
     using NativeInterface.Extensions.Contracts.Interfaces.Services;
     using NativeInterface.Extensions.Services;
-    using NativeInterface.Untyped;
     using Prism.Logging;
 
     /// <summary>

@@ -6,7 +6,7 @@ using System.Threading;
 
 using NativeInterface.Extensions.Attributes;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.CameraRelated;
 using NativeInterface.Extensions.Services;

@@ -2,11 +2,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 {
     using System;
     using System.Runtime.InteropServices;
-    using NativeInterface.Extensions.Base;
     using NativeInterface.Extensions.Contracts.Interfaces;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
-    using NativeInterface.Extensions.Utilities;
     using NativeInterface.Extensions.Services;
     using NativeInterface.MvKernel.Foundation.Streams;
     using NativeInterface.Untyped;

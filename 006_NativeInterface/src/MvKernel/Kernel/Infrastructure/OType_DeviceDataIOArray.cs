@@ -14,7 +14,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
     using NativeInterface.MvKernel.Foundation.Streams;
     
     
-    public class OType_DeviceDataIOArray : OType_DeviceDataIOArrayBase, System.IDisposable, INativeTypeProxy<OType_DeviceDataIOArray>, System.Collections.IList, INotifyList<OType_DeviceDataIO>, IPersistentContainer {
+    public partial class OType_DeviceDataIOArray : OType_DeviceDataIOArrayBase, System.IDisposable, INativeTypeProxy<OType_DeviceDataIOArray>, System.Collections.IList, INotifyList<OType_DeviceDataIO>, IPersistentContainer {
         internal new static readonly Action<IntPtr> Deallocator = OType_DeviceDataIOArray.Deallocate;
         
         internal new static readonly Func<IntPtr, bool, OType_DeviceDataIOArray> Factory = (instancePointer, isLifecycleManaged) => new OType_DeviceDataIOArray(instancePointer, isLifecycleManaged);

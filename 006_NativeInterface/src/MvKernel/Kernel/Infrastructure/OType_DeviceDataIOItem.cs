@@ -11,21 +11,13 @@ using global::System.Reflection;
 using global::System.Reflection.Emit;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Utils.CSharp;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Structs;
-using NativeInterface.Extensions.Contracts.Structs.Strings.ConvertibleString;
-using NativeInterface.Extensions.Contracts.Structs.Strings.DisplayableString;
-using NativeInterface.Extensions.Contracts.Structs.Strings.HashableString;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.DataIo;
-using NativeInterface.Custom.Bases;
-using NativeInterface.Custom.Utils.CSharp;
-using NativeInterface.Custom.Utils.CSharp.Alias;
 using NativeInterface.Untyped;
 
 public partial class OType_DeviceDataIOItem : AViewModelBase, IDisposable, INativeTypeProxy<OType_DeviceDataIOItem> {

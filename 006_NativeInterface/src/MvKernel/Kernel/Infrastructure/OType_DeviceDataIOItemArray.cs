@@ -13,12 +13,8 @@ using System.Collections.Specialized;
 using NativeInterface.MvKernel;
 using NativeInterface.MvKernel.Foundation;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Foundation.Types;
 using NativeInterface.MvKernel.Kernel;
-using NativeInterface.MvKernel.Kernel.Applications;
 using NativeInterface.MvKernel.Kernel.DataIo;
-using NativeInterface.MvKernel.Kernel.InteractionTools;
-using NativeInterface.MvKernel.Kernel.Utilities;
 
 
 public partial class OType_DeviceDataIOItemArray : OType_DeviceDataIOItemArrayBase, IPersistentContainer, IDisposable, INativeTypeProxy<OType_DeviceDataIOItemArray>, IList, ICollection, IEnumerable, INotifyList<OType_DeviceDataIOItem>, IList<OType_DeviceDataIOItem>, ICollection<OType_DeviceDataIOItem>, IEnumerable<OType_DeviceDataIOItem>, INotifyCollectionChanged {

@@ -1,14 +1,8 @@
 using CommonServiceLocator;
-using NativeInterface.Extensions.Contracts.Base;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Base.Events;
-using NativeInterface.Extensions.Contracts.Interfaces.Consumption;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Diagnostics;
-using NativeInterface.Extensions.Contracts.Interfaces.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
-using NativeInterface.MvKernel.Foundation.Event_Management.Event_Broker;
 using Prism.Logging;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,9 +1,6 @@
-using NativeInterface.Extensions.Contracts.Base;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Consumption;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.Diagnostics;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Streams;
 using System;

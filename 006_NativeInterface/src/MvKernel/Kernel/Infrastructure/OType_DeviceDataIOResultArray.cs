@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 /// Managed list view over a native device data IO result array. Item storage, versioning and count
 /// live on the native side through the base class, so every list operation calls into native code.
 /// </summary>
-public class OType_DeviceDataIOResultArray : OType_DeviceDataIOResultArrayBase, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIOResultArray>, System.Collections.IList, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_DeviceDataIOResult>, System.Collections.Generic.IList<OType_DeviceDataIOResult>, System.Collections.Specialized.INotifyCollectionChanged {
+public partial class OType_DeviceDataIOResultArray : OType_DeviceDataIOResultArrayBase, IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_DeviceDataIOResultArray>, System.Collections.IList, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_DeviceDataIOResult>, System.Collections.Generic.IList<OType_DeviceDataIOResult>, System.Collections.Specialized.INotifyCollectionChanged {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

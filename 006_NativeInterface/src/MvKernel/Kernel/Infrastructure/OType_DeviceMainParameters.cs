@@ -3,20 +3,17 @@ using System;
 using System.Runtime.InteropServices;
 
 using NativeInterface.Untyped;
-using NativeInterface.Extensions.Contracts.Enumerations;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Dependencies;
-using NativeInterface.Extensions.Support;
 /// <summary>
 /// Managed proxy for one native device-main-parameters record. It owns the native memory only when
 /// it was created with cMemoryOwn set, and it compares equal to another proxy that refers to the
 /// same shared native object.
 /// </summary>
-public class OType_DeviceMainParameters : NativeInterface.MvKernel.Foundation.Contracts.ADeviceMainParameters, IDisposable, INativeTypeProxy<OType_DeviceMainParameters> {
+public partial class OType_DeviceMainParameters : NativeInterface.MvKernel.Foundation.Contracts.ADeviceMainParameters, IDisposable, INativeTypeProxy<OType_DeviceMainParameters> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

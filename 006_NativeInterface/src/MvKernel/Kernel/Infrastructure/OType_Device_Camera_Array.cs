@@ -1,6 +1,6 @@
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
     
-public class OType_Device_Camera_Array : OType_Device_Camera_ArrayBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_Array>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_Device_Camera>, System.Collections.Generic.IList<OType_Device_Camera>, System.Collections.Generic.ICollection<OType_Device_Camera>, System.Collections.Generic.IEnumerable<OType_Device_Camera>, System.Collections.Specialized.INotifyCollectionChanged, NativeInterface.Extensions.Contracts.Interfaces.Destruction.ICustomDisposable {
+public partial class OType_Device_Camera_Array : OType_Device_Camera_ArrayBase, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_Device_Camera_Array>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_Device_Camera>, System.Collections.Generic.IList<OType_Device_Camera>, System.Collections.Generic.ICollection<OType_Device_Camera>, System.Collections.Generic.IEnumerable<OType_Device_Camera>, System.Collections.Specialized.INotifyCollectionChanged, NativeInterface.Extensions.Contracts.Interfaces.Destruction.ICustomDisposable {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   private int _interlockedIsDisposed;

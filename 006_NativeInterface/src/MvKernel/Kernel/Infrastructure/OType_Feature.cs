@@ -14,7 +14,7 @@ using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure
 {
-  public class OType_Feature : ViewModelBaseCustomDisposable, IDisposable,
+  public partial class OType_Feature : ViewModelBaseCustomDisposable, IDisposable,
    INativeTypeProxy<OType_Feature>, IEditable
   {
     /// <summary>

@@ -9,24 +9,15 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 	using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 	using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 	using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-	using NativeInterface.Extensions.Contracts.Enumerators;
-	using NativeInterface.Extensions.Contracts.Enumerators.Qualifiers;
-	using NativeInterface.Extensions.Foundation;
-	using NativeInterface.Extensions.Foundation.Collections;
-	using NativeInterface.Extensions.Foundation.Collections.Pointers;
-	using NativeInterface.MvKernel.Foundation.Types;
-	using NativeInterface.MvKernel.Foundation.Datastructures;
-	using NativeInterface.MvKernel.Foundation.Exceptions;
 	using NativeInterface.MvKernel.Foundation.Streams;
 	using NativeInterface.MvKernel.Kernel.Infrastructure;
-	using NativeInterface.Factories;
 
 	/// <summary>
 	/// Managed proxy over one native feature array. The derived class, not the base, decides
 	/// whether the native memory is freed, and the wrapper also serves as a generic and a
 	/// non-generic list.
 	/// </summary>
-	public class OType_FeatureArray : OType_FeatureArrayBase, IDisposable, INativeTypeProxy<OType_FeatureArray>, IList, INotifyList<OType_Feature>, IList<OType_Feature>, System.Collections.Specialized.INotifyCollectionChanged {
+	public partial class OType_FeatureArray : OType_FeatureArrayBase, IDisposable, INativeTypeProxy<OType_FeatureArray>, IList, INotifyList<OType_Feature>, IList<OType_Feature>, System.Collections.Specialized.INotifyCollectionChanged {
 		private HandleRef swigCPtr;
 		private bool swigCMemOwnDerived;
 

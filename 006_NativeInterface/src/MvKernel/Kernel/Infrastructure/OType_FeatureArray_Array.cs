@@ -1,11 +1,11 @@
-using System; using System.Collections; using System.Collections.Generic; using System.Collections.Specialized; using System.Runtime.InteropServices; using CommonServiceLocator; using Prism.Logging; using NativeInterface.Extensions.Contracts.Interfaces; using NativeInterface.Extensions.Contracts.Interfaces.Collections; using NativeInterface.Extensions.Contracts.Interfaces.Construction; using NativeInterface.Extensions.Contracts.Interfaces.Destruction; using NativeInterface.Extensions.Contracts.Interfaces.Pooling; using NativeInterface.Extensions.Contracts.Interfaces.Providers; using NativeInterface.Extensions.Contracts.Interfaces.Services; using NativeInterface.Extensions.Services;
+using System; using System.Collections; using System.Collections.Generic; using System.Collections.Specialized; using System.Runtime.InteropServices; using CommonServiceLocator; using Prism.Logging; using NativeInterface.Extensions.Contracts.Interfaces; using NativeInterface.Extensions.Contracts.Interfaces.Collections; using NativeInterface.Extensions.Contracts.Interfaces.Construction; using NativeInterface.Extensions.Contracts.Interfaces.Destruction; using NativeInterface.Extensions.Contracts.Interfaces.Services; using NativeInterface.Extensions.Services;
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 /// <summary>
 /// Proxy over a native list of feature sets, exposed both as a generic and a non-generic list;
 /// every member reads or writes the native object behind swigCPtr, so it must not be used after
 /// Dispose.
 /// </summary>
-public class OType_FeatureArray_Array : OType_FeatureArray_ArrayBase, IDisposable, INativeTypeProxy<OType_FeatureArray_Array>, IList, ICollection, IEnumerable, INotifyList<OType_FeatureArray>, IList<OType_FeatureArray>, ICollection<OType_FeatureArray>, IEnumerable<OType_FeatureArray>, INotifyCollectionChanged {
+public partial class OType_FeatureArray_Array : OType_FeatureArray_ArrayBase, IDisposable, INativeTypeProxy<OType_FeatureArray_Array>, IList, ICollection, IEnumerable, INotifyList<OType_FeatureArray>, IList<OType_FeatureArray>, ICollection<OType_FeatureArray>, IEnumerable<OType_FeatureArray>, INotifyCollectionChanged {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -6,18 +6,16 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
-using NativeInterface.Extensions.Contracts.Attributes.Detail.AntiBloatGuard;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Operators;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Persistence;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
 
-public class OType_PartCollection : OType_PartCollectionBase, IDisposable, INativeTypeProxy<OType_PartCollection> , IList, INotifyList<OType_Part>, IList<OType_Part>, INotifyCollectionChanged, IPersistentContainer {
+public partial class OType_PartCollection : OType_PartCollectionBase, IDisposable, INativeTypeProxy<OType_PartCollection> , IList, INotifyList<OType_Part>, IList<OType_Part>, INotifyCollectionChanged, IPersistentContainer {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

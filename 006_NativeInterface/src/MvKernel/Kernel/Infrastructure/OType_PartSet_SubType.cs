@@ -2,18 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
-using NativeInterface.Extensions.Contracts.Attributes;
-using NativeInterface.Extensions.Contracts.Enumerations;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Structs;
-using NativeInterface.Extensions.Internal;
-using NativeInterface.Extensions.Internal.LifeCycle;
-using NativeInterface.Extensions.Internal.ManagedReferences;
-using NativeInterface.Extensions.Internal.Marshalling.Converters;
-using NativeInterface.Extensions.Internal.Marshalling.POD;
-using NativeInterface.Extensions.NativeContainers;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;

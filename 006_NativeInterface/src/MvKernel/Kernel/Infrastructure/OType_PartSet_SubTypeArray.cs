@@ -11,7 +11,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
   /// Managed list over a native subtype array; every member reads or writes the native array
   /// through swigCPtr, so it holds no element copies of its own.
   /// </summary>
-  public class OType_PartSet_SubTypeArray : OType_PartSet_SubTypeArrayBase, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_PartSet_SubTypeArray>, IList, ICollection, IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_PartSet_SubType>, IList<OType_PartSet_SubType>, ICollection<OType_PartSet_SubType>, IEnumerable<OType_PartSet_SubType>, System.Collections.Specialized.INotifyCollectionChanged
+  public partial class OType_PartSet_SubTypeArray : OType_PartSet_SubTypeArrayBase, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_PartSet_SubTypeArray>, IList, ICollection, IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_PartSet_SubType>, IList<OType_PartSet_SubType>, ICollection<OType_PartSet_SubType>, IEnumerable<OType_PartSet_SubType>, System.Collections.Specialized.INotifyCollectionChanged
    {
     private HandleRef swigCPtr;
     private bool swigCMemOwnDerived;

@@ -13,7 +13,7 @@ using NativeInterface.MvKernel.Foundation.Streams;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure
 {
-    public class OType_VectorArray : OType_VectorArrayBase, IList<OType_Vector>, INotifyList<OType_Vector>, INativeTypeProxy<OType_VectorArray>, System.Collections.IList, System.Collections.Specialized.INotifyCollectionChanged
+    public partial class OType_VectorArray : OType_VectorArrayBase, IList<OType_Vector>, INotifyList<OType_Vector>, INativeTypeProxy<OType_VectorArray>, System.Collections.IList, System.Collections.Specialized.INotifyCollectionChanged
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;

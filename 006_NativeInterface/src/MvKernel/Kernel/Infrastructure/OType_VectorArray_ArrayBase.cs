@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using NativeInterface.Extensions.Contracts.Attributes;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;

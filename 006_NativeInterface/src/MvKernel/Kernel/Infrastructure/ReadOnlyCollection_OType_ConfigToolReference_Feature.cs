@@ -7,7 +7,6 @@ using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Internal;
 
 public partial class ReadOnlyCollection_OType_ConfigToolReference_Feature : IDisposable, INativeTypeProxy<ReadOnlyCollection_OType_ConfigToolReference_Feature> {
   /// <summary>

@@ -8,12 +8,8 @@ using System.Runtime.InteropServices;
 using NativeInterface.MvKernel;
 using NativeInterface.MvKernel.Foundation;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Foundation.Types;
 using NativeInterface.MvKernel.Kernel;
-using NativeInterface.MvKernel.Kernel.Applications;
 using NativeInterface.MvKernel.Kernel.DataIo;
-using NativeInterface.MvKernel.Kernel.InteractionTools;
-using NativeInterface.MvKernel.Kernel.Utilities;
 
 
 public partial class ReferenceInfoTools : IDisposable, INativeTypeProxy<ReferenceInfoTools> {

@@ -6,16 +6,14 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Contracts.Interfaces.Auto;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Helpers;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 using System.Linq;
 
 
-  public class OType_SCEntryArray : OType_SCEntryArrayBase, IDisposable, INativeTypeProxy<OType_SCEntryArray>, IList, IList<OType_SCEntry>, INotifyList<OType_SCEntry>, System.Collections.Specialized.INotifyCollectionChanged, ICustomTypeDescriptor {
+  public partial class OType_SCEntryArray : OType_SCEntryArrayBase, IDisposable, INativeTypeProxy<OType_SCEntryArray>, IList, IList<OType_SCEntry>, INotifyList<OType_SCEntry>, System.Collections.Specialized.INotifyCollectionChanged, ICustomTypeDescriptor {
   internal new static readonly Action<System.IntPtr> Deallocator = Deallocate;
 
    internal new static readonly Func<System.IntPtr, bool, OType_SCEntryArray> Factory = 

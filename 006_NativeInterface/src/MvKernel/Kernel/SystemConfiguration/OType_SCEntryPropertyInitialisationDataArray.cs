@@ -7,14 +7,12 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Managed.Indexing;
 using NativeInterface.MvKernel.Foundation.Streams;
 
-using RectangleF = NativeInterface.MvKernel.Foundation.Geometry.RectangleF;
 
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
 {
-	public class OType_SCEntryPropertyInitialisationDataArray : OType_SCEntryPropertyInitialisationDataArrayBase, System.Collections.IList, System.Collections.Generic.IList<OType_SCEntryPropertyInitialisationData>,  INotifyList<OType_SCEntryPropertyInitialisationData>, INativeTypeProxy<OType_SCEntryPropertyInitialisationDataArray>
+	public partial class OType_SCEntryPropertyInitialisationDataArray : OType_SCEntryPropertyInitialisationDataArrayBase, System.Collections.IList, System.Collections.Generic.IList<OType_SCEntryPropertyInitialisationData>,  INotifyList<OType_SCEntryPropertyInitialisationData>, INativeTypeProxy<OType_SCEntryPropertyInitialisationDataArray>
 	{
 		/// <summary>
 		/// The base is always built with ownership false, so only this derived wrapper deletes the

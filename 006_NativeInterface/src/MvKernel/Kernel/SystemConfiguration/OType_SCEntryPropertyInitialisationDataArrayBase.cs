@@ -9,7 +9,6 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
     using NativeInterface.Extensions.Contracts.Interfaces.Services;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-    using NativeInterface.Extensions.Contracts.Interfaces.Threading;
 
     public partial class OType_SCEntryPropertyInitialisationDataArrayBase : IDisposable, INativeTypeProxy<OType_SCEntryPropertyInitialisationDataArrayBase>{
         /// <summary>

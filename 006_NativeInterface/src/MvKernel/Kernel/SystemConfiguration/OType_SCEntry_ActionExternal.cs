@@ -8,7 +8,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 
-public class OType_SCEntry_ActionExternal : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_ActionExternal> {
+public partial class OType_SCEntry_ActionExternal : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_ActionExternal> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -3,7 +3,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_SCEntry_ActionInternal : OType_SCEntry, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SCEntry_ActionInternal>  {
+public partial class OType_SCEntry_ActionInternal : OType_SCEntry, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SCEntry_ActionInternal>  {
   private HandleRef swigCPtr;
   /// <summary>
   /// Ownership flag kept apart from the base class's, because the base is always built with

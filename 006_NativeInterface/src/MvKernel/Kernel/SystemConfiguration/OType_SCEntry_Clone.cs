@@ -8,7 +8,6 @@ using NativeInterface.Extensions.Services;
 
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Kernel.Listeners;
 
 using NativeInterface.Untyped;
 
@@ -16,7 +15,7 @@ using NativeInterface.Untyped;
 /// Managed proxy over a native clone entry. It keeps its own handle and ownership flag apart from
 /// the base class, so this level and the base level each release only what they own.
 /// </summary>
-public class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, INativeTypeProxy<OType_SCEntry_Clone> {
+public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, INativeTypeProxy<OType_SCEntry_Clone> {
   private System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

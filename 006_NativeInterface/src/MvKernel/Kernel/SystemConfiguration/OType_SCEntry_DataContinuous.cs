@@ -16,33 +16,12 @@ using global::NativeInterface.Extensions;
 using global::NativeInterface.Extensions.Contracts.Interfaces;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using global::NativeInterface.Extensions.Exceptions;
 using global::NativeInterface.Extensions.Services;
-using global::NativeInterface.Zallevia.Components.FluidicComponent;
 using global::NativeInterface.MvKernel.Foundation.Base;
-using global::NativeInterface.MvKernel.Foundation.Containers;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.Internet;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.Kernel;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.Logbook;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.Memory;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.Report;
-using global::NativeInterface.MvKernel.Foundation.Interfaces.System;
 using global::NativeInterface.MvKernel.Foundation.Streams;
-using global::NativeInterface.MvKernel.Foundation.TimeStamps;
-using global::NativeInterface.MvKernel.Foundation.XmlDvr;
-using global::NativeInterface.MvKernel.Kernel.Command;
-using global::NativeInterface.MvKernel.Kernel.DataBase;
 using global::NativeInterface.MvKernel.Kernel.SystemConfiguration;
-using global::NativeInterface.Q.Gui.DataModel;
-using global::NativeInterface.Q.Gui.Dialog;
-using global::NativeInterface.Q.Gui.Interfaces.Authentication;
-using global::NativeInterface.Q.Gui.Interfaces.Monitoring;
-using global::NativeInterface.Q.Gui.Interfaces.Operation;
-using global::NativeInterface.Q.Gui.Interfaces.User;
-using global::NativeInterface.Q.Gui.Interfaces.Validation;
-using global::NativeInterface.Q.Gui.Page;
 
-public class OType_SCEntry_DataContinuous : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_DataContinuous> {
+public partial class OType_SCEntry_DataContinuous : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_DataContinuous> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_SCEntry_DataContinuous_Info : OType_SCEntry, System.IDisposable, INativeTypeProxy<OType_SCEntry_DataContinuous_Info> {
+public partial class OType_SCEntry_DataContinuous_Info : OType_SCEntry, System.IDisposable, INativeTypeProxy<OType_SCEntry_DataContinuous_Info> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

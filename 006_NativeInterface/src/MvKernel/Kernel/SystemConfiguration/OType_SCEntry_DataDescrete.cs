@@ -10,7 +10,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 
-public class OType_SCEntry_DataDescrete : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_DataDescrete> {
+public partial class OType_SCEntry_DataDescrete : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_DataDescrete> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

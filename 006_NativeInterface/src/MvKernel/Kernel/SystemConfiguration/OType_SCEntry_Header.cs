@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
-public class OType_SCEntry_Header : OType_SCEntry, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SCEntry_Header> {
+public partial class OType_SCEntry_Header : OType_SCEntry, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SCEntry_Header> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   

@@ -5,8 +5,6 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
-using NativeInterface.MvKernel.Foundation.Enums;
-using NativeInterface.MvKernel.Foundation.Extensions.SwigEx;
 using NativeInterface.MvKernel.Foundation.Streams;
 
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
@@ -16,7 +14,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 /// flag, and the base is given the same pointer with ownership false, so only this class ever
 /// deletes the native object.
 /// </summary>
-public class OType_SCEntry_Info : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_Info> {
+public partial class OType_SCEntry_Info : OType_SCEntry, IDisposable, INativeTypeProxy<OType_SCEntry_Info> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -2,7 +2,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
  using System;
  using System.Runtime.InteropServices;
 
-public class OType_SC_VisibleDependency_Array : OType_SC_VisibleDependency_ArrayBase, System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SC_VisibleDependency_Array>, global::System.Collections.IList, global::System.Collections.ICollection, global::System.Collections.IEnumerable, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_SC_VisibleDependency>, global::System.Collections.Generic.IList<OType_SC_VisibleDependency>, global::System.Collections.Generic.ICollection<OType_SC_VisibleDependency>, global::System.Collections.Generic.IEnumerable<OType_SC_VisibleDependency>, global::System.Collections.Specialized.INotifyCollectionChanged {
+public partial class OType_SC_VisibleDependency_Array : OType_SC_VisibleDependency_ArrayBase, System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_SC_VisibleDependency_Array>, global::System.Collections.IList, global::System.Collections.ICollection, global::System.Collections.IEnumerable, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_SC_VisibleDependency>, global::System.Collections.Generic.IList<OType_SC_VisibleDependency>, global::System.Collections.Generic.ICollection<OType_SC_VisibleDependency>, global::System.Collections.Generic.IEnumerable<OType_SC_VisibleDependency>, global::System.Collections.Specialized.INotifyCollectionChanged {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   /// <summary>

@@ -3,17 +3,15 @@ using System.Diagnostics.Contracts;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Contracts.Attributes;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Foundation.Payloads;
 using NativeInterface.Untyped;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 namespace NativeInterface.MvKernel.Kernel.Tools {
-public class OType_ConfigTool_AI_EXECUTE_NETWORK : OType_ConfigTool_Rect, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_AI_EXECUTE_NETWORK> {
+public partial class OType_ConfigTool_AI_EXECUTE_NETWORK : OType_ConfigTool_Rect, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_AI_EXECUTE_NETWORK> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

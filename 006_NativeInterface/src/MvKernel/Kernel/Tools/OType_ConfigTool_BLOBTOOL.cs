@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Text;
-using NativeInterface.Extensions.Attributes.AppDesign;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.ComponentModel.PropertyEditors;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
@@ -24,7 +22,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
 /// behind swigCPtr. This class keeps no configuration state of its own, apart from the handle and
 /// the ownership flag.
 /// </summary>
-public class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BLOBTOOL> {
+public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BLOBTOOL> {
   /// <summary>
   /// The base is given false for ownership, so only this class's Dispose deletes the native object.
   /// That keeps the object from being deleted once here and again in the base.

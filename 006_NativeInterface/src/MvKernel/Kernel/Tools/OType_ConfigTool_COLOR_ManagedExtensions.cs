@@ -3,7 +3,7 @@ using System.ComponentModel;
 using NativeInterface.MvKernel.Foundation.Collections;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces;
 
 namespace NativeInterface.MvKernel.Kernel.Tools {

@@ -6,12 +6,9 @@ using global::System.Linq;
 using global::NativeInterface.Extensions.Contracts;
 using global::NativeInterface.Extensions.Contracts.Enums;
 using global::NativeInterface.Extensions.Contracts.Interfaces;
-using global::NativeInterface.Extensions.Contracts.Interfaces.Constants;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using global::NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using global::NativeInterface.Extensions.Contracts.Interfaces.PreCompile;
 using global::NativeInterface.Extensions.Services;
-using global::NativeInterface.Extensions.Shared;
 using global::NativeInterface.Extensions;
 using global::System.Windows;
 using global::System.Windows.Media;
@@ -19,38 +16,25 @@ using global::System.Windows.Input;
 using global::Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using global::System.Windows.Controls;
 using global::System.Windows.Data;
-using global::NativeInterface.Auxiliary.Verbs;
-using global::NativeInterface.Core.Context;
-using global::NativeInterface.Core.Mapping;
-using global::NativeInterface.UserInterface.Messaging.Interfaces.Constants;
-using global::NativeInterface.UserInterface.Messaging.Interfaces.Messages;
 using global::Prism.Commands;
 using global::Prism.Mvvm;
 using global::System.Windows.Controls.Primitives;
 using global::NativeInterface.Extensions.Contracts.ComponentModel;
-using global::NativeInterface.Extensions.Contracts.ComponentModel.BehaviorSupport;
-using global::NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static global::NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using global::NativeInterface.MvKernel.Foundation.Base;
 using global::NativeInterface.MvKernel.Foundation.Collections;
 using global::NativeInterface.MvKernel.Foundation.Streams;
 using global::NativeInterface.MvKernel.Kernel.Infrastructure;
-using global::NativeInterface.MvKernel.Platform;
-using global::NativeInterface.MvKernel.Platform.DXDrawingContext;
 using global::NativeInterface.Untyped;
-using global::NativeInterface.Extensions.Import;
 using global::NativeInterface.Extensions.ComponentModel;
 
 namespace NativeInterface.MvKernel.Kernel.Tools {
     using System;
 using System.Linq;
-using ExtensionsPreCompile = global::NativeInterface.Extensions.PreCompile.Legacy.Extensions;
-    using MethodParameters = global::NativeInterface.Extensions.Contracts.Interfaces.PreCompile.MethodParameters;
-    using NET45Collections = global::NativeInterface.Additives.Platform.NET45.Collections;
     using System.ComponentModel;
-    using global::NativeInterface.Additives.Platform.NET45.Legacy.DataBinding;
 using System.Collections.Generic;
 
-public class
+public partial class
 
 OType_ConfigTool_COMBINATION : OType_ConfigTool , IDisposable, INativeTypeProxy<OType_ConfigTool_COMBINATION>, ITrackableTool, INotifyPropertyChanged {
   /// <summary>

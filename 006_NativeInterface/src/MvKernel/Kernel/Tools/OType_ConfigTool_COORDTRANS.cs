@@ -7,16 +7,15 @@ using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.ComponentModel;
 using System.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using System.Collections.Generic;
-using NativeInterface.Extensions.Contracts.Interfaces.ComponentModel;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Foundation.Base;
 
 namespace NativeInterface.MvKernel.Kernel.Tools {
 
-public class OType_ConfigTool_COORDTRANS : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, IDisposable, INativeTypeProxy<OType_ConfigTool_COORDTRANS> {
+public partial class OType_ConfigTool_COORDTRANS : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, IDisposable, INativeTypeProxy<OType_ConfigTool_COORDTRANS> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

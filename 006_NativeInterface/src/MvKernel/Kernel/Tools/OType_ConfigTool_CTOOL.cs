@@ -2,7 +2,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
 using System;
 using System.Runtime.InteropServices;
 
-public class OType_ConfigTool_CTOOL : OType_ConfigTool_Rect, System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_CTOOL> {
+public partial class OType_ConfigTool_CTOOL : OType_ConfigTool_Rect, System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_CTOOL> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -3,17 +3,11 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.ComponentModel;
 using System.ComponentModel;
-using NativeInterface.Extensions.Contracts.LifecycleManagement;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
-using NativeInterface.Extensions.Contracts.Collections;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-using NativeInterface.Extensions.Contracts.Interfaces.Markers;
-using NativeInterface.Extensions.Contracts.Interfaces.Ownership;
-using NativeInterface.Extensions.Contracts.Collections.Synchronization;
-using NativeInterface.Extensions.Contracts.ComponentModel.Conversion;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

@@ -1,19 +1,14 @@
 using System;
 using System.Runtime.InteropServices;
-using Zallevia.MV.Q.PC.Resources.Resources;
 using NativeInterface.Untyped;
-using NativeInterface.MvKernel.Core;
-using NativeInterface.MvKernel.Core.CharacteristicValueDescriptionTable;
-using NativeInterface.MvKernel.Core.DatapathFeatureValueDescriptionTable;
 using NativeInterface.MvKernel.Foundation.Base;
-using NativeInterface.MvKernel.Foundation.Exception;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using System.ComponentModel;
 
 namespace NativeInterface.MvKernel.Kernel.Tools
 {
-    public class OType_ConfigTool_IOACCESS : OType_ConfigTool, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_IOACCESS>
+    public partial class OType_ConfigTool_IOACCESS : OType_ConfigTool, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_IOACCESS>
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;

@@ -23,7 +23,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
  /// Managed proxy over a native measure tool object; every property and method forwards to the
  /// native side through the P/Invoke layer, so state lives only in native memory.
  /// </summary>
- public class OType_ConfigTool_MEASURE : OType_ConfigTool_Rect, global::System.IDisposable, INativeTypeProxy<OType_ConfigTool_MEASURE>
+ public partial class OType_ConfigTool_MEASURE : OType_ConfigTool_Rect, global::System.IDisposable, INativeTypeProxy<OType_ConfigTool_MEASURE>
 {
   internal new static readonly Action<IntPtr> Deallocator = Deallocate;
   internal new static readonly Func<IntPtr, bool, OType_ConfigTool_MEASURE> Factory = (instancePointer, isLifecycleManaged) => new OType_ConfigTool_MEASURE(instancePointer, isLifecycleManaged);

@@ -1,7 +1,7 @@
 namespace NativeInterface.MvKernel.Kernel.Tools
 {
   using NativeInterface.Extensions.ComponentModel;
-  using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+  using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
   using NativeInterface.Extensions.Contracts.Interfaces;
   using NativeInterface.Extensions.Contracts.Interfaces.Construction;
   using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
@@ -17,7 +17,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
   using System.Runtime.InteropServices;
   using System.Text;
 
-  public class OType_ConfigTool_RAYTOOL: OType_ConfigTool_Rect, IDisposable,
+  public partial class OType_ConfigTool_RAYTOOL: OType_ConfigTool_Rect, IDisposable,
     INativeTypeProxy<OType_ConfigTool_RAYTOOL>
   {
     internal static readonly Action<IntPtr> Deallocator = Deallocate;

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 using Xceed.Wpf.Toolkit;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions;
 
 /// <summary>
@@ -15,7 +15,7 @@ using NativeInterface.Extensions;
 /// swigCMemOwnDerived is true, and equality and hashing follow the native shared pointer rather
 /// than the managed reference.
 /// </summary>
-public class OType_ConfigTool_ROI : global::NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_ROI> {
+public partial class OType_ConfigTool_ROI : global::NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_ROI> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -15,7 +15,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using System.ComponentModel;
 
 using NativeInterface.MvKernel.Foundation.Base;
@@ -25,7 +25,7 @@ using NativeInterface.Untyped;
 
 
 
-public class OType_ConfigTool_Rect : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_Rect> {
+public partial class OType_ConfigTool_Rect : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_Rect> {
   private new HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

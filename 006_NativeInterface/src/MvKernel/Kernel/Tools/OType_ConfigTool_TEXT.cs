@@ -10,7 +10,7 @@ using System.Runtime.InteropServices;
 /// to the native object through swigCPtr. Equality and hashing follow native identity, not the
 /// managed reference.
 /// </summary>
-public class OType_ConfigTool_TEXT : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, System.IDisposable , NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_TEXT>
+public partial class OType_ConfigTool_TEXT : NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigTool, System.IDisposable , NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_TEXT>
 {
   /// <summary>
   /// This is the native object pointer held by this wrapper. It is zero once the wrapper has been

@@ -8,17 +8,14 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Foundation;
-using NativeInterface.Extensions.Foundation.Collections;
 using NativeInterface.MvKernel.Foundation.Streams;
-using NativeInterface.MvKernel.Kernel.Patterns;
 namespace NativeInterface.MvKernel.Kernel.ToolsHalcon {
 
 /// <summary>
 /// List proxy over a native template array; every read and write goes straight to native memory, so
 /// there is no managed copy to keep in sync.
 /// </summary>
-public class OPatternMatching_V2_TemplateArray : OPatternMatching_V2_TemplateArrayBase, IDisposable, INativeTypeProxy<OPatternMatching_V2_TemplateArray>, IList, ICollection, IEnumerable, INotifyList<OPatternMatching_V2_Template>, IList<OPatternMatching_V2_Template>, ICollection<OPatternMatching_V2_Template>, IEnumerable<OPatternMatching_V2_Template>, INotifyCollectionChanged {
+public partial class OPatternMatching_V2_TemplateArray : OPatternMatching_V2_TemplateArrayBase, IDisposable, INativeTypeProxy<OPatternMatching_V2_TemplateArray>, IList, ICollection, IEnumerable, INotifyList<OPatternMatching_V2_Template>, IList<OPatternMatching_V2_Template>, ICollection<OPatternMatching_V2_Template>, IEnumerable<OPatternMatching_V2_Template>, INotifyCollectionChanged {
   private HandleRef swigCPtr;
   
   /// <summary>

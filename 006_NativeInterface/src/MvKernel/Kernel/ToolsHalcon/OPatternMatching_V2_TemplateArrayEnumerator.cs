@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using CommonServiceLocator;
 using NativeInterface;
-using NativeInterface.Exceptions;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Services;
 

@@ -18,7 +18,7 @@ using NativeInterface.Untyped;
 /// Managed proxy for a native barcode reader tool. Every member forwards to the native object
 /// through swigCPtr, so the wrapper is only usable while that handle is non-zero.
 /// </summary>
-public class OType_ConfigTool_BAR_CODEREADER : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BAR_CODEREADER>
+public partial class OType_ConfigTool_BAR_CODEREADER : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BAR_CODEREADER>
 {
   /// <summary>
   /// Handle to this class's own native pointer. It is kept apart from the base class's copy because

@@ -5,10 +5,7 @@ using NativeInterface;
 using NativeInterface.MvKernel;
 using NativeInterface.MvKernel.Foundation;
 using NativeInterface.MvKernel.Foundation.Base;
-using NativeInterface.MvKernel.Foundation.Base.CustomProperty;
 using NativeInterface.MvKernel.Foundation.Collections;
-using NativeInterface.MvKernel.Foundation.Dictionaries;
-using NativeInterface.MvKernel.Foundation.KernelConfiguration;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
@@ -19,7 +16,6 @@ using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using ModifiableFlag = NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigToolReference.ModifiableFlag;
 using NativeInterface.Extensions.Contracts.Interfaces.Configurations;
 using NativeInterface.Extensions.Contracts.Interfaces.ToolProperties.Halcon;
 using NativeInterface.Untyped;
@@ -27,7 +23,7 @@ using CommonServiceLocator;
 using System.Collections.Generic;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsHalcon {
-public class OType_ConfigTool_BLOBTOOL_V3 : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>
+public partial class OType_ConfigTool_BLOBTOOL_V3 : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>
 {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;

@@ -1,12 +1,10 @@
 namespace NativeInterface.MvKernel.Kernel.ToolsHalcon{
-using NativeInterface.Extensions.Foundation;
 using System.Collections.Generic;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.ComponentModel;
-using NativePropertyCustomTypeConverter = NativeInterface.Extensions.ComponentModel.PropertyCustomTypeConverter;
 using System.Drawing.Design;
 
-public class OType_ConfigTool_CODEREADER : global::NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_CODEREADER>
+public partial class OType_ConfigTool_CODEREADER : global::NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigTool_CODEREADER>
 {
 	private global::System.Runtime.InteropServices.HandleRef swigCPtr;
 	private bool swigCMemOwnDerived;

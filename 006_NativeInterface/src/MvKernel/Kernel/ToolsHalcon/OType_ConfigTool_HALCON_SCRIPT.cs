@@ -13,7 +13,7 @@ namespace NativeInterface.MvKernel.Kernel.ToolsHalcon
     using MvKernel.Kernel.Tools;
     using Untyped;
     
-    public class OType_ConfigTool_HALCON_SCRIPT : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_HALCON_SCRIPT>
+    public partial class OType_ConfigTool_HALCON_SCRIPT : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_HALCON_SCRIPT>
     {
         private HandleRef swigCPtr;
         

@@ -6,12 +6,11 @@ using System.Text;
 using System.ComponentModel;
 
 using NativeInterface.Extensions;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.DeepCopying;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.Tools;
@@ -22,7 +21,7 @@ using PropertyEditorTypes = NativeInterface.Extensions.Contracts.ComponentModel.
 /// Proxy for one native OCR config tool. Every property and method forwards to the native object
 /// through swigCPtr, so each call needs a live, undisposed native instance.
 /// </summary>
-public class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_OCR> {
+public partial class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_OCR> {
   /// <summary>
   /// Used by InstanceManager to delete a native instance it owns. This happens without a managed
   /// wrapper, so it works on the raw pointer.

@@ -12,7 +12,7 @@ using global::NativeInterface.MvKernel.Kernel.Tools;
 using global::NativeInterface.MvKernel.Foundation.Base;
 using global::NativeInterface.MvKernel.Foundation.Streams;
 
-public class OType_ConfigTool_OCV : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_OCV> {
+public partial class OType_ConfigTool_OCV : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_OCV> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
   internal new static readonly Action<IntPtr> Deallocator = Deallocate;

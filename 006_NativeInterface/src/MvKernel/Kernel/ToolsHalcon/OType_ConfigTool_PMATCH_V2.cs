@@ -26,7 +26,7 @@ using NativeInterface.Extensions.Services;
     using NativeInterface.MvKernel.Kernel.Tools;
     using NativeInterface.Untyped;
     using NativeInterface.Extensions.ComponentModel;
-    using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+    using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
     using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
     using CommonServiceLocator;
     using System.Collections.Generic;

@@ -1,9 +1,4 @@
-using NativeInterface.Extensions.Collections.Generic;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
-using NativeInterface.Extensions.HalconNet;
-using NativeInterface.MvKernel.Resources.Domain.Entities;
-using NativeInterface.MvKernel.Shared.IoC.Dependencies;
-using NativeInterface.MvKernel.Shared.Windows.Mvvm.Extensions;
 using System;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsHalcon

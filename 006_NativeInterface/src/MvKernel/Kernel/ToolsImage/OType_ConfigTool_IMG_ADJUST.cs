@@ -7,7 +7,7 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Configurations;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
@@ -17,7 +17,7 @@ using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsImage {
 
-public class OType_ConfigTool_IMG_ADJUST : NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_ADJUST> {
+public partial class OType_ConfigTool_IMG_ADJUST : NativeInterface.MvKernel.Kernel.Tools.OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_ADJUST> {
   private HandleRef swigCPtr;
   /// <summary>
   /// This flag is kept apart from the base's ownership because the base never owns the pointer.

@@ -19,7 +19,7 @@ using System.Text;
 using System.Collections.Generic;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsImage {
-public class OType_ConfigTool_IMG_COMBINATION : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_COMBINATION> {
+public partial class OType_ConfigTool_IMG_COMBINATION : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_COMBINATION> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

@@ -5,18 +5,16 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Foundation.Containers;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.Tools;
-using NativeInterface.MvKernel.Kernel.Tools.Arguments;
 using NativeInterface.Untyped;
 
 namespace NativeInterface.MvKernel.Kernel.ToolsImage
 {
 
-public class OType_ConfigTool_IMG_FILTER : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_FILTER>
+public partial class OType_ConfigTool_IMG_FILTER : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_FILTER>
 {
   internal static readonly Action<IntPtr> Deallocator = new Action<IntPtr>(Deallocate);
   internal static readonly Func<IntPtr, bool, OType_ConfigTool_IMG_FILTER> Factory = (instancePointer, isLifecycleManaged) => new OType_ConfigTool_IMG_FILTER(instancePointer, isLifecycleManaged);

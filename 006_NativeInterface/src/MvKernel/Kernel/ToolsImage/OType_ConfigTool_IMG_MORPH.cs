@@ -8,7 +8,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services;
 
-public class @OType_ConfigTool_IMG_MORPH : NativeInterface.MvKernel.Kernel.Tools.@OType_ConfigTool_Rect, INativeTypeProxy<@OType_ConfigTool_IMG_MORPH> {
+public partial class @OType_ConfigTool_IMG_MORPH : NativeInterface.MvKernel.Kernel.Tools.@OType_ConfigTool_Rect, INativeTypeProxy<@OType_ConfigTool_IMG_MORPH> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

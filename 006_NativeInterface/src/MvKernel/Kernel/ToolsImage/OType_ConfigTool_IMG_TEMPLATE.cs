@@ -1,7 +1,7 @@
 namespace NativeInterface.MvKernel.Kernel.ToolsImage
 {
     using NativeInterface.Extensions.ComponentModel;
-    using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+    using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
     using NativeInterface.Extensions.Contracts.Interfaces;
     using NativeInterface.Extensions.Contracts.Interfaces.Construction;
     using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
@@ -24,7 +24,7 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
     /// behind swigCPtr. Native errors are parked as a pending exception and rethrown on the managed
     /// side right after each call.
     /// </summary>
-    public class OType_ConfigTool_IMG_TEMPLATE : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_TEMPLATE>
+    public partial class OType_ConfigTool_IMG_TEMPLATE : OType_ConfigTool_Rect, IDisposable, INativeTypeProxy<OType_ConfigTool_IMG_TEMPLATE>
     {
         private HandleRef swigCPtr;
         private bool swigCMemOwnDerived;
