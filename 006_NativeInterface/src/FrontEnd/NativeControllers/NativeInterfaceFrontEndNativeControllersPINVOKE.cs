@@ -191,6 +191,18 @@ class NativeInterfaceFrontEndNativeControllersPINVOKE {
 
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("nativecontrollers.dll", EntryPoint="CSharp_NativeInterfacefFrontEndfNativeControllers_delete_OType_Options___")]
+  public static extern void delete_OType_Options(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("nativecontrollers.dll", EntryPoint="CSharp_NativeInterfacefFrontEndfNativeControllers_OType_Options_m_iConnectType_set___")]
+  public static extern void OType_Options_m_iConnectType_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("nativecontrollers.dll", EntryPoint="CSharp_NativeInterfacefFrontEndfNativeControllers_OType_Options_m_iConnectType_get___")]
+  public static extern int OType_Options_m_iConnectType_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("nativecontrollers.dll", EntryPoint="CSharp_NativeInterfacefFrontEndfNativeControllers_Init___")]
   public static extern bool Init();
 

@@ -1407,6 +1407,38 @@ class NativeInterfaceMvKernelFoundationBasePINVOKE {
   public static extern IntPtr new_OReferencesList();
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_ProcessingTime___")]
+  public static extern void delete_OType_ProcessingTime(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_EqualsSharedPtrNative__SWIG_1___")]
+  public static extern bool OType_ProcessingTime_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_GetHashCodeSharedPtrNative___")]
+  public static extern int OType_ProcessingTime_GetHashCodeSharedPtrNative(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_Title_get___")]
+  public static extern string OType_ProcessingTime_Title_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_m_iProcessingTime_Type_get___")]
+  public static extern int OType_ProcessingTime_m_iProcessingTime_Type_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_m_iProcessingTime_ReferenceID_Start_get___")]
+  public static extern int OType_ProcessingTime_m_iProcessingTime_ReferenceID_Start_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_DurationInMilliseconds_get___")]
+  public static extern double OType_ProcessingTime_DurationInMilliseconds_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_ProcessingTime_Part_get___")]
+  public static extern IntPtr OType_ProcessingTime_Part_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnosticArrayBase_npos_get___")]
   public static extern int OType_DeviceDiagnosticArrayBase_npos_get();
 
@@ -2205,6 +2237,10 @@ class NativeInterfaceMvKernelFoundationBasePINVOKE {
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_VECTOR_PRECISION_MASK_VORKOMMA_get___")]
   public static extern ulong VECTOR_PRECISION_MASK_VORKOMMA_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_Compatibility___")]
+  public static extern void delete_OType_Compatibility(HandleRef jarg1);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_VariantArray___")]
@@ -4251,6 +4287,134 @@ class NativeInterfaceMvKernelFoundationBasePINVOKE {
   public static extern bool OType_DeviceInfo_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_DeviceDiagnostic___")]
+  public static extern void delete_OType_DeviceDiagnostic(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_new_OType_DeviceDiagnostic__SWIG_0___")]
+  public static extern IntPtr new_OType_DeviceDiagnostic__SWIG_0();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_new_OType_DeviceDiagnostic__SWIG_1___")]
+  public static extern IntPtr new_OType_DeviceDiagnostic__SWIG_1(ushort jarg1, ushort jarg2, [MarshalAs(UnmanagedType.LPWStr)]string jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_new_OType_DeviceDiagnostic__SWIG_2___")]
+  public static extern IntPtr new_OType_DeviceDiagnostic__SWIG_2(ushort jarg1, ushort jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_InitializeMembers___")]
+  public static extern void OType_DeviceDiagnostic_InitializeMembers(HandleRef jarg1, bool jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_GetObjectID___")]
+  public static extern uint OType_DeviceDiagnostic_GetObjectID(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_GetObjectSize___")]
+  public static extern ulong OType_DeviceDiagnostic_GetObjectSize(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_AddObjectData___")]
+  public static extern bool OType_DeviceDiagnostic_AddObjectData(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_GetObjectData__SWIG_0___")]
+  public static extern bool OType_DeviceDiagnostic_GetObjectData__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_GetObjectData__SWIG_1___")]
+  public static extern bool OType_DeviceDiagnostic_GetObjectData__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_InitializeSystemDiagnosticData___")]
+  public static extern void OType_DeviceDiagnostic_InitializeSystemDiagnosticData(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_CopyTo___")]
+  public static extern void OType_DeviceDiagnostic_CopyTo(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_opCreateCopy___")]
+  public static extern IntPtr OType_DeviceDiagnostic_opCreateCopy(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_uiSystemDiagnosticData_FreeMemory_set___")]
+  public static extern void OType_DeviceDiagnostic_m_uiSystemDiagnosticData_FreeMemory_set(HandleRef jarg1, uint jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_uiSystemDiagnosticData_FreeMemory_get___")]
+  public static extern uint OType_DeviceDiagnostic_m_uiSystemDiagnosticData_FreeMemory_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_1_set___")]
+  public static extern void OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_1_set(HandleRef jarg1, byte jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_1_get___")]
+  public static extern byte OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_1_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_2_set___")]
+  public static extern void OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_2_set(HandleRef jarg1, byte jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_2_get___")]
+  public static extern byte OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_2_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_3_set___")]
+  public static extern void OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_3_set(HandleRef jarg1, byte jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_3_get___")]
+  public static extern byte OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_3_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_4_set___")]
+  public static extern void OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_4_set(HandleRef jarg1, byte jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_4_get___")]
+  public static extern byte OType_DeviceDiagnostic_m_ucSystemDiagnosticData_CPULoad_4_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_usiDiagnosticCategoryID_set___")]
+  public static extern void OType_DeviceDiagnostic_m_usiDiagnosticCategoryID_set(HandleRef jarg1, ushort jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_usiDiagnosticCategoryID_get___")]
+  public static extern ushort OType_DeviceDiagnostic_m_usiDiagnosticCategoryID_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_usiDiagnosticData_ID_set___")]
+  public static extern void OType_DeviceDiagnostic_m_usiDiagnosticData_ID_set(HandleRef jarg1, ushort jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_usiDiagnosticData_ID_get___")]
+  public static extern ushort OType_DeviceDiagnostic_m_usiDiagnosticData_ID_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_oDiagnosticData_Text_set___")]
+  public static extern void OType_DeviceDiagnostic_m_oDiagnosticData_Text_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_m_oDiagnosticData_Text_get___")]
+  public static extern string OType_DeviceDiagnostic_m_oDiagnosticData_Text_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_GetHashCodeSharedPtrNative___")]
+  public static extern int OType_DeviceDiagnostic_GetHashCodeSharedPtrNative(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_EqualsSharedPtrNative__SWIG_0___")]
+  public static extern bool OType_DeviceDiagnostic_EqualsSharedPtrNative__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_DeviceDiagnostic_EqualsSharedPtrNative__SWIG_1___")]
+  public static extern bool OType_DeviceDiagnostic_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_UserInteractionRequestNative___")]
   public static extern void delete_UserInteractionRequestNative(HandleRef jarg1);
 
@@ -5771,6 +5935,14 @@ class NativeInterfaceMvKernelFoundationBasePINVOKE {
   public static extern bool OTime_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OVector_Array___")]
+  public static extern void delete_OVector_Array(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_new_OVector_Array___")]
+  public static extern IntPtr new_OVector_Array();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_Image___")]
   public static extern void delete_OType_Image(HandleRef jarg1);
 
@@ -6425,6 +6597,10 @@ class NativeInterfaceMvKernelFoundationBasePINVOKE {
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_OType_Device_Camera_InfoItemArrayBase_npos_get___")]
   public static extern int OType_Device_Camera_InfoItemArrayBase_npos_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("base.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfFoundationfBase_delete_OType_PartSet_Protection___")]
+  public static extern void delete_OType_PartSet_Protection(HandleRef jarg1);
 
 }
 

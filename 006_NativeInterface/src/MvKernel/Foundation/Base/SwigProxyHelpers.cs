@@ -76,6 +76,14 @@ partial class OMessageDispatcher {
   private static bool EqualsSharedPtr(OMessageDispatcher first, OMessageDispatcher second) {
     return EqualsSharedPtrNative(first, second);
   }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
+  private static long PointerResolve(global::System.IntPtr instancePointer) {
+    return instancePointer.ToInt64();
+  }
 }
 
 }
@@ -83,6 +91,10 @@ partial class OMessageDispatcher {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OReferencedItemData {
+  private static bool EqualsSharedPtr(OReferencedItemData first, OReferencedItemData second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -97,6 +109,14 @@ partial class OReferencedItemData {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OReferencesList {
+  private static bool EqualsSharedPtr(OReferencesList first, OReferencesList second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -107,6 +127,14 @@ partial class OReferencesList {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OReferencesListBase {
+  private static bool EqualsSharedPtr(OReferencesListBase first, OReferencesListBase second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -207,8 +235,16 @@ partial class OType_CheckProgramInfoItemArrayBase {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OType_DeviceDiagnostic {
+  private static bool EqualsSharedPtr(OType_DeviceDiagnostic first, OType_DeviceDiagnostic second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
+  }
+
+  private static long PointerResolve(global::System.IntPtr instancePointer) {
+    return instancePointer.ToInt64();
   }
 }
 
@@ -253,6 +289,14 @@ partial class OType_DeviceDiagnosticArrayBase {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OType_DeviceInfo {
+  private static bool EqualsSharedPtr(OType_DeviceInfo first, OType_DeviceInfo second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -353,6 +397,10 @@ partial class OType_Device_Camera_InfoItemArrayBase {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OType_GreyLine {
+  private static bool EqualsSharedPtr(OType_GreyLine first, OType_GreyLine second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -441,6 +489,10 @@ namespace NativeInterface.MvKernel.Foundation.Base {
 partial class OType_ObjectSerializationSettings {
   private static bool EqualsSharedPtr(OType_ObjectSerializationSettings first, OType_ObjectSerializationSettings second) {
     return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
   }
 
   private static long PointerResolve(global::System.IntPtr instancePointer) {
@@ -561,6 +613,10 @@ partial class OVector {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class OVector_ArrayBase {
+  private static bool EqualsSharedPtr(OVector_ArrayBase first, OVector_ArrayBase second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -575,6 +631,10 @@ partial class OVector_ArrayBase {
 namespace NativeInterface.MvKernel.Foundation.Base {
 
 partial class TimerNative {
+  private static bool EqualsSharedPtr(TimerNative first, TimerNative second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }

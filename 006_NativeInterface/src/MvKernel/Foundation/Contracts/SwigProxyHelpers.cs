@@ -55,6 +55,14 @@ partial class AProgressCtrl {
 namespace NativeInterface.MvKernel.Foundation.Contracts {
 
 partial class AStatusBar {
+  private static bool EqualsSharedPtr(AStatusBar first, AStatusBar second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -65,6 +73,14 @@ partial class AStatusBar {
 namespace NativeInterface.MvKernel.Foundation.Contracts {
 
 partial class ASysConf {
+  private static bool EqualsSharedPtr(ASysConf first, ASysConf second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }

@@ -19,6 +19,10 @@ partial class OShapePtrListBase {
 namespace NativeInterface.MvKernel.Foundation.Shapes {
 
 partial class OType_Shape {
+  private static bool EqualsSharedPtr(OType_Shape first, OType_Shape second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -33,6 +37,10 @@ partial class OType_Shape {
 namespace NativeInterface.MvKernel.Foundation.Shapes {
 
 partial class OType_ShapeDrawingInfo {
+  private static bool EqualsSharedPtr(OType_ShapeDrawingInfo first, OType_ShapeDrawingInfo second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -209,6 +217,10 @@ partial class OType_Shape_Point {
 namespace NativeInterface.MvKernel.Foundation.Shapes {
 
 partial class OType_Shape_Rectangle {
+  private static bool EqualsSharedPtr(OType_Shape_Rectangle first, OType_Shape_Rectangle second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -223,6 +235,10 @@ partial class OType_Shape_Rectangle {
 namespace NativeInterface.MvKernel.Foundation.Shapes {
 
 partial class OType_Shape_Text {
+  private static bool EqualsSharedPtr(OType_Shape_Text first, OType_Shape_Text second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }

@@ -5,6 +5,10 @@ partial class OByteStream {
     return EqualsSharedPtrNative(first, second);
   }
 
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }

@@ -415,6 +415,14 @@ class NativeInterfaceMvKernelKernelCommunicationPINVOKE {
   public static extern IntPtr new_OGenericMulticastNetInf();
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_delete_OMulticastSocket___")]
+  public static extern void delete_OMulticastSocket(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OMulticastSocket_FindDeviceMulticast_UpdateDisplayList___")]
+  public static extern void OMulticastSocket_FindDeviceMulticast_UpdateDisplayList(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_delete_OType_MulticastFindResultDisplayListBase___")]
   public static extern void delete_OType_MulticastFindResultDisplayListBase(HandleRef jarg1);
 
@@ -653,6 +661,54 @@ class NativeInterfaceMvKernelKernelCommunicationPINVOKE {
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_new_OType_MulticastFindResultDisplayList___")]
   public static extern IntPtr new_OType_MulticastFindResultDisplayList();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_delete_OType_MulticastFindResultDisplay___")]
+  public static extern void delete_OType_MulticastFindResultDisplay(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_new_OType_MulticastFindResultDisplay___")]
+  public static extern IntPtr new_OType_MulticastFindResultDisplay();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_EqualsSharedPtrNative__SWIG_1___")]
+  public static extern bool OType_MulticastFindResultDisplay_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_GetHashCodeSharedPtrNative___")]
+  public static extern int OType_MulticastFindResultDisplay_GetHashCodeSharedPtrNative(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceName_set___")]
+  public static extern void OType_MulticastFindResultDisplay_m_deviceName_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceName_get___")]
+  public static extern string OType_MulticastFindResultDisplay_m_deviceName_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceIp_set___")]
+  public static extern void OType_MulticastFindResultDisplay_m_deviceIp_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceIp_get___")]
+  public static extern string OType_MulticastFindResultDisplay_m_deviceIp_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceMac_set___")]
+  public static extern void OType_MulticastFindResultDisplay_m_deviceMac_set(HandleRef jarg1, [MarshalAs(UnmanagedType.LPWStr)]string jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_deviceMac_get___")]
+  public static extern string OType_MulticastFindResultDisplay_m_deviceMac_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_state_set___")]
+  public static extern void OType_MulticastFindResultDisplay_m_state_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_OType_MulticastFindResultDisplay_m_state_get___")]
+  public static extern int OType_MulticastFindResultDisplay_m_state_get(HandleRef jarg1);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("communication.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfCommunication_delete_NETINF___")]

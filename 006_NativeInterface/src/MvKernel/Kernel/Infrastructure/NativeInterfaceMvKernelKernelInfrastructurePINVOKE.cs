@@ -871,6 +871,30 @@ class NativeInterfaceMvKernelKernelInfrastructurePINVOKE {
   public static extern bool ODataDisplay_Part_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_ConfigToolPosition_ResultBase___")]
+  public static extern void delete_OType_ConfigToolPosition_ResultBase(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetAt___")]
+  public static extern IntPtr OType_ConfigToolPosition_ResultBase_GetAt(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_SetAt___")]
+  public static extern void OType_ConfigToolPosition_ResultBase_SetAt(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetIndexOf___")]
+  public static extern int OType_ConfigToolPosition_ResultBase_GetIndexOf(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetCount32___")]
+  public static extern int OType_ConfigToolPosition_ResultBase_GetCount32(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetVersion___")]
+  public static extern uint OType_ConfigToolPosition_ResultBase_GetVersion(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_CheckProgramInfo___")]
   public static extern void delete_OType_CheckProgramInfo(HandleRef jarg1);
 
@@ -4699,6 +4723,10 @@ class NativeInterfaceMvKernelKernelInfrastructurePINVOKE {
   public static extern bool ODeviceController_List_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_ConfigToolProcessing_ControlState___")]
+  public static extern void delete_OType_ConfigToolProcessing_ControlState(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_ComPackage_Message_Part___")]
   public static extern void delete_OType_ComPackage_Message_Part(HandleRef jarg1);
 
@@ -6301,6 +6329,18 @@ class NativeInterfaceMvKernelKernelInfrastructurePINVOKE {
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_ODeviceComInterface_EqualsSharedPtrNative__SWIG_1___")]
   public static extern bool ODeviceComInterface_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_PartSetArray___")]
+  public static extern void delete_OType_PartSetArray(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_PartSetArray_iGetDisplayPartSetNo___")]
+  public static extern int OType_PartSetArray_iGetDisplayPartSetNo(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_PartSetArray_SetDisplayPartSet___")]
+  public static extern bool OType_PartSetArray_SetDisplayPartSet(HandleRef jarg1, int jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_DeviceDataIOResult___")]

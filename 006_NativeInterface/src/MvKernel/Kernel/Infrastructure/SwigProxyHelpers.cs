@@ -217,6 +217,14 @@ partial class OType_CheckProgramInfo {
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 partial class OType_ComPackage {
+  private static bool EqualsSharedPtr(OType_ComPackage first, OType_ComPackage second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -317,6 +325,10 @@ partial class OType_ComPackage_DeviceMainParameters {
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 partial class OType_ComPackage_Message_Part {
+  private static bool EqualsSharedPtr(OType_ComPackage_Message_Part first, OType_ComPackage_Message_Part second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -637,6 +649,14 @@ partial class OType_ConfigToolReferenceFeatureFixArray {
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 partial class OType_ConfigToolReference_Feature {
+  private static bool EqualsSharedPtr(OType_ConfigToolReference_Feature first, OType_ConfigToolReference_Feature second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -773,6 +793,10 @@ partial class OType_DeviceDataIOArrayBase {
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 partial class OType_DeviceDataIOItem {
+  private static bool EqualsSharedPtr(OType_DeviceDataIOItem first, OType_DeviceDataIOItem second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -1223,6 +1247,10 @@ partial class OType_PartSetArrayBase {
     return EqualsSharedPtrNative(first, second);
   }
 
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -1399,6 +1427,10 @@ partial class ReadOnlyCollection_OType_ConfigToolReference_Feature {
     return EqualsSharedPtrNative(first, second);
   }
 
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -1411,6 +1443,10 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 partial class ReferenceInfoFeatures {
   private static bool EqualsSharedPtr(ReferenceInfoFeatures first, ReferenceInfoFeatures second) {
     return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
   }
 
   private static long PointerResolve(global::System.IntPtr instancePointer) {

@@ -19,6 +19,14 @@ partial class OType_DeviceBaseParameters {
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 
 partial class OType_SCEntry {
+  private static bool EqualsSharedPtr(OType_SCEntry first, OType_SCEntry second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
   private static long PointerResolve(global::System.IntPtr instancePointer) {
     return instancePointer.ToInt64();
   }
@@ -173,6 +181,10 @@ partial class OType_SCEntry_Clone {
 namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 
 partial class OType_SCEntry_DataContinuous {
+  private static bool EqualsSharedPtr(OType_SCEntry_DataContinuous first, OType_SCEntry_DataContinuous second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
   private int GetHashCodeSharedPtr() {
     return GetHashCodeSharedPtrNative();
   }
@@ -189,6 +201,10 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration {
 partial class OType_SCEntry_DataContinuous_Info {
   private static bool EqualsSharedPtr(OType_SCEntry_DataContinuous_Info first, OType_SCEntry_DataContinuous_Info second) {
     return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
   }
 
   private static long PointerResolve(global::System.IntPtr instancePointer) {

@@ -1825,6 +1825,346 @@ class NativeInterfaceMvKernelKernelToolsPINVOKE {
   public static extern bool OType_ConfigTool_RAYTOOL_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_delete_OType_ConfigTool_CTOOL_V2___")]
+  public static extern void delete_OType_ConfigTool_CTOOL_V2(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_CastFromBase___")]
+  public static extern IntPtr OType_ConfigTool_CTOOL_V2_CastFromBase(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dNumMeasureLinesMin_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dNumMeasureLinesMin_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dNumMeasureLinesDefault_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dNumMeasureLinesDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dNumMeasureLinesMax_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dNumMeasureLinesMax_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerMin_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerMin_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerDefault_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerMax_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dStandardDeviationLimitationScalerMax_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iFilterIterationCountMin_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iFilterIterationCountMin_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iFilterIterationCountDefault_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iFilterIterationCountDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iFilterIterationCountMax_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iFilterIterationCountMax_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceMin_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceMin_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceDefault_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceMax_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacAllowedDistanceMax_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacPrecisionMin_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacPrecisionMin_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacPrecisionDefault_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacPrecisionDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iDetsacPrecisionMax_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iDetsacPrecisionMax_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iTargetCountDefault_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iTargetCountDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_dMeasureLinesCountDefault_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_dMeasureLinesCountDefault_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_TypeId_get___")]
+  public static extern uint OType_ConfigTool_CTOOL_V2_TypeId_get();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_new_OType_ConfigTool_CTOOL_V2___")]
+  public static extern IntPtr new_OType_ConfigTool_CTOOL_V2();
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetObjectID___")]
+  public static extern uint OType_ConfigTool_CTOOL_V2_GetObjectID(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetObjectSize___")]
+  public static extern ulong OType_ConfigTool_CTOOL_V2_GetObjectSize(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_AddObjectData___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_AddObjectData(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetObjectData__SWIG_0___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_GetObjectData__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetObjectData__SWIG_1___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_GetObjectData__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_0___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4, uint jarg5, [MarshalAs(UnmanagedType.LPWStr)]string jarg6);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_1___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_1(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4, uint jarg5);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_2___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_2(HandleRef jarg1, HandleRef jarg2, int jarg3, HandleRef jarg4);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_3___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_3(HandleRef jarg1, HandleRef jarg2, int jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_4___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bAdjustMembers__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bValidateFixPropertiesThreshold__SWIG_0___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bValidateFixPropertiesThreshold__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_bValidateFixPropertiesThreshold__SWIG_1___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_bValidateFixPropertiesThreshold__SWIG_1(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_UpdateDisplayConfigToolReference_Features___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_UpdateDisplayConfigToolReference_Features(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_UpdateDisplayConfigTool_Features___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_UpdateDisplayConfigTool_Features(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetCToolV2Histogram___")]
+  public static extern IntPtr OType_ConfigTool_CTOOL_V2_GetCToolV2Histogram(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetCToolV2ValuesStart___")]
+  public static extern IntPtr OType_ConfigTool_CTOOL_V2_GetCToolV2ValuesStart(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bThresholdValid_LastPart_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_bThresholdValid_LastPart_set(HandleRef jarg1, bool jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bThresholdValid_LastPart_get___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_m_bThresholdValid_LastPart_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_Low_Result_LastPart_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iThreshold_Low_Result_LastPart_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_Low_Result_LastPart_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iThreshold_Low_Result_LastPart_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_High_Result_LastPart_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iThreshold_High_Result_LastPart_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_High_Result_LastPart_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iThreshold_High_Result_LastPart_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetIconKey___")]
+  public static extern string OType_ConfigTool_CTOOL_V2_GetIconKey(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetTypeKey___")]
+  public static extern string OType_ConfigTool_CTOOL_V2_GetTypeKey(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iAdjustPropertyCompatibility___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iAdjustPropertyCompatibility(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_iCheckPropertyCompatibility___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_iCheckPropertyCompatibility(HandleRef jarg1, HandleRef jarg2, IntPtr jarg3);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_ExtractObject___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_ExtractObject(HandleRef jarg1, int jarg2, HandleRef jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6, HandleRef jarg7, HandleRef jarg8);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_ConfigToolReference_UpdateUsedFlag___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_ConfigToolReference_UpdateUsedFlag(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_CopyTo___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_CopyTo(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_CreateCopy___")]
+  public static extern IntPtr OType_ConfigTool_CTOOL_V2_CreateCopy(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_UpdateUseFeatures___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_UpdateUseFeatures(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bUseEdgeFeatures_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_bUseEdgeFeatures_set(HandleRef jarg1, bool jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bUseEdgeFeatures_get___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_m_bUseEdgeFeatures_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bUseCircleFeatures_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_bUseCircleFeatures_set(HandleRef jarg1, bool jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_bUseCircleFeatures_get___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_m_bUseCircleFeatures_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iSubPixelCalculationType_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iSubPixelCalculationType_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iSubPixelCalculationType_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iSubPixelCalculationType_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iTargetCount_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iTargetCount_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iTargetCount_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iTargetCount_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterTransType_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iFilterTransType_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterTransType_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iFilterTransType_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterMinDist_Prev_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iFilterMinDist_Prev_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterMinDist_Prev_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iFilterMinDist_Prev_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDirection_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iDirection_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDirection_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iDirection_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_Type_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iThreshold_Type_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_Type_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iThreshold_Type_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_HistoryLength_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iThreshold_HistoryLength_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_HistoryLength_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iThreshold_HistoryLength_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_SigmaIndex_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iThreshold_SigmaIndex_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iThreshold_SigmaIndex_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iThreshold_SigmaIndex_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iSelectedOutlierMethod_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iSelectedOutlierMethod_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iSelectedOutlierMethod_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iSelectedOutlierMethod_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_dStandardDeviationLimitationScaler_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_dStandardDeviationLimitationScaler_set(HandleRef jarg1, double jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_dStandardDeviationLimitationScaler_get___")]
+  public static extern double OType_ConfigTool_CTOOL_V2_m_dStandardDeviationLimitationScaler_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterIterationCount_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iFilterIterationCount_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iFilterIterationCount_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iFilterIterationCount_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDetsacAllowedDistance_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iDetsacAllowedDistance_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDetsacAllowedDistance_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iDetsacAllowedDistance_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDetsacPrecision_set___")]
+  public static extern void OType_ConfigTool_CTOOL_V2_m_iDetsacPrecision_set(HandleRef jarg1, int jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_m_iDetsacPrecision_get___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_m_iDetsacPrecision_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_GetHashCodeSharedPtrNative___")]
+  public static extern int OType_ConfigTool_CTOOL_V2_GetHashCodeSharedPtrNative(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_EqualsSharedPtrNative__SWIG_0___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_EqualsSharedPtrNative__SWIG_0(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_OType_ConfigTool_CTOOL_V2_EqualsSharedPtrNative__SWIG_1___")]
+  public static extern bool OType_ConfigTool_CTOOL_V2_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("tools.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfTools_delete_OSelBlobFeatureData___")]
   public static extern void delete_OSelBlobFeatureData(HandleRef jarg1);
 

@@ -1,0 +1,9 @@
+namespace NativeInterface.MvKernel.Kernel.Tools {
+
+public enum E_CTOOL_V2_FILTER_TRANSITIONS {
+  FTC_CTOOL_V2_ALL,
+  FTC_CTOOL_V2_LIGHTER_TO_DARKER,
+  FTC_CTOOL_V2_DARKER_TO_LIGHTER
+}
+
+}
