@@ -15,7 +15,6 @@ using Zallevia.MV.Q.PC.Controllers.ModificationsManagement;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Prism.Logging;
-using NativeInterface.Extensions.Managers;
 using Zallevia.MV.Q.PC.Controllers.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated.LiveImageRelated;

@@ -30,6 +30,7 @@ using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Configurations;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
+using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
@@ -631,7 +632,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
 
             // This runs before the disposal check, so it happens even when the close is then
             // aborted.
-            ExecuteOnApplicationCloseService.Execute(ExecuteOnApplicationCloseService.Instance);
+            ExecuteOnApplicationCloseService.Execute(ExecuteOnApplicationCloseService.Instance, WeakDelegateListExtensions.ExecuteConditions.JobClose);
             if (!DisposalGuard())
             {
                 doOnceAborted?.Invoke();

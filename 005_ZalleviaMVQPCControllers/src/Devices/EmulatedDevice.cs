@@ -8,7 +8,6 @@ using NativeInterface.Extensions.Contracts.Converters;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.Configurations;
-using NativeInterface.Extensions.Contracts.Types;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.FrontEnd.NativeControllers;

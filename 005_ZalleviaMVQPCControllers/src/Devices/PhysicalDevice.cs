@@ -8,7 +8,6 @@ using Zallevia.MV.Q.PC.Controllers.Configurations;
 using Zallevia.MV.Q.PC.Controllers.Contracts;
 using Zallevia.MV.Q.PC.Controllers.ModificationsManagement;
 using Zallevia.MV.Q.PC.Controllers.Permissions;
-using Zallevia.MV.Q.PC.Controllers.Wizards;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Properties;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
@@ -245,7 +244,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                     return _ipAddressLastValue;
                 }
 
-                if (StateStorageService.Instance.Retrieve(_ipAddressStorageId, ref _ipAddressLastValue))
+                if (StateStorageService.Instance.Retrieve(_ipAddressStorageId, out _ipAddressLastValue))
                 {
                     return _ipAddressLastValue;
                 }
@@ -376,7 +375,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                             {
                                 DeviceController?.GetPartLogger()?.StopLogger();
                                 WaitingAnimationShowAsync(WaitingAnimationClass.DeviceStateChangeSave);
-                                task = DeviceController?.SendCommandAsync(DeviceCommandID.Command.StopContinuousImageStream);
+                                task = DeviceController?.SendCommandAsync(DeviceCommandID.Command.DisableImageTransfer);
                             }
 
                             if (PermissionsChecker.Instance.IsAllowed(OperationId.Others_Online_StopCI) && DeviceSendMode == OType_DeviceStatus.SendModeType.LiveImageStream)
@@ -385,7 +384,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                                 // When both streams have to stop, the live stop is chained after
                                 // the raw stop. .Result blocks the calling thread until the second
                                 // send has been started.
-                                task = task?.ContinueWith(_ => DeviceController?.SendCommandAsync(DeviceCommandID.Command.LiveImageModeStop), TaskContinuationOptions.NotOnCanceled).Result ?? DeviceController?.SendCommandAsync(DeviceCommandID.Command.LiveImageModeStop);
+                                task = task?.ContinueWith(_ => DeviceController?.SendCommandAsync(DeviceCommandID.Command.DisableLiveImages), TaskContinuationOptions.NotOnCanceled).Result ?? DeviceController?.SendCommandAsync(DeviceCommandID.Command.DisableLiveImages);
                             }
 
                             // The waiting animation is hidden and listeners are notified only
@@ -415,7 +414,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                             }
 
                             DeviceController?.GetPartLogger()?.StartLogger();
-                            SetDeviceStateAsync(DeviceCommandID.Command.StartContinuousImageStream,
+                            SetDeviceStateAsync(DeviceCommandID.Command.EnableImageTransfer,
                                 () => DeviceSendMode == OType_DeviceStatus.SendModeType.RawImage, _deviceSendModeChangedEvent);
                             return;
                         }
@@ -433,7 +432,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                                 return;
                             }
 
-                            SetDeviceStateAsync(DeviceCommandID.Command.LiveImageModeStart,
+                            SetDeviceStateAsync(DeviceCommandID.Command.EnableLiveImages,
                                 OType_Device_Camera.ActiveCamera?.Index > 0 ? OType_Device_Camera.ActiveCamera.Index : 0,
                                 () => DeviceSendMode == OType_DeviceStatus.SendModeType.LiveImageStream, _deviceSendModeChangedEvent);
                             return;
@@ -1033,7 +1032,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             // or abort callback clears this flag.
             IsConfigModeActivationInProgress = true;
 
-            SetDeviceStateAsync(DeviceCommandID.Command.ConfigModeStart,
+            SetDeviceStateAsync(DeviceCommandID.Command.ActivateConfig,
                                 () => IsConnectionEstablished && (DeviceStatus?.IsConfigModeActive() ?? false),
                                 events,
                                 () =>
@@ -1145,7 +1144,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 DoActivateConfigMode(new ConfigModeWizardModel { Scenario = ConfigModeWizardModel.Scenarios.CopyFromDevice }, null);
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.DeviceReboot,
+            SetDeviceStateAsync(DeviceCommandID.Command.Device_Reboot,
                                 () => false,
                                 _deviceStateChangedEvent,
                                 ReconnectAfterReboot,
@@ -1198,8 +1197,8 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.ActivateDigitalDDIOs, DeviceDigitalOutputsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalON1);
-            SetDeviceStateAsync(DeviceCommandID.Command.ActivateETHDDIOs, DeviceDigitalInputsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalON2);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableProcess_DigitalDDIOs, DeviceDigitalOutputsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalON1);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableProcess_ETHDDIOs, DeviceDigitalInputsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalON2);
         }
 
         public void TurnOffIOsEvaluation()
@@ -1214,8 +1213,8 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.DeactivateETHDDIOs, DeviceDigitalInputsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalOFF1);
-            SetDeviceStateAsync(DeviceCommandID.Command.DeactivateDigitalDDIOs, DeviceDigitalOutputsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalOFF2);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableProcess_ETHDDIOs, DeviceDigitalInputsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalOFF1);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableProcess_DigitalDDIOs, DeviceDigitalOutputsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceIoEvalOFF2);
         }
 
         public void TurnOnToolShapes()
@@ -1230,7 +1229,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.ActivateToolGraphicsForConfiguration, DeviceConfigToolsForceActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceShowToolFrameON);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableDrawShapes_ForceDrawConfigTools, DeviceConfigToolsForceActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceShowToolFrameON);
         }
 
         public void TurnOffToolShapes()
@@ -1245,7 +1244,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.DeactivateToolGraphicsForConfiguration, DeviceConfigToolsForceDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceShowToolFrameOFF);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableDrawShapes_ForceDrawConfigTools, DeviceConfigToolsForceDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceShowToolFrameOFF);
         }
 
         public void TurnOnToolsEvaluation()
@@ -1260,7 +1259,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.ActivateConfigTools, DeviceConfigToolsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceToolEvalON);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableProcess_ConfigTools, DeviceConfigToolsActivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceToolEvalON);
         }
 
         public void TurnOffToolsEvaluation()
@@ -1275,7 +1274,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.DeactivateConfigTools, DeviceConfigToolsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceToolEvalOFF);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableProcess_ConfigTools, DeviceConfigToolsDeactivated, _deviceStateChangedEvent, null, null, WaitingAnimationClass.DeviceToolEvalOFF);
         }
 
         public void JobStorageCopyInternalToSd()
@@ -1302,7 +1301,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             }
 
             // The status (job counter etc.) is not updated by the device after copying.
-            SetDeviceStateAsync(DeviceCommandID.Command.CopyJobsInternalToSd,
+            SetDeviceStateAsync(DeviceCommandID.Command.JobStore_CopyInternalToSd,
                                 () => false,
                                 null,
                                 null,
@@ -1340,7 +1339,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             }
 
             // The status (job counter etc.) is not updated by the device after copying.
-            SetDeviceStateAsync(DeviceCommandID.Command.CopyJobsSdToInternal,
+            SetDeviceStateAsync(DeviceCommandID.Command.JobStore_CopySdToInternal,
                                 () => false,
                                 null,
                                 null,
@@ -1372,7 +1371,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.InitializeSd,
+            SetDeviceStateAsync(DeviceCommandID.Command.JobStore_InitializeSd,
                                 DeviceJobStorageInitialized,
                                 _deviceJobsCollectionChangedEvent,
                                 null,
@@ -1397,7 +1396,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.IgnoreSdOn,
+            SetDeviceStateAsync(DeviceCommandID.Command.JobStore_IgnoreSdOn,
                                 DeviceJobStorageSdIgnored,
                                 notificationEvents: null,
                                 waitingAnimationClass: WaitingAnimationClass.DeviceIgnoreSDOn);
@@ -1420,7 +1419,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.IgnoreSdOff,
+            SetDeviceStateAsync(DeviceCommandID.Command.JobStore_IgnoreSdOff,
                                 DeviceJobStorageSdNotIgnored,
                                 notificationEvents: null,
                                 waitingAnimationClass: WaitingAnimationClass.DeviceIgnoreSDOff);
@@ -1647,7 +1646,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         public void SelectRunModeJob(int jobIndexDevice, Action doOnceEffective, Action doOnceAborted)
         {
-            SetDeviceStateAsync(DeviceCommandID.Command.SelectRunnableJob, jobIndexDevice, () => DeviceStatus?.ActiveJobIndex == jobIndexDevice, _deviceRunModeJobChangedEvent, doOnceEffective, doOnceAborted, waitingAnimationClass: WaitingAnimationClass.DeviceSelectJob);
+            SetDeviceStateAsync(DeviceCommandID.Command.SelectRunModeJob, jobIndexDevice, () => DeviceStatus?.ActiveJobIndex == jobIndexDevice, _deviceRunModeJobChangedEvent, doOnceEffective, doOnceAborted, waitingAnimationClass: WaitingAnimationClass.DeviceSelectJob);
         }
 
         private bool PrepareForGettingNewJob()
@@ -1976,7 +1975,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             for (var index = 0; index < commands.Count; ++index)
             {
                 var command_ = commands[index];
-                if (!PermissionsChecker.Instance.IsAllowed(command_))
+                if (!PermissionsChecker.Instance.IsAllowed((OperationId)command_))
                 {
                     continue;
                 }
@@ -2202,7 +2201,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             DeviceController?.GetPartLogger()?.StopLogger();
 
-            SetDeviceStateAsync(new[] { DeviceCommandID.Command.StopContinuousImageStream, DeviceCommandID.Command.LiveImageModeStop }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent);
+            SetDeviceStateAsync(new[] { DeviceCommandID.Command.DisableImageTransfer, DeviceCommandID.Command.DisableLiveImages }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent);
         }
 
         public void StartLiveImageStream(OType_Device_Camera camera, Action doOnceActive = null, Action doOnceAborted = null, int commandAcknowledgeTimeoutMilliseconds = _commandAcknowledgeTimeoutMilliseconds)
@@ -2227,7 +2226,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.LiveImageModeStart, cameraIndex, () => DeviceSendMode == OType_DeviceStatus.SendModeType.LiveImageStream, _deviceSendModeChangedEvent, doOnceActive, doOnceAborted, WaitingAnimationClass.DeviceSwitchToShowLive, commandAcknowledgeTimeoutMilliseconds);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableLiveImages, cameraIndex, () => DeviceSendMode == OType_DeviceStatus.SendModeType.LiveImageStream, _deviceSendModeChangedEvent, doOnceActive, doOnceAborted, WaitingAnimationClass.DeviceSwitchToShowLive, commandAcknowledgeTimeoutMilliseconds);
         }
 
         public void StopLiveImageStream(OType_Device_Camera camera = null, Action doOnceActive = null, Action doOnceAborted = null, int commandAcknowledgeTimeoutMilliseconds = _commandAcknowledgeTimeoutMilliseconds)
@@ -2246,7 +2245,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             var cameraIndex = camera?.Index ?? -1;
 
-            SetDeviceStateAsync(DeviceCommandID.Command.LiveImageModeStop, cameraIndex, () => DeviceSendMode != OType_DeviceStatus.SendModeType.LiveImageStream, _deviceSendModeChangedEvent, doOnceActive, doOnceAborted, WaitingAnimationClass.DeviceSwitchToStopLive, commandAcknowledgeTimeoutMilliseconds);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableLiveImages, cameraIndex, () => DeviceSendMode != OType_DeviceStatus.SendModeType.LiveImageStream, _deviceSendModeChangedEvent, doOnceActive, doOnceAborted, WaitingAnimationClass.DeviceSwitchToStopLive, commandAcknowledgeTimeoutMilliseconds);
         }
 
         public void StartRawImageStream(Action doOnceActive = null)
@@ -2263,7 +2262,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             }
 
             DeviceController?.GetPartLogger()?.StartLogger();
-            SetDeviceStateAsync(DeviceCommandID.Command.StartContinuousImageStream, () => DeviceSendMode == OType_DeviceStatus.SendModeType.RawImage, _deviceSendModeChangedEvent, doOnceActive, null, WaitingAnimationClass.DeviceSwitchToOnlineSend);
+            SetDeviceStateAsync(DeviceCommandID.Command.EnableImageTransfer, () => DeviceSendMode == OType_DeviceStatus.SendModeType.RawImage, _deviceSendModeChangedEvent, doOnceActive, null, WaitingAnimationClass.DeviceSwitchToOnlineSend);
         }
 
         public void PauseRawImageStream()
@@ -2306,7 +2305,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return;
             }
 
-            SetDeviceStateAsync(DeviceCommandID.Command.StopContinuousImageStream, () => DeviceSendMode != OType_DeviceStatus.SendModeType.RawImage, _deviceSendModeChangedEvent, null, null, WaitingAnimationClass.DeviceSwitchToOnlineStop);
+            SetDeviceStateAsync(DeviceCommandID.Command.DisableImageTransfer, () => DeviceSendMode != OType_DeviceStatus.SendModeType.RawImage, _deviceSendModeChangedEvent, null, null, WaitingAnimationClass.DeviceSwitchToOnlineStop);
         }
 
         public bool SendTrigger()
@@ -2318,7 +2317,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                     return false;
                 }
 
-                return DeviceController?.ComSendCommand_Trigger() == OComInterface.ErrorID.Okey;
+                return DeviceController?.ComSendCommand_Trigger() == OComInterface.ErrorID.ERROR_OK;
             });
         }
 
@@ -2491,7 +2490,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             foreach (var command in commands_)
             {
-                if (!PermissionsChecker.Instance.IsAllowed(command))
+                if (!PermissionsChecker.Instance.IsAllowed((OperationId)command))
                 {
                     continue;
                 }
@@ -2594,7 +2593,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return false;
             }
 
-            return deviceController.ComSendCommand_Trigger() == OComInterface.ErrorID.Okey;
+            return deviceController.ComSendCommand_Trigger() == OComInterface.ErrorID.ERROR_OK;
         }
 
         #endregion

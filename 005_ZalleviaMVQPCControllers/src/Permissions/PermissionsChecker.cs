@@ -170,6 +170,96 @@ namespace Zallevia.MV.Q.PC.Controllers.Permissions
           // Firmware update is refused unconditionally.
           return false;
 
+        case OperationId.Noop:
+        case OperationId.ApplicationModeDiagnosis:
+        case OperationId.SwitchApplicationModeToDiagnosis:
+          // Diagnosis is open in every mode, diagnosis-only included.
+          return true;
+
+        case OperationId.ApplicationModeCheckProgram:
+        case OperationId.ApplicationModeSetup:
+        case OperationId.OpenCheckProgram:
+        case OperationId.SwitchApplicationModeToCheckProgram:
+          // Creating, opening or switching to a job is what diagnosis-only mode takes away.
+          return !Options.Instance.DiagnosisOnlyMode;
+
+        case OperationId.Others_Online_Stop:
+        case OperationId.Others_Online_StopCI:
+        case OperationId.Others_Online_Pause:
+        case OperationId.Others_Configuration_Disable_Mode:
+        case OperationId.ImageTransferPause:
+        case OperationId.ImageTransferDisable:
+        case OperationId.LiveImageTransferDisable:
+        case OperationId.RunModeEnable:
+        case OperationId.ConfigModeDisable:
+          // Stopping streams and leaving config mode return the device to its run state; they
+          // stay allowed so a disconnect or a mode switch is never held up.
+          return true;
+
+        case OperationId.Others_Online_Send:
+        case OperationId.Others_Online_StartCI:
+        case OperationId.Others_Online_Reset:
+        case OperationId.Others_Online_SearchCameras:
+        case OperationId.Others_ReceiveFromDevice:
+        case OperationId.PartialPreviewRead:
+        case OperationId.ImageTransferEnable:
+        case OperationId.LiveImageTransferEnable:
+        case OperationId.RunModeJobSelect:
+        case OperationId.DeviceReboot:
+        case OperationId.DeviceSetTime:
+        case OperationId.CameraSearchCmd:
+        case OperationId.CameraAssignmentRecv:
+        case OperationId.CameraSettingsRecv:
+        case OperationId.JobRecv:
+          // Reading from the device and running it need a connected device only.
+          return PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false;
+
+        case OperationId.Others_SendPrepareDevice:
+        case OperationId.Others_Online_Delete_Job:
+        case OperationId.Others_Online_ProgramStorage_InitializeSD:
+        case OperationId.Others_Online_ProgramStorage_CopyInternalToSD:
+        case OperationId.Others_Online_ProgramStorage_CopySDToInternal:
+        case OperationId.Others_Online_ProgramStorage_IgnoreSD:
+        case OperationId.Others_Online_ProgramStorage_DontIgnoreSD:
+        case OperationId.JobStorageInitializeSd:
+        case OperationId.JobStorageCopyInternalToSd:
+        case OperationId.JobStorageCopySdToInternal:
+        case OperationId.JobStorageIgnoreSdOn:
+        case OperationId.JobStorageIgnoreSdOff:
+        case OperationId.JobSend:
+        case OperationId.JobDelete:
+          // Changing the jobs stored on the device needs a connected device and is refused in
+          // read-only mode.
+          return !Options.Instance.ReadOnlyMode && (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false);
+
+        case OperationId.Others_Configuration_Enable_Mode_BeActive:
+        case OperationId.OpActivateConfigMode:
+        case OperationId.ConfigModeEnable:
+        case OperationId.RunModeDisable:
+          // Config mode edits the job on the device: neither diagnosis-only nor read-only mode
+          // allow it, and it needs a connected device.
+          return !Options.Instance.DiagnosisOnlyMode && !Options.Instance.ReadOnlyMode && (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false);
+
+        case OperationId.PartialPreviewWrite:
+        case OperationId.CameraSettingsSend:
+        case OperationId.CameraAssignmentSend:
+        case OperationId.PartSetUpdateSend:
+        case OperationId.InternalDigitalInputsEnable:
+        case OperationId.InternalDigitalInputsDisable:
+        case OperationId.InternalDigitalOutputsEnable:
+        case OperationId.InternalDigitalOutputsDisable:
+        case OperationId.ToolsProcessingEnable:
+        case OperationId.ToolsProcessingDisable:
+        case OperationId.ToolsShapesEnable:
+        case OperationId.ToolsShapesDisable:
+        case OperationId.DigitalDdioProcessingEnable:
+        case OperationId.DigitalDdioProcessingDisable:
+        case OperationId.EthernetDdioProcessingEnable:
+        case OperationId.EthernetDdioProcessingDisable:
+          // Sending job changes to the device, like the other configuration operations, needs
+          // config mode.
+          return PhysicalDevice.ActivePhysicalDevice?.IsConfigMode ?? false;
+
         default:
           LoggerService.Instance.Throw(new System.ArgumentOutOfRangeException(nameof(operation), operation, null));
           // This return only matters if Throw comes back without throwing.

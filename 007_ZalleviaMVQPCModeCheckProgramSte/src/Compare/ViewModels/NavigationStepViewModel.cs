@@ -1,6 +1,7 @@
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.Compare.Layout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.Compare.Ribbons.Tabs.Views;
 using Zallevia.MV.Q.PC.Views.Controls.FilmStrip.Views;

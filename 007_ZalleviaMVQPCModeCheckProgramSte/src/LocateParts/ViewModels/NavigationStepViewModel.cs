@@ -1,6 +1,7 @@
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.LocateParts.Layout;
 using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Views;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Views;

@@ -5,6 +5,7 @@ using System.Threading;
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.RecordParts.Layout;
 using Zallevia.MV.Q.PC.Views.Controls.FilmStrip.Views;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Views;
@@ -122,7 +123,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.RecordParts.ViewModels
             // region names exist when they are used.
             RegionAdmin.RequestNavigate<Level1Root>( "L1RootDefaultLayout" );
             RegionAdmin.RequestNavigate<Layout.Level2RootMainDoc>( "L2RootMainStepRecordPartsExpert" );
-            RegionAdmin.RequestNavigate<Layout.Level2RootHelper>( "L2RootHelperStepRecordPartsExpert" );
+            RegionAdmin.RequestNavigate<Level2RootHelper>( "L2RootHelperStepRecordPartsExpert" );
 
             // MainDoc
             RegionAdmin.RequestNavigate<EmptyContent>( "L3RootMainDocTopStepRecordPartsExpert" );

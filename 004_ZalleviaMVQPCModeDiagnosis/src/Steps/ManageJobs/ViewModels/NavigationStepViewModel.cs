@@ -6,7 +6,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
 using Prism.Regions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
-using Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.ManageJobs.Layout;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 
 namespace Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.ManageJobs.ViewModels
 {

@@ -4,7 +4,6 @@ using Prism.Events;
 using Prism.Regions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Resources;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Ribbon;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels;

@@ -2,7 +2,6 @@ using CommonServiceLocator;
 using Prism.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Resources;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Ribbon;
 using NativeInterface.Extensions.Contracts.Enums;

@@ -41,6 +41,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Services
                 ServiceLocator.Current.GetInstance<Steps.Expert.SetupDevice.ViewModels.NavigationStepViewModel>(), // Expert/SetupDevice
                 ServiceLocator.Current.GetInstance<Steps.Expert.SetupImage.ViewModels.NavigationStepViewModel>(), // Expert/SetupImage
                 ServiceLocator.Current.GetInstance<Steps.Expert.TestRun.ViewModels.NavigationStepViewModel>(), // Expert/TestRun
+                ServiceLocator.Current.GetInstance<Steps.Expert.Compare.ViewModels.NavigationStepViewModel>(), // Expert/Compare
             };
         }
     }

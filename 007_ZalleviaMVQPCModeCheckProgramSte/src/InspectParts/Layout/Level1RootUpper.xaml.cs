@@ -1,0 +1,21 @@
+using AvalonDock;
+using Prism.Regions;
+using System.ComponentModel.Composition;
+
+namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.InspectParts.Layout
+{
+    /// <summary>
+    /// Layout panel of the step holding the regions "L2MainStepInspectPartsExpert".
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(System.ComponentModel.Composition.CreationPolicy.NonShared)]
+    public partial class Level1RootUpper : ResizingPanel, IRegionMemberLifetime
+    {
+        public Level1RootUpper()
+        {
+            InitializeComponent();
+        }
+
+        public bool KeepAlive { get => false; }
+    }
+}
