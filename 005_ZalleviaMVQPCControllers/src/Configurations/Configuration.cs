@@ -18,6 +18,7 @@ using Prism.Logging;
 using Zallevia.MV.Q.PC.Controllers.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated.LiveImageRelated;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Controllers.Configurations
 {

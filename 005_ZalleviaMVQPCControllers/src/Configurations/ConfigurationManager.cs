@@ -40,6 +40,7 @@ using NativeInterface.MvKernel.Kernel.Controllers;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
 using Button = System.Windows.Controls.Button;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 
 namespace Zallevia.MV.Q.PC.Controllers.Configurations

@@ -1,6 +1,8 @@
 using Zallevia.MV.Q.PC.Controllers.Configurations;
 using Zallevia.MV.Q.PC.Controllers.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using NativeInterface.Extensions.Bases;

@@ -34,6 +34,7 @@ using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.SystemConfiguration;
 using Prism.Events;
 using IInstanceManager = NativeInterface.Extensions.Services.InstanceManager;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Controllers.Devices
 {
@@ -72,7 +73,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
         /// as null.
         /// </summary>
         private static IPAddress _ipAddressLastValue;
-        private static readonly IEventAggregator _eventAggregator = Infrastructure.UI.Services.EventService.Aggregator;
+        private static readonly IEventAggregator _eventAggregator = EventService.Aggregator;
         private static readonly DeviceConfigModeChangedEvent _deviceConfigModeChangedEvent = _eventAggregator.GetEvent<DeviceConfigModeChangedEvent>();
         private static readonly DeviceConnectionStateChangedEvent _deviceConnectionStateChangedEvent = _eventAggregator.GetEvent<DeviceConnectionStateChangedEvent>();
         private static readonly DeviceJobsCollectionChangedEvent _deviceJobsCollectionChangedEvent = _eventAggregator.GetEvent<DeviceJobsCollectionChangedEvent>();

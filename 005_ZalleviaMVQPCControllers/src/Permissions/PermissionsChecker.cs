@@ -6,7 +6,6 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
 using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Interfaces;
-using NativeInterface.Extensions.Services;
 
 
 

@@ -5,6 +5,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.Finish.Layout;
 using Zallevia.MV.Q.PC.Views.Controls.Documentation.Views;

@@ -17,7 +17,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
 using Prism.Regions;
-using EventService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.EventService;
+using EventService = NativeInterface.Extensions.Services.EventService;
 
 // ReSharper disable ArrangeThisQualifier
 // ReSharper disable MemberCanBePrivate.Global

@@ -16,6 +16,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.Layout;
 using Level1Root = Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.Layout.Level1Root;

@@ -9,6 +9,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.StepsRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.Layout;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.Views;

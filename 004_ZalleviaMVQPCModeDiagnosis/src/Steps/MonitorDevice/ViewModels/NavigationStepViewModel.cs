@@ -17,6 +17,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.StepsRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.MonitorDevice.Layout;
 
