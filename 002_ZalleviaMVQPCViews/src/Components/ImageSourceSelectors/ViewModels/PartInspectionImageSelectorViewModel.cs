@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Controls;
-using Zallevia.MV.Q.PC.Controllers.Services;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;

@@ -10,7 +10,6 @@ using NativeInterface.MvKernel.Kernel.Tools;
 using System.Windows.Controls.Primitives;
 using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Events.Authentication;
 using System.Windows.Input;
 using NativeInterface.Extensions.Bases;
 using System.ComponentModel;

@@ -11,7 +11,6 @@ using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Controllers.Permissions;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Converters.Value;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated.LiveImageRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;

@@ -9,7 +9,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 	using NativeInterface.Extensions.Delegates;
 	using NativeInterface.Extensions.Services;
 	using NativeInterface.Extensions.Services.Dispatcher;
-	using NativeInterface.Extensions.Utils;
 	using NativeInterface.MvKernel.Kernel.Infrastructure;
 	using Prism.Events;
 	using System;

@@ -8,7 +8,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
     using Zallevia.MV.Q.PC.Controllers.Devices;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Contracts;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
-    using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ViewRelated;
 
     public class RibbonStorageLocationRecordPartsViewModel : RibbonStorageLocationViewModel
     {

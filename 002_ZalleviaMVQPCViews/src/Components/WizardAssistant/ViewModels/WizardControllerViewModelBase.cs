@@ -7,7 +7,6 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Enums;
-using NativeInterface.Extensions.Contracts.Logging;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;

@@ -577,7 +577,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CalibrationWizard.Model
         /// </summary>
         private void ReceiveRecordedPart(NewPartReceivedEventArgs args)
         {
-            Dispatcher.DispatchService.Invoke(() =>
+            NativeInterface.Extensions.Services.Dispatcher.DispatchService.Invoke(() =>
             {
                 Unsubscribe<NewPartReceivedEventArgs>(ReceiveRecordedPart);
 

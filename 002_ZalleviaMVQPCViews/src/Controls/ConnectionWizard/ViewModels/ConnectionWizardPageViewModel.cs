@@ -1,4 +1,4 @@
-using Zallevia.MV.Q.PC.Controllers.Devices.PhysicalDevice;
+using static Zallevia.MV.Q.PC.Controllers.Devices.PhysicalDevice;
 using Zallevia.MV.Q.PC.Infrastructure.UI;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.ValidationRules;

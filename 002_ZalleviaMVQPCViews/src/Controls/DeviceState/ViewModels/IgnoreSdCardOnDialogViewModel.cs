@@ -1,7 +1,5 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Resources;
-using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Events;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels.DeviceHandling;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;
 using Prism.Events;

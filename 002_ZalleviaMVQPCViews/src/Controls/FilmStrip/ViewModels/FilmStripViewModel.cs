@@ -1,9 +1,7 @@
 namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
 {
-    using Zallevia.CustomControls.Services.MessageBox;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-    using Zallevia.MV.Q.PC.Infrastructure.UI.Services.WPFCustomMessageBox;
     using Zallevia.MV.Q.PC.Resources;
     using Zallevia.MV.Q.PC.Views.Components.CameraSelector.Models;
     using Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels;

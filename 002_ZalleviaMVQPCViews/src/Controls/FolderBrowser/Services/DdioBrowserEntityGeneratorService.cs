@@ -4,7 +4,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 	using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 	using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Models;
 	using NativeInterface.Extensions.Collections;
-	using NativeInterface.Extensions.Contracts.Constants;
+	using static NativeInterface.Extensions.Contracts.Constants;
 	using NativeInterface.Extensions.Extensions;
 	using NativeInterface.Extensions.Services;
 	using NativeInterface.MvKernel.Kernel.Infrastructure;

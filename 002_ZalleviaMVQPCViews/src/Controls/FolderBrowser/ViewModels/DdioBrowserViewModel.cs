@@ -9,10 +9,8 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Models;
-using NativeInterface.Extensions.Contracts.Interfaces.Graph;
 using NativeInterface.Extensions.Extensions;
 using NativeInterface.Extensions.Services;
-using NativeInterface.MvKernel.Kernel.Core;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels

@@ -7,7 +7,6 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Annotations;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Helpers;
 using NativeInterface.Extensions.Services.Dispatcher;
 // ReSharper disable ExceptionNotThrown
 

@@ -6,10 +6,8 @@ using System.Data;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataProvisioning;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval;
 using Zallevia.MV.Q.PC.Views.Controls.Graph.Service;
-using NativeInterface.Extensions.Unification.Contracts;
 using Prism.Logging;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels

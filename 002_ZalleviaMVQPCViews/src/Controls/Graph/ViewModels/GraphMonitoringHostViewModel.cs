@@ -4,10 +4,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Annotations;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Infrastructure.UI.ViewModels;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Helpers;
 using NativeInterface.Extensions.Services.Dispatcher;
 // ReSharper disable ExceptionNotThrown
 

@@ -3,7 +3,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
     #region using
 
     using Axis;
-    using Zallevia.CustomControls.Controls;
     using Fluent;
     using Infrastructure.UI.AttachedProperties.ShouldLocalize;
     using Infrastructure.UI.Events.DataChanged;
@@ -46,7 +45,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
     using AvalonDock;
     using Components.Sliders;
     using Controllers.Configurations;
-    using Models;
     using DropDownTreeView.Models;
     using DropDownTreeView.ViewModels;
     using Panels;

@@ -1,9 +1,7 @@
 using System;
 using System.Globalization;
 using NativeInterface.Extensions.Contracts.Enums;
-using NativeInterface.Extensions.Data;
 using NativeInterface.MvKernel.Kernel.DataIo;
-using NativeInterface.Helpers;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.Service {

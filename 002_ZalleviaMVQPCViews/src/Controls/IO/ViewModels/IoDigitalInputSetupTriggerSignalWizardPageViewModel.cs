@@ -1,15 +1,10 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Threading;
-using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ComponentModel;
-using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Helpers;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using Zallevia.MV.Q.PC.Views.Controls.IO.Enums;
-using Zallevia.MV.Q.PC.Views.Controls.IO.Interfaces;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.Services.ExceptionViewSystem;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;
 

@@ -6,7 +6,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
     using System.Threading;
     using System.Windows.Data;
 
-    using Zallevia.MV.Q.PC.Infrastructure.Mvvm;
 
     using NativeInterface.Extensions.Contracts.Enums;
     using NativeInterface.Extensions.Services.Dispatcher;

@@ -10,7 +10,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.Services.ExceptionViewSystem;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;
 

@@ -6,7 +6,6 @@ using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.Services.ExceptionViewSystem;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Windows;
-using Zallevia.MV.Q.PC.Infrastructure.Logging;
 using Zallevia.MV.Q.PC.Infrastructure.UI;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Res;
@@ -9,9 +8,7 @@ using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Language;
 using NativeInterface.MvKernel.Kernel.DataIo;
-using NativeInterface.MvKernel.Kernel.I_O_Devices;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Logging;
 using Task = System.Threading.Tasks.Task;

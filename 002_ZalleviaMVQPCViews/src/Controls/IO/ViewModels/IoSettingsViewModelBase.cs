@@ -1,12 +1,8 @@
 using System;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Architecture.Contracts.Interfaces;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Language;
-using Zallevia.MV.Q.PC.Infrastructure.Logging;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.MvKernel.Kernel;
-using NativeInterface.MvKernel.Kernel.Utilities;
 using Prism.Logging;
 using Task = System.Threading.Tasks.Task;
 using NativeInterface.MvKernel.Kernel.Infrastructure;

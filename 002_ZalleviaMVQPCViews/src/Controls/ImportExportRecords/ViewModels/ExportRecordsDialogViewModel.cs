@@ -11,7 +11,7 @@ using Microsoft.WindowsAPICodePack.Dialogs;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
-using NativeInterface.MvKernel.Kernel.Infrastructure.OType_Part;
+using static NativeInterface.MvKernel.Kernel.Infrastructure.OType_Part;
 
 using Prism.Commands;
 

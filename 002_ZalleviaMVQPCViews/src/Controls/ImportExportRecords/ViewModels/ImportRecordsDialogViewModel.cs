@@ -12,7 +12,7 @@ using Microsoft.Win32;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
-using NativeInterface.MvKernel.Kernel.Infrastructure.OType_Part;
+using static NativeInterface.MvKernel.Kernel.Infrastructure.OType_Part;
 
 using Prism.Commands;
 

@@ -11,7 +11,6 @@ using Zallevia.MV.Q.PC.Views.Components.Thumbs;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Contracts.Args;
 using NativeInterface.Extensions.Services.Dispatcher;
 
 using NativeInterface.Extensions.Contracts.Interfaces.Services;

@@ -11,7 +11,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Behavior
     /// Lets a thumb drag its bound calibration point, but only while CalibrationPointCanMove is
     /// set.
     /// </summary>
-    public class ThumbCrossBehavior : Behavior<Thumb>
+    public class ThumbCrossBehavior : System.Windows.Interactivity.Behavior<Thumb>
     {
         public CalibrationValue CalibrationValue
         {

@@ -1,12 +1,9 @@
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
-using Zallevia.MV.Q.PC.Resources.Resources;
 using Zallevia.MV.Q.PC.Views.Components.ImageSourceSelectors.ViewModels;
 using Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders.ImageExtractors;
-using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders.ImageFilters;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
-using NativeInterface.Blueprints.Base.Kernel.Infrastructure;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Collections;
 using NativeInterface.Extensions.Contracts.ComponentModel;

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Threading;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Views.Components.ToolTracker.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
 using NativeInterface.Extensions.Delegates;

@@ -22,7 +22,6 @@ using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.MvKernel.Foundation.Enums;
 using NativeInterface.MvKernel.Foundation.Shapes;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 

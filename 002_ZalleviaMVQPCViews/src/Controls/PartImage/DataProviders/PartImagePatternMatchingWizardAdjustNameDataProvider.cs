@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Zallevia.MV.Q.PC.Views.Components.ToolTracker.Services;
 using Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
 using NativeInterface.Extensions.Services.Dispatcher;

@@ -8,10 +8,7 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Model;
-using NativeInterface.Extensions.Mathematics;
-using NativeInterface.Extensions.Os;
 using NativeInterface.Extensions.Services;
-using NativeInterface.Extensions.Services.Logger;
 using Prism.Logging;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services

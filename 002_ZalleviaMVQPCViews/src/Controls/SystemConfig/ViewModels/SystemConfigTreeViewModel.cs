@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Zallevia.CustomControls;
-using Zallevia.MV.Q.PC.Infrastructure.UI.ChildViews;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Commands.Actions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;

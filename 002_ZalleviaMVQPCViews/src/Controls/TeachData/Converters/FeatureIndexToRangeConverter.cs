@@ -8,6 +8,7 @@ using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.ComponentModel;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using MvKernel = NativeInterface.MvKernel;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Converters
 {

@@ -7,9 +7,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.DataAdapters
 
     using NativeInterface.Extensions.Bases;
     using NativeInterface.Extensions.ComponentModel;
-    using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+    using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
     using NativeInterface.Extensions.Contracts.Converters;
-    using NativeInterface.Extensions.IoC;
     using NativeInterface.MvKernel.Kernel.Infrastructure;
 
     using Prism;

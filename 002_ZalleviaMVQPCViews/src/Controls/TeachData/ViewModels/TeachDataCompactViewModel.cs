@@ -12,6 +12,7 @@ using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
+using MvKernel = NativeInterface.MvKernel;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 {

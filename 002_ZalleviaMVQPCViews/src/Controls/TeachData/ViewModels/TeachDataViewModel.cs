@@ -13,6 +13,7 @@ using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Contracts.Events;
 using Prism.Commands;
+using MvKernel = NativeInterface.MvKernel;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 {

@@ -6,6 +6,7 @@ using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services.Dispatcher;
+using MvKernel = NativeInterface.MvKernel;
 
 // ReSharper disable once CheckNamespace
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels

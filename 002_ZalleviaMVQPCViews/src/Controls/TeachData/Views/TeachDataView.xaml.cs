@@ -1,6 +1,5 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
-using Zallevia.MV.Q.PC.Infrastructure.UI.TestAutomation;
 using AvalonDock;
 using Prism.Regions;
 

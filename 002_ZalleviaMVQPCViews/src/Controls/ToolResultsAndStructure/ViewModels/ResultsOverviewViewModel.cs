@@ -11,26 +11,20 @@ using System.Windows.Input;
 using Zallevia.CustomControls.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Commands;
 using Zallevia.MV.Q.PC.Infrastructure.UI.ExtensionMethods;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.ClassHierarchyFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Resources;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.AttachedProperties;
-using Zallevia.MV.Q.PC.Infrastructure.UI.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.ToolProperties.Views;
 using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Service.ContextMenu;
-using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Views;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.FeatureGroupProvider;
+using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Enums;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Controls.GridView;
-using GridView = Zallevia.MV.Q.PC.Infrastructure.UI.Controls.GridView.GridView;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels;
 

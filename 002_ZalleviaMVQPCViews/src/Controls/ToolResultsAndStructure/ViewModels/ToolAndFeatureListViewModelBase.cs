@@ -9,17 +9,13 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.ToolProperties.Views;
-using Zallevia.MV.Q.PC.Views.Windows.AppStart.Views;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Collections;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
-using NativeInterface.Extensions.Controls.Extensions;
-using NativeInterface.Extensions.Controls.Presets;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Logging;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
 

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Views;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Logging;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels

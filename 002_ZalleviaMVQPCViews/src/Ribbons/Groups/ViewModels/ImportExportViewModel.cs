@@ -8,7 +8,7 @@ using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services;
 using Microsoft.Win32;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;
-using NativeInterface.Extensions.Contracts.Constants.FileSystem;
+using static NativeInterface.Extensions.Contracts.Constants;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Foundation.Base;

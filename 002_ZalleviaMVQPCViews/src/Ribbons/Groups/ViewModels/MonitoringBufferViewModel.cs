@@ -4,9 +4,7 @@ using System;
 using NativeInterface;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.Window;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.MvKernel.Kernel.Infrastructure.Activity;
 
 // FluentRibbon
 using Fluent;

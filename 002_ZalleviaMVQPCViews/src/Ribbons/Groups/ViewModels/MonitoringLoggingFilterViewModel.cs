@@ -1,8 +1,6 @@
 // NativeInterface
 using NativeInterface;
 using NativeInterface.Extensions.Commands;
-using NativeInterface.Extensions.Services.StringResources;
-using NativeInterface.Extensions.Services.Window;
 
 // FluentRibbon
 using Fluent;

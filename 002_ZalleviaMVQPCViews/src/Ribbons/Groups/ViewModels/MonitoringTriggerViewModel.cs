@@ -4,8 +4,6 @@ using System;
 using NativeInterface;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Services.StringResources;
-using NativeInterface.Extensions.Services.Window;
 
 // FluentRibbon
 using Fluent;

@@ -7,10 +7,7 @@ using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.PartLogging;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.Extensions.Services.StringResources;
-using NativeInterface.Extensions.Services.Window;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.MvKernel.Kernel.Infrastructure.Activity;
 
 // FluentRibbon
 using Fluent;

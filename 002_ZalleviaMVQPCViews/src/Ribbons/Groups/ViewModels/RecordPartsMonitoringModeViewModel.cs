@@ -1,7 +1,5 @@
 // NativeInterface
 using NativeInterface;
-using NativeInterface.Extensions.Services.StringResources;
-using NativeInterface.Extensions.Services.Window;
 
 // FluentRibbon
 using Fluent;

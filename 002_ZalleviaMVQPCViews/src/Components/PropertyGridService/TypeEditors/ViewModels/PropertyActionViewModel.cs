@@ -7,7 +7,7 @@ using NativeInterface.Extensions.Contracts.ComponentModel;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
 using Prism.Commands;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Services.Dispatcher;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels

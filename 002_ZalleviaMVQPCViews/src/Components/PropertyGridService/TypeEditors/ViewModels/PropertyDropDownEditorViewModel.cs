@@ -6,7 +6,7 @@ using System.Windows;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
 using NativeInterface.Extensions.Contracts.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Extensions;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;

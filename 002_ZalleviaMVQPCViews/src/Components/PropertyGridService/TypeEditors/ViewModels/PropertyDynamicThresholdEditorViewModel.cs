@@ -1,7 +1,7 @@
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
 using NativeInterface.Extensions.Contracts.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using System.Windows;
 using Prism.Commands;
 

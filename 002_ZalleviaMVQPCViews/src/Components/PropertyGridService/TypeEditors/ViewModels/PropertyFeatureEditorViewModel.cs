@@ -4,7 +4,7 @@ using System.Linq;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using NativeInterface.Extensions.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.MvKernel.Kernel.Infrastructure;

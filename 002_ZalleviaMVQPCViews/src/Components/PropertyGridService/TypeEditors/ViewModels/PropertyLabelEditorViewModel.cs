@@ -2,7 +2,7 @@ using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using System.Windows;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;

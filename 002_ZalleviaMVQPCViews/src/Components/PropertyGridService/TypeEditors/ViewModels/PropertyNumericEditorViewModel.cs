@@ -2,7 +2,7 @@ using System;
 using System.Threading;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;

@@ -4,7 +4,7 @@ using NativeInterface.Extensions.Commands;
 using NativeInterface.Extensions.Contracts.ComponentModel;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
 using System.Windows;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using System.ComponentModel;
 using NativeInterface.MvKernel.Kernel.ToolsHalcon;

@@ -2,7 +2,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
 {
   using System.ComponentModel.Composition;
   using NativeInterface.Extensions.Contracts.ComponentModel;
-  using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+  using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
   using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
   using ITypeEditor = Xceed.Wpf.Toolkit.PropertyGrid.Editors.ITypeEditor;
 

@@ -1,6 +1,6 @@
 using System.ComponentModel.Composition;
 using NativeInterface.Extensions.Contracts.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.Views;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels

@@ -6,16 +6,13 @@ using Prism.Mef.Modularity;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.ComponentModel;
-using NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
+using static NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.ToolsHalcon;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Views.Components.Diagnostics;
-using Zallevia.MV.Q.PC.Views.Components.GenericX.Services;
 using Zallevia.MV.Q.PC.Views.Components.Histogram;
 using Zallevia.MV.Q.PC.Views.Components.ThresholdTuning;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Events.Dialog;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {

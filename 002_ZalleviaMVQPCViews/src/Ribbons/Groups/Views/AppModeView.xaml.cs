@@ -1,4 +1,3 @@
-using Zallevia.MV.Q.PC.Resources.Extensions;
 using Prism.Regions;
 using System.ComponentModel.Composition;
 using System.Windows;

@@ -1,0 +1,32 @@
+using System.ComponentModel.Composition;
+using AvalonDock;
+using CommonServiceLocator;
+using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Views
+{
+    /// <summary>
+    /// Interaction logic for MonitoringImageHostView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class MonitoringImageHostView : DockableContent, IRegionMemberLifetime
+    {
+        public MonitoringImageHostView()
+        {
+            InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<MonitoringImageHostViewModel>();
+            DataContext = viewModel;
+            Loaded += (sender, args) => viewModel.LoadedCommand?.Execute(args);
+            Unloaded += (sender, args) => viewModel.UnloadedCommand?.Execute(args);
+        }
+
+        /// <summary>
+        /// Keeps the view in its Prism region when deactivated, so the dock pane survives
+        /// navigation.
+        /// </summary>
+        public bool KeepAlive => true;
+    }
+}

@@ -1,0 +1,31 @@
+using System.ComponentModel.Composition;
+using AvalonDock;
+using CommonServiceLocator;
+using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels;
+
+namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Views
+{
+    /// <summary>
+    /// Interaction logic for ResultsOverviewHostView.xaml
+    /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class ResultsOverviewHostView : DockableContent, IRegionMemberLifetime
+    {
+        public ResultsOverviewHostView()
+        {
+            InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<ResultsOverviewHostViewModel>();
+            DataContext = viewModel;
+            ToolAndFeatureListEvents.Attach(FeaturesListView);
+        }
+
+        /// <summary>
+        /// Keeps the view in its Prism region when deactivated, so the dock pane survives
+        /// navigation.
+        /// </summary>
+        public bool KeepAlive => true;
+    }
+}
