@@ -23,7 +23,7 @@ namespace Zallevia.MV.Q.PC.Tests.Views
 
 		[Theory]
 		[InlineData(150, 3, 47, 0, 50, new[] { "0 ", "10 ", "20 ", "30 ", "40 ", "50 " })]
-		[InlineData(60, 50, 50, 45, 55, new[] { "45 ", "50 ", "55 " })]
+		[InlineData(150, 50, 50, 44, 56, new[] { "44 ", "46 ", "48 ", "50 ", "52 ", "54 ", "56 " })]
 		[InlineData(60, 0, 0, -1, 1, new[] { "-1 ", "0 ", "1 " })]
 		public void NumericLabelsSnapTheRangeToRoundSteps(double height, double minimum, double maximum, double expectedMinimum, double expectedMaximum, string[] expectedLabels)
 		{

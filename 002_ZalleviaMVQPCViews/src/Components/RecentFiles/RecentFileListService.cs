@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using IWshRuntimeLibrary;
 using static NativeInterface.Extensions.Contracts.Constants;
 
 namespace Zallevia.MV.Q.PC.Views.Components.RecentFiles
@@ -90,8 +89,15 @@ namespace Zallevia.MV.Q.PC.Views.Components.RecentFiles
             var shell = Activator.CreateInstance(shellType);
             try
             {
-                var shortcut = (IWshShortcut)shellType.InvokeMember("CreateShortcut", BindingFlags.InvokeMethod, null, shell, new object[] { shortcutPath });
-                return shortcut.TargetPath;
+                var shortcut = shellType.InvokeMember("CreateShortcut", BindingFlags.InvokeMethod, null, shell, new object[] { shortcutPath });
+                try
+                {
+                    return shortcut.GetType().InvokeMember("TargetPath", BindingFlags.GetProperty, null, shortcut, null) as string;
+                }
+                finally
+                {
+                    Marshal.ReleaseComObject(shortcut);
+                }
             }
             finally
             {
