@@ -10,7 +10,6 @@ using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Resources.Localization.Resources;
-using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Events;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceState.Events;
 using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 using NativeInterface.Extensions.Bases;
