@@ -92,15 +92,14 @@ namespace NativeInterface.Extensions.Bases
             DispatchService.BeginInvoke(() => DoRaisePropertyChanged(propertyName));
         }
 
-        protected void RaisePropertyChanged(string propertyName)
+        protected void RaisePropertyChanged([CallerMemberName] string propertyName = null)
         {
             DoRaisePropertyChanged(propertyName);
         }
 
-        protected void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression)
+        protected void RaisePropertyChanged<T>(Expression<Func<T>> propertyName)
         {
-            string propertyName = SymbolService.ExtractPropertyName(propertyExpression);
-            DoRaisePropertyChanged(propertyName);
+            DoRaisePropertyChanged(SymbolService.ExtractPropertyName(propertyName));
         }
 
         /// <summary>

@@ -148,10 +148,10 @@ namespace NativeInterface.Extensions.ComponentModel
 
             // After undo or redo the refresh runs at once, without the aggregation, so the view
             // reloads the restored value.
-            Subscribe<Contracts.Events.UndoRedoProcessingFinishedEvent>(() =>
+            Subscribe<Contracts.Events.UndoRedoProcessingFinishedEvent>(new Action(() =>
             {
                 UpdateValue(_false);
-            });
+            }));
         }
 
         #endregion

@@ -49,7 +49,13 @@ namespace NativeInterface.Extensions.ComponentModel
         /// <summary>
         ///    Specifies that the generic type or value should be expressed as a percentage.
         /// </summary>
-        Percent
+        Percent,
+        /// <summary>
+        ///    Further names of the formats above.
+        /// </summary>
+        Default = FixedPoint,
+        FloatingPoint = General,
+        None = General
     }
 
     /// <summary>

@@ -306,7 +306,25 @@ namespace NativeInterface.Extensions.Delegates
             /// <summary>
             /// The delegate is executed during application and job closing.
             /// </summary>
-            ApplicationAndJobClose
+            ApplicationAndJobClose,
+            /// <summary>
+            /// Further names of the conditions above: run always, on application close whether it succeeds or fails, and on
+            /// application and job closing.
+            /// </summary>
+            ExecuteAlways = Always,
+            Success = ApplicationClose,
+            Fail = ApplicationClose,
+            All = ApplicationAndJobClose,
+
+            /// <summary>
+            /// The delegate is not executed on closing.
+            /// </summary>
+            None,
+
+            /// <summary>
+            /// The delegate is executed only when its subject has just become active.
+            /// </summary>
+            OnlyWhenJustBecameActive
         }
 
     }

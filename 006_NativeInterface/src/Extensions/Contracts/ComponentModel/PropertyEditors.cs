@@ -23,7 +23,7 @@ namespace NativeInterface.Extensions.Contracts.ComponentModel
         /// <summary>
         /// Returns null for Unspecified, for kinds without a case, and when the locator throws.
         /// </summary>
-        public static Type ResolveTypeEditor( AvailableTypes typeEditor )
+        public static Type ResolveTypeEditor( this AvailableTypes typeEditor )
         {
             // Only the first request for a kind reaches the locator. Later ones, including failed
             // ones, come from the cache.
@@ -205,7 +205,13 @@ namespace NativeInterface.Extensions.Contracts.ComponentModel
             HistogramEditor,
             ColorHueEditor,
             DynamicThresholdEditor,
-            Unspecified
+            Unspecified,
+            Checkbox = CheckBoxEditor,
+            Dropdown = DropDownIntEditor,
+            String = TextBoxEditor,
+            RangeUpDown = NumericDoubleEditor,
+            Range = RangeNumericDoubleEditor,
+            ReferencePickerEditor = ReferencedFeatureEditor
         }
     }
 }

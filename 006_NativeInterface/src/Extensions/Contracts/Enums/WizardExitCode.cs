@@ -18,6 +18,10 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    The wizard has not been left yet.
         /// </summary>
-        NotYetExited = 2
+        NotYetExited = 2,
+        Cancel = Canceled,
+        OK = Finished,
+        Success = Finished,
+        Undefined = NotYetExited
     }
 }

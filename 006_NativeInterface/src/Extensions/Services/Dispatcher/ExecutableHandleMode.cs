@@ -23,6 +23,28 @@ namespace NativeInterface.Extensions.Services.Dispatcher
         /// <summary>
         /// Delayed execution, each request waits until a window expires and no other execution is running - postpones execution accordingly
         /// </summary>
-        DelayWithIdleTime
+        DelayWithIdleTime,
+        /// <summary>
+        /// Further names of the modes above.
+        /// </summary>
+        Debounce = Aggregate,
+        Periodic = Aggregate,
+        NotifyOnly = Aggregate,
+        ReplacingBlocking = Aggregate,
+        RequestExecuteOnService = Aggregate,
+        DelayedRestartable = Aggregate,
+        AttachDetach = Aggregate,
+        Activated = Aggregate,
+        Information_This_ = Aggregate,
+        Error_This_ = Aggregate,
+        Success_This_ = Aggregate,
+        DoNotExecute_MarkForExecution = Delay,
+        Lasting = Delay,
+        Cyclic = Delay,
+        ScheduleNext = Delay,
+        ExecuteInBackGroundDelayedButThatsIt = Delay,
+        Async = Delay,
+        Interval = Delay,
+        SkipSimilarRequests = Delay
     }
 }
