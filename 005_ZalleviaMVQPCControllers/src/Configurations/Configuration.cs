@@ -15,10 +15,10 @@ using Zallevia.MV.Q.PC.Controllers.ModificationsManagement;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Prism.Logging;
-using NativeInterface.Extensions.Managers;
 using Zallevia.MV.Q.PC.Controllers.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated.LiveImageRelated;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Controllers.Configurations
 {
