@@ -13,7 +13,7 @@ namespace NativeInterface.MvKernel.Foundation.Collections {
 using System;
 using System.Runtime.InteropServices;
 
-public partial class ODoubleList : ODoubleListBase, IDisposable, INativeTypeProxy<ODoubleList>, INotifyList<double> {
+public partial class ODoubleList : ODoubleListBase, IDisposable, INativeTypeProxy<ODoubleList>, INotifyList<double>, System.Collections.IList {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 

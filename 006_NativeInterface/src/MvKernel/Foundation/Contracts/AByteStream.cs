@@ -58,44 +58,44 @@ public partial class AByteStream : global::System.IDisposable, global::NativeInt
     get { return swigCPtr.Handle.ToPointer(); }
   }
 
-  public void AddMemBlock(global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char in_data, ulong in_dataSize) {
+  public virtual void AddMemBlock(global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char in_data, ulong in_dataSize) {
     NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_AddMemBlock(swigCPtr, global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char.getCPtr(in_data), in_dataSize);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void AddUInt32(uint in_value) {
+  public virtual void AddUInt32(uint in_value) {
     NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_AddUInt32(swigCPtr, in_value);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void AddUInt64(ulong in_value) {
+  public virtual void AddUInt64(ulong in_value) {
     NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_AddUInt64(swigCPtr, in_value);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void GetMemBlock(global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char in_data, ulong in_dataSize) {
+  public virtual void GetMemBlock(global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char in_data, ulong in_dataSize) {
     NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_GetMemBlock(swigCPtr, global::NativeInterface.Untyped.SWIGTYPE_p_unsigned_char.getCPtr(in_data), in_dataSize);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public ulong GetPositionOfGet() {
+  public virtual ulong GetPositionOfGet() {
     ulong ret = NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_GetPositionOfGet(swigCPtr);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public bool SetPositionOfGet(ulong in_position) {
+  public virtual bool SetPositionOfGet(ulong in_position) {
     bool ret = NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_SetPositionOfGet(swigCPtr, in_position);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void SetCapacity(ulong in_capacity) {
+  public virtual void SetCapacity(ulong in_capacity) {
     NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_SetCapacity(swigCPtr, in_capacity);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public int GetHashCodeSharedPtrNative() {
+  public virtual int GetHashCodeSharedPtrNative() {
     int ret = NativeInterfaceMvKernelFoundationContractsPINVOKE.AByteStream_GetHashCodeSharedPtrNative(swigCPtr);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -58,7 +58,7 @@ public partial class AConfigTool : global::System.IDisposable, global::NativeInt
     get { return swigCPtr.Handle.ToPointer(); }
   }
 
-  public int GetHashCodeSharedPtrNative() {
+  public virtual int GetHashCodeSharedPtrNative() {
     int ret = NativeInterfaceMvKernelFoundationContractsPINVOKE.AConfigTool_GetHashCodeSharedPtrNative(swigCPtr);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -58,7 +58,7 @@ public partial class AConfigToolFeature : global::System.IDisposable, global::Na
     get { return swigCPtr.Handle.ToPointer(); }
   }
 
-  public int GetHashCodeSharedPtrNative() {
+  public virtual int GetHashCodeSharedPtrNative() {
     int ret = NativeInterfaceMvKernelFoundationContractsPINVOKE.AConfigToolFeature_GetHashCodeSharedPtrNative(swigCPtr);
     if (NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelFoundationContractsPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -294,7 +294,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             // The text is moved down by one font height from the marker position. For example,
             // position (10, 20) with height 12 gives (10, 32).
             var pos = new Point(m_oPosition.dX(), m_oPosition.dY() + oDrawingProperties.m_iFontHeight_LP);
-            var info = GenerateText(text: value, brush: oDrawingProperties.m_oColor_Text.ToSolidBrush(), fontFamilyName: oDrawingInfo.m_strDrawingStyle_FontName, fontSize: oDrawingProperties.m_iFontHeight_LP, fontWeight: FontWeight.FromOpenTypeWeight(oDrawingProperties.m_iFontWeight), position: pos, isHintingEnabled: false);
+            var info = GenerateText(text: value, textColor: oDrawingProperties.m_oColor_Text.ToSolidBrush(), fontName: oDrawingInfo.m_strDrawingStyle_FontName, fontSize: oDrawingProperties.m_iFontHeight_LP, fontWeight: FontWeight.FromOpenTypeWeight(oDrawingProperties.m_iFontWeight), textPosition: pos, isCentered: false);
             // An invalid text result is dropped, which leaves the list empty.
             if (info.IsValid) _textInfos.Add(info);
         }

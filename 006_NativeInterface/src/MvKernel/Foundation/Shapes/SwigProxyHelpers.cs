@@ -1,5 +1,23 @@
 namespace NativeInterface.MvKernel.Foundation.Shapes {
 
+partial class OShapePtrList {
+  private static bool EqualsSharedPtr(OShapePtrList first, OShapePtrList second) {
+    return EqualsSharedPtrNative(first, second);
+  }
+
+  private int GetHashCodeSharedPtr() {
+    return GetHashCodeSharedPtrNative();
+  }
+
+  private static long PointerResolve(global::System.IntPtr instancePointer) {
+    return instancePointer.ToInt64();
+  }
+}
+
+}
+
+namespace NativeInterface.MvKernel.Foundation.Shapes {
+
 partial class OShapePtrListBase {
   private static bool EqualsSharedPtr(OShapePtrListBase first, OShapePtrListBase second) {
     return EqualsSharedPtrNative(first, second);

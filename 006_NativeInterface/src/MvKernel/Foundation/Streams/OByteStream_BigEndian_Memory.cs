@@ -7,7 +7,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Construction;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 
 namespace NativeInterface.MvKernel.Foundation.Streams {
-public class 
+public partial class 
 OByteStream_BigEndian_Memory : OByteStream_Memory , global::System.IDisposable, INativeTypeProxy<OByteStream_BigEndian_Memory> {
   private HandleRef swigCPtr;
   private bool swigCMemOwnDerived;

@@ -12,7 +12,11 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
     Success = 0, 
     Unique = 1, 
     Fail = 2, 
-    None = 3
+    None = 3,
+    FullMatch = Success,
+    OnlySerialNumberMatch = 4,
+    NoCameraAssignedToPartSet = 5,
+    Unknown = 6
   }
 }
 #pragma warning restore CA1008

@@ -875,6 +875,10 @@ class NativeInterfaceMvKernelKernelInfrastructurePINVOKE {
   public static extern void delete_OType_ConfigToolPosition_ResultBase(HandleRef jarg1);
 
   [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetHashCodeSharedPtrNative___")]
+  public static extern int OType_ConfigToolPosition_ResultBase_GetHashCodeSharedPtrNative(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolPosition_ResultBase_GetAt___")]
   public static extern IntPtr OType_ConfigToolPosition_ResultBase_GetAt(HandleRef jarg1, int jarg2);
 

@@ -223,7 +223,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
             IntPtr tmpRetVal = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ComPackageArrayBase_GetAt(swigCPtr, in_index);
             // onlyContainer: true asks InstanceManager for a wrapper around the element pointer; a
             // zero pointer returns null instead of a wrapper.
-            OType_ComPackage ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ComPackage>(tmpRetVal, onlyContainer: true, OType_ComPackage.Factory, OType_ComPackage.Deallocator, OType_ComPackage.PointerResolver);
+            OType_ComPackage ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ComPackage>(tmpRetVal, isLifecycleManaged: true, OType_ComPackage.Factory, OType_ComPackage.Deallocator, OType_ComPackage.PointerResolver);
             if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -250,7 +250,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
             IntPtr tmpRetVal = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ComPackageArrayBase_GetData(swigCPtr);
             // Wraps the pointer to the start of the native data the same way as GetAt, and gives
             // null when the native side returns zero.
-            OType_ComPackage ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ComPackage>(tmpRetVal, onlyContainer: true, OType_ComPackage.Factory, OType_ComPackage.Deallocator, OType_ComPackage.PointerResolver);
+            OType_ComPackage ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ComPackage>(tmpRetVal, isLifecycleManaged: true, OType_ComPackage.Factory, OType_ComPackage.Deallocator, OType_ComPackage.PointerResolver);
             if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -368,7 +368,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
         /// </summary>
         public LockGuardRef Lock() {
             IntPtr tmpRetVal = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ComPackageArrayBase_Lock__SWIG_0(swigCPtr);
-            LockGuardRef ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<LockGuardRef>(tmpRetVal, onlyContainer: true, LockGuardRef.Factory, LockGuardRef.Deallocator, LockGuardRef.PointerResolver);
+            LockGuardRef ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<LockGuardRef>(tmpRetVal, isLifecycleManaged: true, LockGuardRef.Factory, LockGuardRef.Deallocator, LockGuardRef.PointerResolver);
             if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -379,7 +379,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
         /// </summary>
         public LockGuardRef Lock(int in_timeoutInMs) {
             IntPtr tmpRetVal = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ComPackageArrayBase_Lock__SWIG_1(swigCPtr, in_timeoutInMs);
-            LockGuardRef ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<LockGuardRef>(tmpRetVal, onlyContainer: true, LockGuardRef.Factory, LockGuardRef.Deallocator, LockGuardRef.PointerResolver);
+            LockGuardRef ret = (tmpRetVal == IntPtr.Zero) ? null : InstanceManager.Manage<LockGuardRef>(tmpRetVal, isLifecycleManaged: true, LockGuardRef.Factory, LockGuardRef.Deallocator, LockGuardRef.PointerResolver);
             if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }

@@ -277,7 +277,7 @@ public partial class OType_ConfigToolFeatureListBase : IDisposable, NativeInterf
     IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolFeatureListBase_GetAt(swigCPtr, in_index);
     // Elements come back through InstanceManager, so repeated reads of one native element can
     // share a tracked wrapper; a zero pointer gives null.
-    OType_ConfigToolFeature ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ConfigToolFeature>(cPtr,in_isLifecycleManaged: true, OType_ConfigToolFeature.Factory, OType_ConfigToolFeature.Deallocator, OType_ConfigToolFeature.PointerResolver);
+    OType_ConfigToolFeature ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ConfigToolFeature>(cPtr,isLifecycleManaged: true, OType_ConfigToolFeature.Factory, OType_ConfigToolFeature.Deallocator, OType_ConfigToolFeature.PointerResolver);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -304,7 +304,7 @@ public partial class OType_ConfigToolFeatureListBase : IDisposable, NativeInterf
     IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolFeatureListBase_GetData(swigCPtr);
     // Same wrapping rule as GetAt: a zero pointer gives null, anything else is managed by
     // InstanceManager.
-    OType_ConfigToolFeature ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ConfigToolFeature>(cPtr,in_isLifecycleManaged: true, OType_ConfigToolFeature.Factory, OType_ConfigToolFeature.Deallocator, OType_ConfigToolFeature.PointerResolver);
+    OType_ConfigToolFeature ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage<OType_ConfigToolFeature>(cPtr,isLifecycleManaged: true, OType_ConfigToolFeature.Factory, OType_ConfigToolFeature.Deallocator, OType_ConfigToolFeature.PointerResolver);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -1,5 +1,4 @@
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
-  using static Extensions.Helpers;
 
   public  partial class OType_ConfigToolPosition_Reference : ReadOnlyCollection_OType_ConfigToolReference_Feature, System.IDisposable, NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_ConfigToolPosition_Reference>, System.Collections.IList, System.Collections.ICollection, System.Collections.IEnumerable, NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_ConfigToolReference_Feature>, System.Collections.Generic.IList<OType_ConfigToolReference_Feature>, System.Collections.Generic.ICollection<OType_ConfigToolReference_Feature>, System.Collections.Generic.IEnumerable<OType_ConfigToolReference_Feature>, System.Collections.Specialized.INotifyCollectionChanged {
     /// <summary>

@@ -58,31 +58,37 @@ public partial class OType_ConfigToolPosition_ResultBase : global::System.IDispo
     get { return swigCPtr.Handle.ToPointer(); }
   }
 
-  public OType_Feature GetAt(int in_index) {
+  public virtual int GetHashCodeSharedPtrNative() {
+    int ret = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_GetHashCodeSharedPtrNative(swigCPtr);
+    if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public virtual OType_Feature GetAt(int in_index) {
     global::System.IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_GetAt(swigCPtr, in_index);
     OType_Feature ret = (cPtr == global::System.IntPtr.Zero) ? null : global::NativeInterface.Extensions.Services.InstanceManager.Manage<OType_Feature>(cPtr, false, OType_Feature.Factory, OType_Feature.Deallocator, OType_Feature.PointerResolver);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public void SetAt(int in_index, OType_Feature in_item) {
+  public virtual void SetAt(int in_index, OType_Feature in_item) {
     NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_SetAt(swigCPtr, in_index, OType_Feature.getCPtr(in_item));
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public int GetIndexOf(OType_Feature in_item) {
+  public virtual int GetIndexOf(OType_Feature in_item) {
     int ret = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_GetIndexOf(swigCPtr, OType_Feature.getCPtr(in_item));
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public int GetCount32() {
+  public virtual int GetCount32() {
     int ret = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_GetCount32(swigCPtr);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public uint GetVersion() {
+  public virtual uint GetVersion() {
     uint ret = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigToolPosition_ResultBase_GetVersion(swigCPtr);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -207,7 +207,7 @@ public partial class OType_FeatureArray_ArrayBase : IDisposable, INativeTypeProx
     IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_FeatureArray_ArrayBase_GetAt(swigCPtr, in_index);
     // Each item returned from the native array is registered with InstanceManager as owned, so the
     // wrapper frees the returned pointer; a null pointer yields null.
-    OType_FeatureArray ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage (deallocate: OType_FeatureArray.Deallocator, swigPtr: cPtr, memoryOwnership: true, factory: OType_FeatureArray.Factory, pointerResolver: OType_FeatureArray.PointerResolver);
+    OType_FeatureArray ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage (deallocator: OType_FeatureArray.Deallocator, instancePointer: cPtr, isLifecycleManaged: true, factory: OType_FeatureArray.Factory, pointerResolver: OType_FeatureArray.PointerResolver);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -238,7 +238,7 @@ public partial class OType_FeatureArray_ArrayBase : IDisposable, INativeTypeProx
     IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_FeatureArray_ArrayBase_GetData(swigCPtr);
     // Same ownership rule as GetAt: the returned item is wrapped as owned, and a null pointer
     // yields null.
-    OType_FeatureArray ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage (deallocate: OType_FeatureArray.Deallocator, swigPtr: cPtr, memoryOwnership: true, factory: OType_FeatureArray.Factory, pointerResolver: OType_FeatureArray.PointerResolver);
+    OType_FeatureArray ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage (deallocator: OType_FeatureArray.Deallocator, instancePointer: cPtr, isLifecycleManaged: true, factory: OType_FeatureArray.Factory, pointerResolver: OType_FeatureArray.PointerResolver);
     if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -2565,7 +2565,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 					updateDigitalDeviceDataIOs, updateEthernetDeviceDataIOs);
 			});
 
-			DeviceController?.SendJobUpdateAsync(curKeyViewID: 0, updateInformation: updateInformation);
+			DeviceController?.SendJobUpdateAsync(partSetIndexOnDevice: 0, jobData: updateInformation);
 		}
 
 
@@ -3328,7 +3328,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		/// </summary>
 		public uint GetTypeTolerance(int type)
 		{
-			return Classifier.GetTolerance(type: type);
+			return Classifier.GetTolerance(in_type: type);
 		}
 
 		/// <summary>
@@ -3336,7 +3336,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		/// </summary>
 		public bool SetTypeTolerance(int type, uint tolerance)
 		{
-			return Classifier.SetTolerance(part_set: this, type: type, tolerance: tolerance);
+			return Classifier.SetTolerance(in_partSet: this, in_type: type, in_tolerance: tolerance);
 		}
 
 		/// <summary>
@@ -3708,10 +3708,10 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		private bool PartSetUpdate(bool forceRecalculateFeatures, bool updateOnlyTestParts, bool teachPartsSortOrderModifiedFlag,
 			bool testPartsSortOrderModifiedFlag, bool processPartsSortOrderModifiedFlag, bool updateOnlyDeserializedParts)
 		{
-			var result = DeviceController?.ProcessPartSet(partSet: this, forceRecalculateFeatures: forceRecalculateFeatures, updateOnlyTestParts:
-				updateOnlyTestParts, teachPartsSortOrderModifiedFlag: teachPartsSortOrderModifiedFlag, testPartsSortOrderModifiedFlag:
-				testPartsSortOrderModifiedFlag, processPartsSortOrderModifiedFlag: processPartsSortOrderModifiedFlag,
-				updateOnlyDeserializedParts: updateOnlyDeserializedParts);
+			var result = DeviceController?.ProcessPartSet(in_partSet: this, in_forceRecalculateFeatures: forceRecalculateFeatures, in_onlyTestParts:
+				updateOnlyTestParts, in_teachSortOrderModifiedFlag: teachPartsSortOrderModifiedFlag, in_testSortOrderModifiedFlag:
+				testPartsSortOrderModifiedFlag, in_processSortOrderModifiedFlag: processPartsSortOrderModifiedFlag,
+				in_onlyDeserializedParts: updateOnlyDeserializedParts);
 
 			// Native processing may replace tools, features and boundaries, so every cached
 			// wrapper is dropped after each update whatever the result.

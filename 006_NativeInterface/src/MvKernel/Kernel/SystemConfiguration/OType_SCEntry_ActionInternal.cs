@@ -231,7 +231,7 @@ public partial class OType_SCEntry_ActionInternal : OType_SCEntry, System.IDispo
     return ret;
   }
 
-  public override bool bGetPropertyInitialisationData(OType_SCEntryPropertyInitialisationData out_oPropInitData, int iLevel, OType_SCEntry.VisibilityFilter filterVisible, int iLanguage) {
+  public override bool bGetPropertyInitialisationData(OType_SCEntryPropertyInitialisationData out_oPropInitData, int iLevel, VisibilityFilter filterVisible, int iLanguage) {
     // The enum is passed as its int value, so the native and managed VisibilityFilter values must
     // stay in step.
     bool ret = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_ActionInternal_bGetPropertyInitialisationData__SWIG_0(swigCPtr, OType_SCEntryPropertyInitialisationData.getCPtr(out_oPropInitData), iLevel, (int)filterVisible, iLanguage);
@@ -239,7 +239,7 @@ public partial class OType_SCEntry_ActionInternal : OType_SCEntry, System.IDispo
     return ret;
   }
 
-  public override bool bGetPropertyInitialisationData(OType_SCEntryPropertyInitialisationData out_oPropInitData, int iLevel, OType_SCEntry.VisibilityFilter filterVisible) {
+  public override bool bGetPropertyInitialisationData(OType_SCEntryPropertyInitialisationData out_oPropInitData, int iLevel, VisibilityFilter filterVisible) {
     bool ret = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_ActionInternal_bGetPropertyInitialisationData__SWIG_1(swigCPtr, OType_SCEntryPropertyInitialisationData.getCPtr(out_oPropInitData), iLevel, (int)filterVisible);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -273,7 +273,7 @@ public partial class OType_SCEntry_ActionInternal : OType_SCEntry, System.IDispo
     } 
   }
 
-  public override bool bDisplayUpdate(bool bParentVisible, int iLevel, OType_SCEntry.VisibilityFilter filterVisible, int iLanguage) {
+  public override bool bDisplayUpdate(bool bParentVisible, int iLevel, VisibilityFilter filterVisible, int iLanguage) {
     bool ret = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_ActionInternal_bDisplayUpdate(swigCPtr, bParentVisible, iLevel, (int)filterVisible, iLanguage);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -184,7 +184,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
     IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_CastFromBase(OType_SCEntry.getCPtr(opBase));
     // The wrapper is built before the pending exception is checked. If the native side raised an
     // error, the exception is thrown and the wrapper is not returned.
-    OType_SCEntry_Clone ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_SCEntry_Clone.Factory, deallocator: OType_SCEntry_Clone.Deallocator, pointerResolver: OType_SCEntry_Clone.PointerResolver);
+    OType_SCEntry_Clone ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_SCEntry_Clone.Factory, deallocator: OType_SCEntry_Clone.Deallocator, pointerResolver: OType_SCEntry_Clone.PointerResolver);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -267,7 +267,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
     IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_opCreateCopy(swigCPtr);
     // A null pointer yields null, not an empty entry. The copy is wrapped as the base type with
     // owned memory.
-    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
+    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -279,7 +279,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
   public override OType_SCEntry opFindSCEntry_BySCEntryID(uint in_uiSCEntryID, SWIGTYPE_p_p_OType_SCEntryArray out_opParentSCEntryArray, ref int out_iParentSCEntryArrayIndex) {
     IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_opFindSCEntry_BySCEntryID(swigCPtr, in_uiSCEntryID, SWIGTYPE_p_p_OType_SCEntryArray.getCPtr(out_opParentSCEntryArray), ref out_iParentSCEntryArrayIndex);
     // A zero pointer becomes null, which is how a failed lookup reaches the caller.
-    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
+    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -341,7 +341,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
     IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_GetValue(swigCPtr);
     // The variant is wrapped with ownership true, so disposing the returned OType_Variant releases
     // the native value.
-    OType_Variant ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_Variant.Factory, deallocator: OType_Variant.Deallocator, pointerResolver: OType_Variant.PointerResolver);
+    OType_Variant ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_Variant.Factory, deallocator: OType_Variant.Deallocator, pointerResolver: OType_Variant.PointerResolver);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -392,7 +392,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
   /// </summary>
   public OType_SCEntry opGetClonePtr() {
     IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_opGetClonePtr(swigCPtr);
-    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
+    OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
     if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -419,7 +419,7 @@ public partial class OType_SCEntry_Clone : OType_SCEntry, System.IDisposable, IN
   public OType_SCEntry m_opClonedSCEntry {
     get {
       IntPtr cPtr = NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.OType_SCEntry_Clone_m_opClonedSCEntry_get(swigCPtr);
-      OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, ownInstance: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
+      OType_SCEntry ret = (cPtr == IntPtr.Zero) ? null : InstanceManager.Manage(cPtr, isLifecycleManaged: true, factory: OType_SCEntry.Factory, deallocator: OType_SCEntry.Deallocator, pointerResolver: OType_SCEntry.PointerResolver);
       if (NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelSystemConfigurationPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

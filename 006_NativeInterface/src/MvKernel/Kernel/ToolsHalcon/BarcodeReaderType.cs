@@ -46,6 +46,38 @@ namespace NativeInterface.MvKernel.Kernel.ToolsHalcon
     /// </summary>
     GS1_128 = 26,
     MSI = 27,
+    /// <summary>
+    /// The names the barcode reader tool uses for the same values.
+    /// </summary>
+    BarCodeAutoDetect = AUTODETECT_TYPE,
+    BarCodeEan13 = EAN_13,
+    BarCodeEan13AddOn2 = EAN_13_ADD_ON_2,
+    BarCodeEan13AddOn5 = EAN_13_ADD_ON_5,
+    BarCodeEan8 = EAN_8,
+    BarCodeEan8AddOn2 = EAN_8_ADD_ON_2,
+    BarCodeEan8AddOn5 = EAN_8_ADD_ON_5,
+    BarCodeI25 = INDUSTRIAL_2_5,
+    BarCodeI25Interleaved = INTERLEAVED_2_5,
+    BarCodeCodabar = CODABAR,
+    BarCodeCode39 = CODE_39,
+    BarCodeCode93 = CODE_93,
+    BarCodeCode128 = CODE_128,
+    BarCodeUpcA = UPC_A,
+    BarCodeUpcAAddOn2 = UPC_A_ADD_ON_2,
+    BarCodeUpcAAddOn5 = UPC_A_ADD_ON_5,
+    BarCodeUpcE = UPC_E,
+    BarCodeUpcEAddOn2 = UPC_E_ADD_ON_2,
+    BarCodeUpcEAddOn5 = UPC_E_ADD_ON_5,
+    BarCodePharmacode = PHARMACODE,
+    BarCodeRss14 = GS1_DATABAR_OMNIDIR,
+    BarCodeRssL = GS1_DATABAR_LIMITED,
+    BarCodeRssE = GS1_DATABAR_EXPANDED,
+    BarCodeRss14Trunc = GS1_DATABAR_TRUNCATED,
+    BarCodeRss14Stck = GS1_DATABAR_STACKED,
+    BarCodeRss14Onestck = GS1_DATABAR_STACKED_OMNIDIR,
+    BarCodeRssExpStck = GS1_DATABAR_EXPANDED_STACKED,
+    BarCodeRss128 = GS1_128,
+    BarCodeMSI = MSI,
   }
 }
 #pragma warning restore CA1008

@@ -884,12 +884,12 @@ namespace NativeInterface.MvKernel.Kernel.ToolsHalcon
 			// the source image's X value, while the Y start is OffsetYInSourceImage as it stands.
 			// For example, an X offset of 500 on a source whose X is 100 starts the cut at column
 			// 400.
-			OType_Image.CropImage(in_destination: m_image, in_destinationBytesPerPixel: (byte)sourceImage.GetImage_BytesPerPixel(), in_destinationW: Width, in_destinationH: Height, in_destinationCntU: 0, in_destinationCntV: 0,
-				in_destinationPadWidth: 0,
-				in_destinationPadHeight: 0,
-				in_source: sourceImage,
-				in_sourceXOffset: OffsetXInSourceImage - sourceImage.GetImage_X(),
-				in_sourceYOffset: OffsetYInSourceImage, in_width: Width, in_height: Height, in_flipVertically: flipVertically);
+			OType_Image.CropImage(targetImage: m_image, targetNewBytesPerPixel: (byte)sourceImage.GetImage_BytesPerPixel(), targetNewWidthInPixel: Width, targetNewHeightInPixel: Height, targetNewOffsetXVirtualInPixel: 0, targetNewOffsetYVirtualInPixel: 0,
+				targetOffsetColumnsInPixel: 0,
+				targetOffsetRowsInPixel: 0,
+				sourceImage: sourceImage,
+				sourceOffsetColumnsInPixel: OffsetXInSourceImage - sourceImage.GetImage_X(),
+				sourceOffsetRowsInPixel: OffsetYInSourceImage, sourceCroppedWidthInPixel: Width, sourceCroppedHeightInPixel: Height, flipVertically: flipVertically);
 		}
 	}
 }

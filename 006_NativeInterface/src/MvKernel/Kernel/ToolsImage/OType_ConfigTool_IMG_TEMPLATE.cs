@@ -176,7 +176,7 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
         /// </summary>
         public override int GetHashCode()
         {
-            return OType_ConfigTool_IMG_TEMPLATE.GetHashCodeSharedPtr();
+            return GetHashCodeSharedPtr();
         }
 
         long INativeTypeProxy<OType_ConfigTool_IMG_TEMPLATE>.InstanceAddress
@@ -528,13 +528,13 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Set:     <NA>
                 // Value Names:   <NA>
 
-                descriptorsCollection.Add(new PropertyDescriptor<Action>(
+                descriptorsCollection.Add(new PropertyDescriptor<System.Action>(
                     containingType: this.GetType(),
                     nOrderIndex: 4,
                     strKeyName: "ImgTemplatePictureFromCurrentPart_Name",
                     strDisplayName: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
                     strDescription: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
-                    getterFunction: () => new Action(this.PictureFromCurrentPart),
+                    getterFunction: () => new System.Action(this.PictureFromCurrentPart),
                     setterAction: null,
                     strCategory: "ToolPropertiesSectionGeneral_Text",
                     nMinLabelWidth: 20,
@@ -564,13 +564,13 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Set:     <NA>
                 // Value Names:   <NA>
 
-                descriptorsCollection.Add(new PropertyDescriptor<Action>(
+                descriptorsCollection.Add(new PropertyDescriptor<System.Action>(
                     containingType: this.GetType(),
                     nOrderIndex: 5,
                     strKeyName: "ImgTemplatePictureFromFile_Name",
                     strDisplayName: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
                     strDescription: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
-                    getterFunction: () => new Action(this.PictureFromFile),
+                    getterFunction: () => new System.Action(this.PictureFromFile),
                     setterAction: null,
                     strCategory: "ToolPropertiesSectionGeneral_Text",
                     nMinLabelWidth: 20,

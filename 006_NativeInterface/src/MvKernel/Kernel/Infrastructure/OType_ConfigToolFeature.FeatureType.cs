@@ -1,0 +1,14 @@
+namespace NativeInterface.MvKernel.Kernel.Infrastructure {
+
+public partial class OType_ConfigToolFeature {
+  public enum FeatureType {
+    CONFIGTOOLFEATURE_TYPE_NAME,
+    CONFIGTOOLFEATURE_TYPE_EVALUATION_NO,
+    CONFIGTOOLFEATURE_TYPE_EVALUATION_X,
+    CONFIGTOOLFEATURE_TYPE_EVALUATION_Y,
+    CONFIGTOOLFEATURE_TYPE_EVALUATION_ANGLE,
+    CONFIGTOOLFEATURE_TYPE_CONFIDENCE
+  }
+}
+
+}
