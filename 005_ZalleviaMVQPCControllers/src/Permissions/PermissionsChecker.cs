@@ -170,9 +170,11 @@ namespace Zallevia.MV.Q.PC.Controllers.Permissions
           return false;
 
         case OperationId.Noop:
+        case OperationId.Permission_UiCalibrationsResult:
         case OperationId.ApplicationModeDiagnosis:
         case OperationId.SwitchApplicationModeToDiagnosis:
-          // Diagnosis is open in every mode, diagnosis-only included.
+          // Diagnosis and rebuilding the live image are open in every mode, diagnosis-only
+          // included.
           return true;
 
         case OperationId.ApplicationModeCheckProgram:
