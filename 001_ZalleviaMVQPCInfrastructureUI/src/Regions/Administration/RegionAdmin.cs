@@ -24,6 +24,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
     using Prism.Logging;
     using Prism.Regions;
     using Services;
+    using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
     using Attributes;
     using Behaviors;
     #endregion
@@ -914,8 +915,8 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
         }
 
         public static void RemoveAllViews(string      regionName, 
-	                                      bool        shouldConsiderRegionMemberLifetime = false   ,
-	                                      KeepAliveOptions minKeepAliveLevel = KeepAliveOptions.Forever
+	                                      bool        keepViewsAlive = false   ,
+	                                      KeepAliveOptions keepAliveOptions = KeepAliveOptions.Forever
 	                                     )
 	    {
 		    if (!_regionManager.Regions.ContainsRegionWithName(regionName))
@@ -925,7 +926,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
 
 		    // The top region itself is kept; only nested regions found inside removed views are
 		    // removed.
-		    RemoveAllRecursive(_regionManager.Regions[regionName], false, shouldConsiderRegionMemberLifetime, minKeepAliveLevel);
+		    RemoveAllRecursive(_regionManager.Regions[regionName], false, keepViewsAlive, keepAliveOptions);
 	    }
 
 	    private static void RemoveAllRecursive(IRegion             region                     ,
