@@ -14,7 +14,16 @@ namespace NativeInterface.MvKernel.Foundation.Base
     Information = 1,
     Question = 2,
     Warning = 4,
-    Error = 8
+    Error = 8,
+    OK = 9,
+    InformationMessageOkCancel = 10,
+    OkCancel = 11,
+    YesNo = 12,
+    ErrorOk = 13,
+    QuestionOkCancel = 14,
+    Important = 15,
+    Info = Information,
+    Ok = 16
   }
 }
 #pragma warning restore CA1008

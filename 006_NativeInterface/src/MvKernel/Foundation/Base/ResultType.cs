@@ -13,7 +13,10 @@ namespace NativeInterface.MvKernel.Foundation.Base
     Ok,
     Cancel,
     CouldNotShowMessage,
-    Filtered
+    Filtered,
+    Success = Ok,
+    OK = Ok,
+    Yes = 4
   }
 }
 #pragma warning restore CA1008

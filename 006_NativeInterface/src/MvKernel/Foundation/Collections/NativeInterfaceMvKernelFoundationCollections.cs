@@ -138,16 +138,16 @@ public partial class LockGuardRef : global::System.IDisposable, NativeInterface.
     return ret;
   }
 }
-public class NativeInterfaceMvKernelFoundationCollections {
+public static class NativeInterfaceMvKernelFoundationCollections {
   /// <summary>
   /// No bounds check is done here. The index must fall inside the native array's length.
   /// </summary>
-  public static double double_ArrayGetAt(NativeInterface.Untyped.SWIGTYPE_p_double ary, int index) {
+  public static double double_ArrayGetAt(this NativeInterface.Untyped.SWIGTYPE_p_double ary, int index) {
     double ret = NativeInterfaceMvKernelFoundationCollectionsPINVOKE.double_ArrayGetAt(NativeInterface.Untyped.SWIGTYPE_p_double.getCPtr(ary), index);
     return ret;
   }
 
-  public static void double_ArraySetAt(NativeInterface.Untyped.SWIGTYPE_p_double ary, int index, double value) {
+  public static void double_ArraySetAt(this NativeInterface.Untyped.SWIGTYPE_p_double ary, int index, double value) {
     NativeInterfaceMvKernelFoundationCollectionsPINVOKE.double_ArraySetAt(NativeInterface.Untyped.SWIGTYPE_p_double.getCPtr(ary), index, value);
   }
 }

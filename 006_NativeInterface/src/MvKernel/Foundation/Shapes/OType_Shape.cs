@@ -620,7 +620,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             // Freezing makes the geometry read-only, so it can be shared and rendered without
             // change tracking. The same applies to every generator below.
             geometry.Freeze();
-            var result = new ShapeInfo(geometry, isFilled: false, color: strokeColor, strokeThickness: lineThickness);
+            var result = new ShapeInfo(geometry, isTextPath: false, color: strokeColor, strokeThickness: lineThickness);
             return result;
         }
 
@@ -674,7 +674,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             }
 
             geometry.Freeze();
-            var result = new ShapeInfo(geometry, isFilled: false, color: strokeColor, strokeThickness: lineThickness);
+            var result = new ShapeInfo(geometry, isTextPath: false, color: strokeColor, strokeThickness: lineThickness);
             return result;
         }
 
@@ -697,7 +697,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             }
 
             geometry.Freeze();
-            var result = new ShapeInfo(geometry, isFilled: false, color: strokeColor, strokeThickness: lineThickness);
+            var result = new ShapeInfo(geometry, isTextPath: false, color: strokeColor, strokeThickness: lineThickness);
             return result;
         }
 
@@ -718,7 +718,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
                 }
 
                 geometry.Freeze();
-                var result = new ShapeInfo(geometry, isFilled: false, color: strokeColor, strokeThickness: lineThickness);
+                var result = new ShapeInfo(geometry, isTextPath: false, color: strokeColor, strokeThickness: lineThickness);
                 return result;
             } else {
                 return default;
@@ -766,7 +766,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             textGeometry.Freeze();
 
             // Glyph outlines are filled, not stroked, so the stroke thickness is NaN.
-            var result = new ShapeInfo(textGeometry, isFilled: true, color: textColor, strokeThickness: double.NaN);
+            var result = new ShapeInfo(textGeometry, isTextPath: true, color: textColor, strokeThickness: double.NaN);
             return result;
         }
 

@@ -466,9 +466,8 @@ public partial class OType_PartArray : OType_PartArrayBase, IDisposable, INative
     // so a burst of edits produces one notification rather than one per part.
     _updateHandle = new ExecutableHandle<PartArrayChangedEventArgs>(args => DoIndicatePartArrayChanged(args), 
                                                                     ExecutableHandleMode.Aggregate           ,
-                                                                    aggregationTimeInMs :
-                                                                    PartArrayChangedEventAggregationTimeInMs , 
-                                                                    applyCooldown : true                      );
+                                                                    time :
+                                                                    PartArrayChangedEventAggregationTimeInMs );
 
     _subscriptionTokenActivePartSetDataChangedEvent = EventService.Aggregator.GetEvent<ActivePartSetDataChangedEvent>().Subscribe(HandleActivePartSetDataChangedEvent);
   }

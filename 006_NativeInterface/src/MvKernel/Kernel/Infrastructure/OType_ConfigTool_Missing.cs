@@ -50,7 +50,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                 // Skips the write when the name is unchanged.
                 ToolNameNonLocalizable = value;
                 // Raises a notification for this property name too.
-                RaisePropertyChanged();
+                RaisePropertyChanged(nameof(EditableParameter));
             }
         }
 
@@ -151,7 +151,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                 // Written before the notification, so handlers see the new name.
                 m_strConfigTool_Name = value;
                 // Notifies for this property only.
-                RaisePropertyChanged();
+                RaisePropertyChanged(nameof(ToolNameNonLocalizable));
 
                 // Dispatch name change to observers.
                 ToolNameChangedHandlers.Execute();

@@ -22,7 +22,13 @@ public partial class OType_DeviceDataIO : NativeInterface.Extensions.Bases.ViewM
     Delete,
     Insert,
     Replace,
-    Copy
+    Copy,
+    Remove = 4,
+    DoNotDelete = 5,
+    eItemAssignTo = 6,
+    eItemUnassignAssigned = 7,
+    On = 8,
+    Off = 9
   }
 
   /// <summary>
@@ -943,7 +949,7 @@ private long _interlockedDisposedTimestamp = 0L;
       return;
     }
     m_oDeviceDataIO_DisplayName = value;
-    RaisePropertyChanged();
+    RaisePropertyChanged(nameof(Description));
   }
 }
 public string Comment {
@@ -1030,7 +1036,7 @@ public bool IsSelected {
       return;
     }
     SetIsSelected(value);
-    RaisePropertyChanged();
+    RaisePropertyChanged(nameof(IsSelected));
   }
 }
 public string DdioTypeLocalizationKey {

@@ -662,7 +662,19 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
       Images,
       Line,
       Live,
-      Nothing
+      Nothing,
+      ExternalContinuousAutoRestart = 6,
+      Idle = 7,
+      Stop = 8,
+      RawImage = 9,
+      LiveImageStream = 10,
+      SingleImage = 11,
+      LiveImage = 12,
+      IestLiveImages = 13,
+      Detailed = 14,
+      TriggeredByMV = 15,
+      StandBy = 16,
+      Free = 17
     }
 
     /// <summary>

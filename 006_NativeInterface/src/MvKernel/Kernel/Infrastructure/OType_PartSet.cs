@@ -2589,8 +2589,8 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 				if (_isCameraAssignmentInProgress)
 				{
 					// Wait until the ongoing assignment is done and the camera assignment changed event has been fired.
-					DispatchService.YieldUntil<CameraAssignmentChangedEvent>(() => AssignCameras(assignedCameras), millisecondsTimeout: 10000,
-						actionOnTimeout: () =>
+					DispatchService.YieldUntil<CameraAssignmentChangedEvent>(() => AssignCameras(assignedCameras), unconditionalUnsubscribeAfterMilliseconds: 10000,
+						doOnceUnconditionallyUnsubscribed: () =>
 						{
 							// If that event never arrives within 10 seconds, the flag is forced
 							// back to false so later assignments are not blocked for good.
