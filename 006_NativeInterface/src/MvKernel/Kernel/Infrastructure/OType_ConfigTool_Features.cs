@@ -549,7 +549,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                                          );
             } else {
                 // The flat layout reuses the same descriptors.
-                foreach (var property in allFeaturesSubCategory.Children)
+                foreach (PropertyDescriptor property in allFeaturesSubCategory.Children)
                 {
                     // Insertion order is kept.
                     descriptorsCollection.Add(property);

@@ -442,7 +442,7 @@ public partial class OType_ConfigTool_IMG_FILTER : OType_ConfigTool_Rect, IDispo
     {
       new System.Collections.Generic.KeyValuePair<int, string>(-2, "InfrastructureToolStr36_Text"),
       new System.Collections.Generic.KeyValuePair<int, string>(0, "InfrastructureToolStr12_Text")
-    }, false, 0, 0, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, (string) null, false, 0, 0));
+    }, false, 0, 0, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, null, false, 0, 0));
     // The keys 0 through 3 are the stored function-type values. Key 0 is the one that exposes the
     // Sobel parameters below.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<int>(GetType(), 3, nameof (m_iFunctionType), "ToolPropertiesImgToolsFunction_Text", "ToolPropertiesImgToolsFunction_Text", () => m_iFunctionType, value => m_iFunctionType = value, "ToolPropertiesSectionGeneral_Text", 20, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, 0, new System.Collections.Generic.KeyValuePair<int, string>[4]
@@ -451,7 +451,7 @@ public partial class OType_ConfigTool_IMG_FILTER : OType_ConfigTool_Rect, IDispo
       new System.Collections.Generic.KeyValuePair<int, string>(1, "ToolPropertiesImgToolFilterToolFunction1Median_Text"),
       new System.Collections.Generic.KeyValuePair<int, string>(2, "ToolPropertiesImgToolFilterToolFunction2Snn_Text"),
       new System.Collections.Generic.KeyValuePair<int, string>(3, "ToolPropertiesImgToolFilterToolFunction3Mean_Text")
-    }, false, 0, 0, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, (string) null, false, 0, 0));
+    }, false, 0, 0, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, null, false, 0, 0));
     
     // The Sobel parameters are listed only while the function type is 0, so changing the function
     // in the editor changes which descriptors exist. The property grid has to collect descriptors
@@ -461,10 +461,10 @@ public partial class OType_ConfigTool_IMG_FILTER : OType_ConfigTool_Rect, IDispo
     // The editor works in int, but the native field is a byte, so the cast in the setter truncates
     // values outside the range. The numeric editor is bounded to 0 through byte.MaxValue so that a
     // user entry always fits.
-    descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<int>(GetType(), 4, nameof (m_bSobel_NoiseThreshold), "ToolPropertiesImgToolFilterParameter1_Text", "ToolPropertiesImgToolFilterParameter1_Text", () => m_bSobel_NoiseThreshold, value => m_bSobel_NoiseThreshold = (byte) value, "ToolPropertiesSectionGeneral_Text", 20, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.NumericIntEditor, false, true, 0, (System.Collections.Generic.KeyValuePair<int, string>[]) null, true, 0, byte.MaxValue, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, (string) null, false, 0, 0));
+    descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<int>(GetType(), 4, nameof (m_bSobel_NoiseThreshold), "ToolPropertiesImgToolFilterParameter1_Text", "ToolPropertiesImgToolFilterParameter1_Text", () => m_bSobel_NoiseThreshold, value => m_bSobel_NoiseThreshold = (byte) value, "ToolPropertiesSectionGeneral_Text", 20, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.NumericIntEditor, false, true, 0, (System.Collections.Generic.KeyValuePair<int, string>[]) null, true, 0, byte.MaxValue, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, null, false, 0, 0));
     // The checkbox editor edits the native bool directly. Like the threshold, it is added only for
     // function type 0.
-    descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<bool>(GetType(), 5, nameof (m_isSobel_Inverted), "ToolPropertiesImgToolFilterParameter2_Text", "ToolPropertiesImgToolFilterParameter2_Text", () => m_isSobel_Inverted, value => m_isSobel_Inverted = value, "ToolPropertiesSectionGeneral_Text", 20, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.CheckBoxEditor, false, false, false, (System.Collections.Generic.KeyValuePair<bool, string>[]) null, false, false, false, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, (string) null, false, false, false));
+    descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<bool>(GetType(), 5, nameof (m_isSobel_Inverted), "ToolPropertiesImgToolFilterParameter2_Text", "ToolPropertiesImgToolFilterParameter2_Text", () => m_isSobel_Inverted, value => m_isSobel_Inverted = value, "ToolPropertiesSectionGeneral_Text", 20, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.CheckBoxEditor, false, false, false, (System.Collections.Generic.KeyValuePair<bool, string>[]) null, false, false, false, false, 0, NativeInterface.Extensions.ComponentModel.NumericToolPropertyFormat.FixedPoint, false, (NativeInterface.Extensions.ComponentModel.ToolValueFormatter) null, null, false, false, false));
   }
 }
 
