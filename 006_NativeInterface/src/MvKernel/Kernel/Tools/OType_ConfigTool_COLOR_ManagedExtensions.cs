@@ -28,9 +28,9 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                         Shape = value;
                     },
                     "ToolPropertiesSectionGeneral_Text",
-                    userLevel: 20,
-                    availableEditor: AvailableTypes.DropDownIntEditor,
-                    availableValues: new[] {
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.DropDownIntEditor,
+                    allowedValues: new[] {
                         new System.Collections.Generic.KeyValuePair<int, string>(-2, "InfrastructureToolStr36_Text"),
                         new System.Collections.Generic.KeyValuePair<int, string>(0, "InfrastructureToolStr12_Text"),
                         new System.Collections.Generic.KeyValuePair<int, string>(1, "InfrastructureToolStr13_Text"),
@@ -45,17 +45,17 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_ColorRasterStepSize); },
                 value => {},
                 "ToolPropertiesSectionGeneral_Text",
-                userLevel: 20,
-                availableEditor: AvailableTypes.ReferencedFeatureEditor, allowDependency: true,
-                defaultValue: new ReferencedFeatureData(8, null, 1, 0),
-                valueFilter: ReferenceableFeaturesDistance,
-                displayReferenceValueIfCurrentInvalid: true,
-                currentValueDefaultIfInvalid: new ReferencedFeatureData(1, null, 1, 0),
-                maximumValue: new ReferencedFeatureData(512, null, 1, 0),
-                allowfeatureIdOne: false,
-                capacitySelection: 0,
-                numericFormat: NumericToolPropertyFormat.FixedPoint,
-                fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                categoryOrderNumber: 20,
+                propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
+                isDefaultValueAvailable: new ReferencedFeatureData(8, null, 1, 0),
+                defaultValue: ReferenceableFeaturesDistance,
+                allowedValues: true,
+                areNumericLimitsDefined: new ReferencedFeatureData(1, null, 1, 0),
+                numericMinimum: new ReferencedFeatureData(512, null, 1, 0),
+                numericMaximum: false,
+                isNumericPrecisionDefined: 0,
+                numericPrecision: NumericToolPropertyFormat.FixedPoint,
+                numericFormat: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
 
             // Changing this value decides which threshold properties appear below.
             descriptorsCollection.Add(
@@ -70,13 +70,13 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                         m_iThreshold_Type = value;
                     },
                     "ToolPropertiesSectionThreshold_Text",
-                    userLevel: 50,
-                    availableEditor: AvailableTypes.DropDownIntEditor,
-                    availableValues: new[] {
+                    categoryOrderNumber: 50,
+                    propertyEditor: AvailableTypes.DropDownIntEditor,
+                    allowedValues: new[] {
                         new System.Collections.Generic.KeyValuePair<int, string>(0, "ToolsThresholdFunctionTitle_Text"),
                         new System.Collections.Generic.KeyValuePair<int, string>(1, "InfrastructureToolStr37_Text")
                         },
-                    fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                    tag: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             // The brightness thresholds, their function and the histogram editor appear for both
             // the standard and the RGB threshold type.
             if (m_iThreshold_Type == (int)EConfigTool_COLOR_ThresholdTypes.ETOCLRTT_StandardThreshold
@@ -93,9 +93,9 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                             m_iThreshold_Function = value;
                         },
                         "ToolPropertiesSectionThreshold_Text",
-                        userLevel: 50,
-                        availableEditor: AvailableTypes.DropDownIntEditor,
-                        availableValues: new[] {
+                        categoryOrderNumber: 50,
+                        propertyEditor: AvailableTypes.DropDownIntEditor,
+                        allowedValues: new[] {
                             new System.Collections.Generic.KeyValuePair<int,string>(0, "InfrastructureToolStr32_Text"),
                             new System.Collections.Generic.KeyValuePair<int,string>(1, "InfrastructureToolStr33_Text")}));
             
@@ -107,35 +107,35 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_Low); },
                 value => {},
                 "ToolPropertiesSectionThreshold_Text",
-                userLevel: 50,
-                availableEditor: AvailableTypes.ReferencedFeatureEditor, allowDependency: true,
-                defaultValue: new ReferencedFeatureData(0, null, 1, 0),
-                valueFilter: ReferenceableFeaturesBrightness,
-                displayReferenceValueIfCurrentInvalid: true,
-                currentValueDefaultIfInvalid: new ReferencedFeatureData(0, null, 1, 0),
-                maximumValue: new ReferencedFeatureData(255, null, 1, 0),
-                allowfeatureIdOne: false,
-                capacitySelection: 0,
-                numericFormat: NumericToolPropertyFormat.FixedPoint,
-                instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                categoryOrderNumber: 50,
+                propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
+                isDefaultValueAvailable: new ReferencedFeatureData(0, null, 1, 0),
+                defaultValue: ReferenceableFeaturesBrightness,
+                allowedValues: true,
+                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
+                numericMinimum: new ReferencedFeatureData(255, null, 1, 0),
+                numericMaximum: false,
+                isNumericPrecisionDefined: 0,
+                numericPrecision: NumericToolPropertyFormat.FixedPoint,
+                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 3,
                 "FREF_CTOOL_Threshold_High", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text",
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_High); },
                 value => {},
                 "ToolPropertiesSectionThreshold_Text",
-                userLevel: 50,
-                availableEditor: AvailableTypes.ReferencedFeatureEditor, allowDependency: true,
-                defaultValue: new ReferencedFeatureData(128, null, 1, 0),
-                valueFilter: ReferenceableFeaturesBrightness,
-                displayReferenceValueIfCurrentInvalid: true,
-                currentValueDefaultIfInvalid: new ReferencedFeatureData(0, null, 1, 0),
-                maximumValue: new ReferencedFeatureData(255, null, 1, 0),
-                allowfeatureIdOne: false,
-                capacitySelection: 0,
-                numericFormat: NumericToolPropertyFormat.FixedPoint,
-                instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                categoryOrderNumber: 50,
+                propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
+                isDefaultValueAvailable: new ReferencedFeatureData(128, null, 1, 0),
+                defaultValue: ReferenceableFeaturesBrightness,
+                allowedValues: true,
+                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
+                numericMinimum: new ReferencedFeatureData(255, null, 1, 0),
+                numericMaximum: false,
+                isNumericPrecisionDefined: 0,
+                numericPrecision: NumericToolPropertyFormat.FixedPoint,
+                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
                 // The histogram editor moves the ETCP_Threshold_Low and ETCP_Threshold_High
                 // control points itself; capacityIntersects false keeps the two ranges apart.
                 descriptorsCollection.Add(
@@ -149,22 +149,22 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                             // A fresh tuning object is built on each read, so it always holds the
                             // current owner and histogram delegate.
                             return new ThresholdTuningData(
-                                owner: this,
-                                getHistogram: GetColorHistogram,
-                                fixPropertiesThreshold: null,
-                                capacityFrom: 0,
-                                capacityTo: 255,
-                                capacityIntersects: false,
-                                controlPointHigh: (int)EControlPoint.ETCP_Threshold_High,
-                                controlPointLow: (int)EControlPoint.ETCP_Threshold_Low);
+                                tool: this,
+                                dataGetter: GetColorHistogram,
+                                additionalDataGetter: null,
+                                minimumValue: 0,
+                                maximumValue: 255,
+                                isReadOnly: false,
+                                minFRefConst: (int)EControlPoint.ETCP_Threshold_High,
+                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_Low);
                         },
                         value => { },
                         "ToolPropertiesSectionThreshold_Text",
-                        userLevel: 50,
-                        availableEditor: AvailableTypes.HistogramEditor,
-                        allowDependency: true,
-                        instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                        fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                        categoryOrderNumber: 50,
+                        propertyEditor: AvailableTypes.HistogramEditor,
+                        isExpandable: true,
+                        isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                        defaultValue: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             }
             // The hue thresholds appear only for the RGB type and run from 0 to 192.
             if (m_iThreshold_Type == (int)EConfigTool_COLOR_ThresholdTypes.ETOCLRTT_RGBThreshold) {
@@ -180,9 +180,9 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                             m_iThreshold_CompH_Function = value;
                         },
                         "ToolPropertiesSectionThreshold_Text",
-                        userLevel: 50,
-                        availableEditor: AvailableTypes.DropDownIntEditor,
-                        availableValues: new[] {
+                        categoryOrderNumber: 50,
+                        propertyEditor: AvailableTypes.DropDownIntEditor,
+                        allowedValues: new[] {
                     new System.Collections.Generic.KeyValuePair<int,string>(0, "InfrastructureToolStr32_Text"),
                     new System.Collections.Generic.KeyValuePair<int,string>(1, "InfrastructureToolStr33_Text")}));
                 // Hue low and high default to 0 and 192, which is the full hue range.
@@ -191,35 +191,35 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_CompH_Low); },
                 value => { },
                 "ToolPropertiesSectionThreshold_Text",
-                userLevel: 50,
-                availableEditor: AvailableTypes.ReferencedFeatureEditor, allowDependency: true,
-                defaultValue: new ReferencedFeatureData(0, null, 1, 0),
-                valueFilter: ReferenceableFeaturesColorH,
-                displayReferenceValueIfCurrentInvalid: true,
-                currentValueDefaultIfInvalid: new ReferencedFeatureData(0, null, 1, 0),
-                maximumValue: new ReferencedFeatureData(192, null, 1, 0),
-                allowfeatureIdOne: false,
-                capacitySelection: 0,
-                numericFormat: NumericToolPropertyFormat.FixedPoint,
-                instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                categoryOrderNumber: 50,
+                propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
+                isDefaultValueAvailable: new ReferencedFeatureData(0, null, 1, 0),
+                defaultValue: ReferenceableFeaturesColorH,
+                allowedValues: true,
+                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
+                numericMinimum: new ReferencedFeatureData(192, null, 1, 0),
+                numericMaximum: false,
+                isNumericPrecisionDefined: 0,
+                numericPrecision: NumericToolPropertyFormat.FixedPoint,
+                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
                 descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 6,
                 "FREF_CTOOL_Threshold_CompH_High", "ToolsThresholdColorMax_Text", "ToolsThresholdColorMax_Text",
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_CompH_High); },
                 value => { },
                 "ToolPropertiesSectionThreshold_Text",
-                userLevel: 50,
-                availableEditor: AvailableTypes.ReferencedFeatureEditor, allowDependency: true,
-                defaultValue: new ReferencedFeatureData(192, null, 1, 0),
-                valueFilter: ReferenceableFeaturesColorH,
-                displayReferenceValueIfCurrentInvalid: true,
-                currentValueDefaultIfInvalid: new ReferencedFeatureData(0, null, 1, 0),
-                maximumValue: new ReferencedFeatureData(192, null, 1, 0),
-                allowfeatureIdOne: false,
-                capacitySelection: 0,
-                numericFormat: NumericToolPropertyFormat.FixedPoint,
-                instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                categoryOrderNumber: 50,
+                propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
+                isDefaultValueAvailable: new ReferencedFeatureData(192, null, 1, 0),
+                defaultValue: ReferenceableFeaturesColorH,
+                allowedValues: true,
+                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
+                numericMinimum: new ReferencedFeatureData(192, null, 1, 0),
+                numericMaximum: false,
+                isNumericPrecisionDefined: 0,
+                numericPrecision: NumericToolPropertyFormat.FixedPoint,
+                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
                 // Same tuning setup as the brightness histogram, but over hue control points with
                 // a 0 to 192 capacity and the hue editor.
                 descriptorsCollection.Add(
@@ -231,22 +231,22 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                         "InfrastructureToolStr26_Text",
                         () => {
                             return new ThresholdTuningData(
-                                owner: this,
-                                getHistogram: GetColorCompHHistogram,
-                                fixPropertiesThreshold: null,
-                                capacityFrom: 0,
-                                capacityTo: 192,
-                                capacityIntersects: false,
-                                controlPointHigh: (int)EControlPoint.ETCP_Threshold_CompH_High,
-                                controlPointLow: (int)EControlPoint.ETCP_Threshold_CompH_Low);
+                                tool: this,
+                                dataGetter: GetColorCompHHistogram,
+                                additionalDataGetter: null,
+                                minimumValue: 0,
+                                maximumValue: 192,
+                                isReadOnly: false,
+                                minFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_High,
+                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_Low);
                         },
                         value => { },
                         "ToolPropertiesSectionThreshold_Text",
-                        userLevel: 50,
-                        availableEditor: AvailableTypes.ColorHueEditor,
-                        allowDependency: true,
-                        instanceAddress: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                        fixPropertiesThreshold: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                        categoryOrderNumber: 50,
+                        propertyEditor: AvailableTypes.ColorHueEditor,
+                        isExpandable: true,
+                        isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                        defaultValue: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             }
         }
     }

@@ -526,20 +526,20 @@ OType_ConfigTool_COMBINATION : OType_ConfigTool , IDisposable, INativeTypeProxy<
       // Selection entries are already localized keys, which is why translateDropDownItems is
       // false.
       descriptorsCollection.Add(new PropertyDescriptor<int>(
-        ownerType: GetType(), 
-        propertyId: 3, 
-        name: "m_iFeatureType", 
-        displayName: "OemToolImgOem1FunctionTypeTitle_Text", 
-        description: "OemToolImgOem1FunctionTypeTitle_Text", 
-        valueExtractor: () => m_iFunctionType, 
-        valueAction: ChangeFunctionType, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.DropDownIntEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 3, 
+        underlyingPropertyName: "m_iFeatureType", 
+        displayNameLocalizationKey: "OemToolImgOem1FunctionTypeTitle_Text", 
+        descriptionLocalizationKey: "OemToolImgOem1FunctionTypeTitle_Text", 
+        getterDelegate: () => m_iFunctionType, 
+        setterDelegate: ChangeFunctionType, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.DropDownIntEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: (int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_PLUS_FEATURE, 
-        selection: new[]
+        allowedValues: new[]
         {
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_NON_FEATURE, "ToolsSboCombinationNonFeatureinfo_Text"),
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_ABS_FEATURE, "ToolsSboCombinationAbsFeatureinfo_Text"),
@@ -569,27 +569,27 @@ OType_ConfigTool_COMBINATION : OType_ConfigTool , IDisposable, INativeTypeProxy<
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_BIT_STATUS_BAD_FEATURE, "ToolsSboCombinationBitoperatorBadFeatureinfo_Text"),
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_DEVIATION_FEATURE, "ToolsSboCombinationFeaturedeviationFeatureinfo_Text")
         }, 
-        translateDropDownItems: false));
+        areNumericLimitsDefined: false));
     } 
     else if (m_bUseGeometricFeatures)
     {
       // The default is the math PLUS function even though it is not in this list. The editor can
       // therefore show a default that the drop-down does not offer.
       descriptorsCollection.Add(new PropertyDescriptor<int>(
-        ownerType: GetType(), 
-        propertyId: 3, 
-        name: "m_iFeatureType", 
-        displayName: "OemToolImgOem1FunctionTypeTitle_Text", 
-        description: "OemToolImgOem1FunctionTypeTitle_Text", 
-        valueExtractor: () => m_iFunctionType, 
-        valueAction: ChangeFunctionType, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.DropDownIntEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 3, 
+        underlyingPropertyName: "m_iFeatureType", 
+        displayNameLocalizationKey: "OemToolImgOem1FunctionTypeTitle_Text", 
+        descriptionLocalizationKey: "OemToolImgOem1FunctionTypeTitle_Text", 
+        getterDelegate: () => m_iFunctionType, 
+        setterDelegate: ChangeFunctionType, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.DropDownIntEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: (int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_PLUS_FEATURE, 
-        selection: new[]
+        allowedValues: new[]
         {
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_DISTANCE_OF_COORDS_FEATURE, "ToolsSboCombinationDistanceofcoordsFeatureinfo_Text"),
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_ANGLE_OF_COORDS_FEATURE, "ToolsSboCombinationAngleofcoordsFeatureinfo_Text"),
@@ -603,23 +603,23 @@ OType_ConfigTool_COMBINATION : OType_ConfigTool , IDisposable, INativeTypeProxy<
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_MOVED_POINT_FEATURE, "ToolsSboCombinationMovedPointFeaturename_Text"),
           new KeyValuePair<int, string>((int) OUConfigTool_SboCombinationFunctionTypes.uiCombination_CENTER_LINE_OF_LINES_FEATURE, "ToolsSboCombinationCenterLineOfLinesFeaturename_Text")
         }, 
-        translateDropDownItems: false));
+        areNumericLimitsDefined: false));
     }
 
     // Always shown, whatever the function mode or reference count.
     descriptorsCollection.Add(new PropertyDescriptor<bool>(
-      ownerType: GetType(), 
-      propertyId: 4, 
-      name: "m_bIgnoreInvalidFeatures", 
-      displayName: "ToolsSboCombinationIgnoreInvalidFeatureinfo_Text", 
-      description: "ToolsSboCombinationIgnoreInvalidFeatureinfo_Text", 
-      valueExtractor: () => m_ignoreInvalidFeatures, 
-      valueAction: (value) => m_ignoreInvalidFeatures = value, 
-      category: "ToolPropertiesSectionGeneral_Text", 
-      order: 20, 
-      editor: AvailableTypes.CheckBoxEditor, 
-      isReadOnly: false, 
-      affectsRender: false));
+      ownerComponentType: GetType(), 
+      propertyOrderNumber: 4, 
+      underlyingPropertyName: "m_bIgnoreInvalidFeatures", 
+      displayNameLocalizationKey: "ToolsSboCombinationIgnoreInvalidFeatureinfo_Text", 
+      descriptionLocalizationKey: "ToolsSboCombinationIgnoreInvalidFeatureinfo_Text", 
+      getterDelegate: () => m_ignoreInvalidFeatures, 
+      setterDelegate: (value) => m_ignoreInvalidFeatures = value, 
+      categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+      categoryOrderNumber: 20, 
+      propertyEditor: AvailableTypes.CheckBoxEditor, 
+      isExpandable: false, 
+      isDefaultValueAvailable: false));
     
     // One reference row is added for each configured reference, up to eight. Each row reads
     // m_oaFReferences starting at index 1, so slot 0 of that array is never shown. For example, a
@@ -631,170 +631,170 @@ OType_ConfigTool_COMBINATION : OType_ConfigTool , IDisposable, INativeTypeProxy<
       // The setter ignores the value it receives. Any change of reference has to be carried by the
       // referenced-feature editor itself, not by this action.
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 5, 
-        name: "FREF_COMBINATION_CombFeat0", 
-        displayName: "ToolsTextfeat1Title_Text", 
-        description: "ToolsTextfeat1Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(1), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 5, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat0", 
+        displayNameLocalizationKey: "ToolsTextfeat1Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat1Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(1), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 1)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 6, 
-        name: "FREF_COMBINATION_CombFeat1", 
-        displayName: "ToolsTextfeat2Title_Text", 
-        description: "ToolsTextfeat2Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(2), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 6, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat1", 
+        displayNameLocalizationKey: "ToolsTextfeat2Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat2Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(2), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 2)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 7, 
-        name: "FREF_COMBINATION_CombFeat2", 
-        displayName: "ToolsTextfeat3Title_Text", 
-        description: "ToolsTextfeat3Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(3), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 7, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat2", 
+        displayNameLocalizationKey: "ToolsTextfeat3Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat3Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(3), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 3)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 8, 
-        name: "FREF_COMBINATION_CombFeat3", 
-        displayName: "ToolsTextfeat4Title_Text", 
-        description: "ToolsTextfeat4Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(4), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 8, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat3", 
+        displayNameLocalizationKey: "ToolsTextfeat4Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat4Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(4), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 4)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 9, 
-        name: "FREF_COMBINATION_CombFeat4", 
-        displayName: "ToolsTextfeat5Title_Text", 
-        description: "ToolsTextfeat5Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(5), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 9, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat4", 
+        displayNameLocalizationKey: "ToolsTextfeat5Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat5Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(5), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 5)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 10, 
-        name: "FREF_COMBINATION_CombFeat5", 
-        displayName: "ToolsTextfeat6Title_Text", 
-        description: "ToolsTextfeat6Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(6), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 10, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat5", 
+        displayNameLocalizationKey: "ToolsTextfeat6Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat6Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(6), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 6)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 11, 
-        name: "FREF_COMBINATION_CombFeat6", 
-        displayName: "ToolsTextfeat7Title_Text", 
-        description: "ToolsTextfeat7Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(7), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 11, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat6", 
+        displayNameLocalizationKey: "ToolsTextfeat7Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat7Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(7), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     if (count > 7)
     {
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-        ownerType: GetType(), 
-        propertyId: 12, 
-        name: "FREF_COMBINATION_CombFeat7", 
-        displayName: "ToolsTextfeat8Title_Text", 
-        description: "ToolsTextfeat8Title_Text", 
-        valueExtractor: () => m_oaFReferences.GetAt(8), 
-        valueAction: (value) => { }, 
-        category: "ToolPropertiesSectionGeneral_Text", 
-        order: 20, 
-        editor: AvailableTypes.ReferencedFeatureEditor, 
-        isReadOnly: false, 
-        affectsRender: true, 
+        ownerComponentType: GetType(), 
+        propertyOrderNumber: 12, 
+        underlyingPropertyName: "FREF_COMBINATION_CombFeat7", 
+        displayNameLocalizationKey: "ToolsTextfeat8Title_Text", 
+        descriptionLocalizationKey: "ToolsTextfeat8Title_Text", 
+        getterDelegate: () => m_oaFReferences.GetAt(8), 
+        setterDelegate: (value) => { }, 
+        categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+        categoryOrderNumber: 20, 
+        propertyEditor: AvailableTypes.ReferencedFeatureEditor, 
+        isExpandable: false, 
+        isDefaultValueAvailable: true, 
         defaultValue: new ReferencedFeatureData(0, null, 1, 0), 
-        collection: ReferenceableFeaturesNoPreference));
+        allowedValues: ReferenceableFeaturesNoPreference));
     }
 
     // Always added after the reference rows. Its property id 13 stays fixed no matter how many
     // reference rows come before it.
     descriptorsCollection.Add(new PropertyDescriptor<double>(
-      ownerType: GetType(), 
-      propertyId: 13, 
-      name: "m_dResult_FeatureFactor", 
-      displayName: "ToolsSboCombinationResultFactorinfo_Text", 
-      description: "ToolsSboCombinationResultFactorinfo_Text", 
-      valueExtractor: () => m_dResult_FeatureFactor, 
-      valueAction: (value) => m_dResult_FeatureFactor = value, 
-      category: "ToolPropertiesSectionGeneral_Text", 
-      order: 20, 
-      editor: AvailableTypes.NumericDoubleEditor, 
-      isReadOnly: false, 
-      affectsRender: true, 
+      ownerComponentType: GetType(), 
+      propertyOrderNumber: 13, 
+      underlyingPropertyName: "m_dResult_FeatureFactor", 
+      displayNameLocalizationKey: "ToolsSboCombinationResultFactorinfo_Text", 
+      descriptionLocalizationKey: "ToolsSboCombinationResultFactorinfo_Text", 
+      getterDelegate: () => m_dResult_FeatureFactor, 
+      setterDelegate: (value) => m_dResult_FeatureFactor = value, 
+      categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text", 
+      categoryOrderNumber: 20, 
+      propertyEditor: AvailableTypes.NumericDoubleEditor, 
+      isExpandable: false, 
+      isDefaultValueAvailable: true, 
       defaultValue: 1.000000));
     
     // The position and rotation sections come from the base tool but do not apply to this tool, so

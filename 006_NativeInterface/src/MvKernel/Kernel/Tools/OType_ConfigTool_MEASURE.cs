@@ -840,7 +840,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
   {
      base.CollectPropertyDescriptors(ref descriptorsCollection);
 
-     descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 2, "m_iShape", "CheckOptiToolFeatureShapeTitle_Text", "CheckOptiToolFeatureShapeTitle_Text", () => Shape, (value) => Shape = value, "ToolPropertiesSectionGeneral_Text", 20, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, iDefaultValue: (int) ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_LINE, recommendedOptions: new []{new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_LINE, "ToolsSboMeasureShapeSingleLine_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_DOUBLE_LINES, "ToolsSboMeasureShapeDoubleLines_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_CIRCLE, "ToolsSboMeasureShapeSingleCircle_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_DOUBLE_CIRCLE, "ToolsSboMeasureShapeDoubleCircle_Text")}));
+     descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 2, "m_iShape", "CheckOptiToolFeatureShapeTitle_Text", "CheckOptiToolFeatureShapeTitle_Text", () => Shape, (value) => Shape = value, "ToolPropertiesSectionGeneral_Text", 20, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, defaultValue: (int) ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_LINE, allowedValues: new []{new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_LINE, "ToolsSboMeasureShapeSingleLine_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_DOUBLE_LINES, "ToolsSboMeasureShapeDoubleLines_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_CIRCLE, "ToolsSboMeasureShapeSingleCircle_Text"),new KeyValuePair<int, string>((int)ShapePropEnumTypes.MEASURE_SHAPE_DOUBLE_CIRCLE, "ToolsSboMeasureShapeDoubleCircle_Text")}));
         // Sweep angle only applies to the circle shapes; default 360 with no referenced feature.
         if (Shape == (int)ShapePropEnumTypes.MEASURE_SHAPE_SINGLE_CIRCLE || Shape == (int)ShapePropEnumTypes.MEASURE_SHAPE_DOUBLE_CIRCLE)
         {
@@ -848,14 +848,14 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                 // Slot 12 of the feature references holds the sweep angle; the index must match
                 // the native layout.
                 return m_oaFReferences.GetAt(12/* MEASURE_SWEEP_ANGLE */); }, value => { }, "ToolPropertiesSectionGeneral_Text", 
-            20, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true, iDefaultValue: new ReferencedFeatureData(360, null, 1, 0), isReferenceable: ReferenceableFeaturesAngle));
+            20, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true, defaultValue: new ReferencedFeatureData(360, null, 1, 0), allowedValues: ReferenceableFeaturesAngle));
         }
 
 
         // Changing the threshold type revalidates fixed thresholds against the active part set;
         // which threshold rows appear below depends on this value.
-        descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 0, "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text", () => m_iThreshold_Type, (value) => m_iThreshold_Type = value, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, iDefaultValue: (int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, recommendedOptions: new []{new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, "InfrastructureToolStr44_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX, "InfrastructureToolStr23_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_BK, "InfrastructureToolStr24_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_CO, "InfrastructureToolStr25_Text")},
-            onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+        descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 0, "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text", () => m_iThreshold_Type, (value) => m_iThreshold_Type = value, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, defaultValue: (int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, allowedValues: new []{new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, "InfrastructureToolStr44_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX, "InfrastructureToolStr23_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_BK, "InfrastructureToolStr24_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_CO, "InfrastructureToolStr25_Text")},
+            tag: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
         // Dynamic threshold: low threshold is limited to 1..255, while every fixed mode allows 0.
         if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC)
@@ -864,11 +864,11 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                 // Slot 10 holds the low threshold, slot 11 the high one; the same slots are used
                 // in every branch below.
                 return m_oaFReferences.GetAt(10/* MEASURE_THRESHOLD_LOW */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true, 
-                iDefaultValue: new ReferencedFeatureData(30, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(1, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0)));
+                defaultValue: new ReferencedFeatureData(30, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(1, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0)));
 
             // Sigma index editor, default 1, limited to 0..12.
             descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 2, "m_iThreshold_SigmaIndex", "ToolsThresholdSigmaIndexTitle_Text", "ToolsThresholdSigmaIndexTitle_Text", () => m_iThreshold_SigmaIndex, (value) => m_iThreshold_SigmaIndex = value, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.NumericIntEditor, false, true, 1, null, true, 0, 12));
@@ -879,43 +879,43 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                 // reference slots, the range is 0..255.
                 return new ThresholdTuningData(this, GetMeasureLineValuesStart, null, 0, 255, false, 10, 11);
             }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DynamicThresholdEditor, false, true, null, null, true, null, null,
-            onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+            tag: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
         }
         else if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX)
         {
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 1, "FREF_MEASURE_Threshold_Low", "InfrastructureToolStr27_Text", "InfrastructureToolStr27_Text", () => {
                 return m_oaFReferences.GetAt(10/* MEASURE_THRESHOLD_LOW */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-                iDefaultValue: new ReferencedFeatureData(30, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(0, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0),
+                defaultValue: new ReferencedFeatureData(30, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0),
                 false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
             // Fixed mode has both low (default 30) and high (default 128) thresholds, each 0..255.
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 2, "FREF_MEASURE_Threshold_High", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () => {
                 return m_oaFReferences.GetAt(11/* MEASURE_THRESHOLD_HIGH */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true, 
-                iDefaultValue: new ReferencedFeatureData(128, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(0, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0),
+                defaultValue: new ReferencedFeatureData(128, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0),
                 false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 4, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
                 return new ThresholdTuningData(this, GetMeasureLineHistogram, null, 0, 255, false, 10, 11);
             }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.HistogramEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 5, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
                 return new ThresholdTuningData(this, GetMeasureLineValuesStart, null, 0, 255, false, 10, 11);
             }, value => { }, 
             "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ThresholdEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
         }
         else if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_BK)
         {
@@ -923,51 +923,51 @@ namespace NativeInterface.MvKernel.Kernel.Tools
             // the order used in plain fixed mode.
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 1, "FREF_MEASURE_Threshold_High", "InfrastructureToolStr28_Text", "InfrastructureToolStr28_Text", () => {
                 return m_oaFReferences.GetAt(11/* MEASURE_THRESHOLD_HIGH */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-                iDefaultValue: new ReferencedFeatureData(128, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(0, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0)));
+                defaultValue: new ReferencedFeatureData(128, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0)));
 
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 2, "FREF_MEASURE_Threshold_Low", "InfrastructureToolStr29_Text", "InfrastructureToolStr29_Text", () => {
                 return m_oaFReferences.GetAt(10/* MEASURE_THRESHOLD_LOW */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-                iDefaultValue: new ReferencedFeatureData(30, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(0, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0)));
+                defaultValue: new ReferencedFeatureData(30, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 3, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
                 return new ThresholdTuningData(this, GetMeasureLineHistogram, null, 0, 255, false, 10, 11);
             }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.HistogramEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 4, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
                 return new ThresholdTuningData(this, GetMeasureLineValuesStart, null, 0, 255, false, 10, 11);
             }, value => { }, 
             "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ThresholdEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
         }
         else if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_CO)
         {
             // CO mode allows signed thresholds, -255..255, unlike the other modes.
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 1, "FREF_MEASURE_Threshold_High", "InfrastructureToolStr28_Text", "InfrastructureToolStr28_Text", () => {
                 return m_oaFReferences.GetAt(11/* MEASURE_THRESHOLD_HIGH */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-                iDefaultValue: new ReferencedFeatureData(128, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(-255, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0)));
+                defaultValue: new ReferencedFeatureData(128, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(-255, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0)));
 
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(this.GetType(), 2, "FREF_MEASURE_Threshold_Low", "InfrastructureToolStr29_Text", "InfrastructureToolStr29_Text", () => {
                 return m_oaFReferences.GetAt(10/* MEASURE_THRESHOLD_LOW */); }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-                iDefaultValue: new ReferencedFeatureData(30, null, 1, 0),
-                isReferenceable: ReferenceableFeaturesNoPreference,
-                supportsRangeLimits: true, 
-                minLimit: new ReferencedFeatureData(-255, null, 1, 0), 
-                maxLimit: new ReferencedFeatureData(255, null, 1, 0)));
+                defaultValue: new ReferencedFeatureData(30, null, 1, 0),
+                allowedValues: ReferenceableFeaturesNoPreference,
+                areNumericLimitsDefined: true, 
+                numericMinimum: new ReferencedFeatureData(-255, null, 1, 0), 
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 3, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
@@ -975,14 +975,14 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                 // false; the threshold editor below is given -255..255 to match the signed range.
                 return new ThresholdTuningData(this, GetMeasureLineHistogram, null, 0, 255, true, 10, 11);
             }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.HistogramEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
             descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(this.GetType(), 4, "ThresholdTuningData", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text", () =>
             {
                 return new ThresholdTuningData(this, GetMeasureLineValuesStart, null, -255, 255, false, 10, 11);
             }, value => { }, 
             "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ThresholdEditor, false, true, null, null, true, null, null, false, 0, NumericToolPropertyFormat.FixedPoint, false, ((INativeTypeProxy<OType_ConfigTool_MEASURE>)this).InstanceAddress,
-                onValueChanged: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+                postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
         }
 
         // History length only for the BK and CO fixed modes; default 2, limited to 1..10.

@@ -712,7 +712,7 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
     PropertyDescriptor<int> threshold = new PropertyDescriptor<int>(GetType(), 0, "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text",
         () => m_iThreshold_Type, (value) => { m_iThreshold_Type = value; },
        "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, 0,
-       onValueBecomesInvalid: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet));
+       tag: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet));
     // Versions above 2 add the RELATIVE threshold type. Older versions offer ABSOLUTE only.
     if (bVersion > 2)
     {
@@ -772,21 +772,21 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
     descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 2, "FREF_BLOBTOOL_V3_Threshold_Low", "InfrastructureToolStr27_Text", "InfrastructureToolStr27_Text",
       () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_THRESHOLD_LOW), if_uses_set_value=>{ },
       "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-      new ReferencedFeatureData(val1: 0),
+      new ReferencedFeatureData(constantValue: 0),
       ReferenceableFeaturesBrightness, true,
-      new ReferencedFeatureData(val1: 0),
-      new ReferencedFeatureData(val1: (int)Enums.FeatureRange.END_FRAME_GRAY),
-       userDefinedState: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), onValueBecomesInvalid: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+      new ReferencedFeatureData(constantValue: 0),
+      new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_FRAME_GRAY),
+       tag: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
     // MvOp Strings.Set BlobTool.FREF_BLOBTOOL_V3_Threshold_High
     // MvOp Strings.Set BlobTool:ToolsThresholdGrayMax
     descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 3, "FREF_BLOBTOOL_V3_Threshold_High", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text",
       () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_THRESHOLD_HIGH), if_uses_set_value=>{ },
       "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-      new ReferencedFeatureData(val1: 128),
+      new ReferencedFeatureData(constantValue: 128),
       ReferenceableFeaturesBrightness, true,
-      new ReferencedFeatureData(val1: 0),
-      new ReferencedFeatureData(val1: (int)Enums.FeatureRange.END_FRAME_GRAY),
-      userDefinedState: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), onValueBecomesInvalid: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+      new ReferencedFeatureData(constantValue: 0),
+      new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_FRAME_GRAY),
+      tag: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
     // The hue threshold function and its low/high references exist only for versions above 2
     // combined with RELATIVE mode. Both hue references are bounded by the colour-hue feature
@@ -811,21 +811,21 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 5, "FREF_BLOBTOOL_V3_Threshold_CompH_Low", "ToolsThresholdColorMin_Text", "ToolsThresholdColorMin_Text",
         () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_THRESHOLD_COMPH_LOW), if_uses_set_value => { },
         "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.BEGIN_COLORHUE),
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.BEGIN_COLORHUE),
         ReferenceableFeaturesColorH, true,
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.BEGIN_COLORHUE),
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.END_COLORHUE),
-        userDefinedState: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), onValueBecomesInvalid: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.BEGIN_COLORHUE),
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_COLORHUE),
+        tag: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
       // MvOp Strings.Set BlobTool.ToolsThresholdColorMax
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 6, "FREF_BLOBTOOL_V3_Threshold_CompH_Low", "ToolsThresholdColorMax_Text", "ToolsThresholdColorMax_Text",
         () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_THRESHOLD_COMPH_HIGH), if_uses_set_value => { },
         "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.END_COLORHUE),
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_COLORHUE),
         ReferenceableFeaturesColorH, true,
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.BEGIN_COLORHUE),
-        new ReferencedFeatureData(val1: (int)Enums.FeatureRange.END_COLORHUE),
-        userDefinedState: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), onValueBecomesInvalid: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.BEGIN_COLORHUE),
+        new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_COLORHUE),
+        tag: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
     }
 
     // MvOp Strings.Set BlobTool.ToolsBlobSelNumberTitle
@@ -944,12 +944,12 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 7, "FREF_BLOBTOOL_V3_FilterSelFeature_Min1", "ToolsFilterSelMinRange1_Text", "ToolsFilterSelMinRange1_Text",
         () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MIN1), if_uses_set_value => { },
         "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-        new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN1), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+        new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN1), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
       // The max editor reads MREF_SELECTION_MAX1, which pairs with the min slot above.
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 8, "FREF_BLOBTOOL_V3_FilterSelFeature_Max1", "ToolsFilterSelMaxRange1_Text", "ToolsFilterSelMaxRange1_Text",
         () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MAX1), if_uses_set_value => { },
         "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-        new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX1), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+        new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX1), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
     }
 
     // MvOp Strings.Set BlobTool.ToolsFilterSelfeature1Title
@@ -968,11 +968,11 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
         descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 10, "FREF_BLOBTOOL_V3_FilterSelFeature_Min2", "ToolsFilterSelMinRange2_Text", "ToolsFilterSelMinRange2_Text",
           () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MIN2), if_uses_set_value => { },
           "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-          new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN2), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+          new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN2), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
         descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 11, "FREF_BLOBTOOL_V3_FilterSelFeature_Max2", "ToolsFilterSelMaxRange2_Text", "ToolsFilterSelMaxRange2_Text",
           () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MAX2), if_uses_set_value => { },
           "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-          new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX2), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+          new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX2), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
       }
     }
 
@@ -993,11 +993,11 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
         descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 13, "FREF_BLOBTOOL_V3_FilterSelFeature_Min3", "ToolsFilterSelMinRange3_Text", "ToolsFilterSelMinRange3_Text",
           () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MIN3), if_uses_set_value => { },
           "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-          new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN3), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+          new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MIN3), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
         descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 14, "FREF_BLOBTOOL_V3_FilterSelFeature_Max3", "ToolsFilterSelMaxRange3_Text", "ToolsFilterSelMaxRange3_Text",
           () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_SELECTION_MAX3), if_uses_set_value => { },
           "ToolPropertiesSectionFilter_Text", 70, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
-          new ReferencedFeatureData(val1: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX3), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
+          new ReferencedFeatureData(constantValue: (int)Enums.Effects.FILTER_SEL_FEATURE_MAX3), ReferenceableFeaturesNoPreference, false, new ReferencedFeatureData(), new ReferencedFeatureData()));
       }
     }
   }

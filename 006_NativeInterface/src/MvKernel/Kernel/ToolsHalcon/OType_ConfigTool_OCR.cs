@@ -847,75 +847,75 @@ public partial class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, 
     // Descriptor ids are masked to one byte: 0xFF & 2 gives 2. The ids 1–19 of this category and
     // the ids 1–4 of the threshold category overlap.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 2), "Shape", "CheckOptiToolFeatureShapeTitle_Text", "CheckOptiToolFeatureShapeTitle_Text",
-    get: () => { return Shape;},
-    set: value =>  { Shape=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(-2, "InfrastructureToolStr36_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "InfrastructureToolStr12_Text")}
+    getterDelegate: () => { return Shape;},
+    setterDelegate: value =>  { Shape=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(-2, "InfrastructureToolStr36_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "InfrastructureToolStr12_Text")}
     ));
     // Mapping is by key, not list position. Keys 14–16 appear after 24, so the drop-down shows the
     // application-specific entries last. The default 3 selects the IndustrialAllReduced entry.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 3), "m_fontType", "ToolsSboOcrFontType_Text", "ToolsSboOcrFontType_Text",
-    get: () => { return (int)m_fontType;},
-    set: value =>  { m_fontType=(OcrFontType) value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 3,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsOcrFontTypeIndustrialNumbersReduced1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsOcrFontTypeIndustrialNumbersReduced2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsOcrFontTypeIndustrialNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsOcrFontTypeIndustrialAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(4, "ToolsOcrFontTypeIndustrialAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(5, "ToolsOcrFontTypeDotprintNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(6, "ToolsOcrFontTypeDotprintAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(7, "ToolsOcrFontTypeDotprintAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(8, "ToolsOcrFontTypePharmaNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(9, "ToolsOcrFontTypePharmaAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(10, "ToolsOcrFontTypePharmaAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(11, "ToolsOcrFontTypeDocumentNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(12, "ToolsOcrFontTypeDocumentAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(13, "ToolsOcrFontTypeDocumentAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(17, "ToolsOcrFontTypeOcraNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(18, "ToolsOcrFontTypeOcraAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(19, "ToolsOcrFontTypeOcraAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(20, "ToolsOcrFontTypeOcrbNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(21, "ToolsOcrFontTypeOcrbAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(22, "ToolsOcrFontTypeOcrbAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(23, "ToolsOcrFontTypeSemiAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(24, "ToolsOcrFontTypeSemiAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(14, "ToolsOcrFontTypeApplicationSpecific1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(15, "ToolsOcrFontTypeApplicationSpecific2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(16, "ToolsOcrFontTypeApplicationSpecific3_Text")}
+    getterDelegate: () => { return (int)m_fontType;},
+    setterDelegate: value =>  { m_fontType=(OcrFontType) value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 3,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsOcrFontTypeIndustrialNumbersReduced1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsOcrFontTypeIndustrialNumbersReduced2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsOcrFontTypeIndustrialNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsOcrFontTypeIndustrialAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(4, "ToolsOcrFontTypeIndustrialAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(5, "ToolsOcrFontTypeDotprintNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(6, "ToolsOcrFontTypeDotprintAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(7, "ToolsOcrFontTypeDotprintAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(8, "ToolsOcrFontTypePharmaNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(9, "ToolsOcrFontTypePharmaAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(10, "ToolsOcrFontTypePharmaAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(11, "ToolsOcrFontTypeDocumentNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(12, "ToolsOcrFontTypeDocumentAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(13, "ToolsOcrFontTypeDocumentAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(17, "ToolsOcrFontTypeOcraNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(18, "ToolsOcrFontTypeOcraAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(19, "ToolsOcrFontTypeOcraAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(20, "ToolsOcrFontTypeOcrbNumbers_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(21, "ToolsOcrFontTypeOcrbAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(22, "ToolsOcrFontTypeOcrbAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(23, "ToolsOcrFontTypeSemiAllReduced_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(24, "ToolsOcrFontTypeSemiAll_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(14, "ToolsOcrFontTypeApplicationSpecific1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(15, "ToolsOcrFontTypeApplicationSpecific2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(16, "ToolsOcrFontTypeApplicationSpecific3_Text")}
     ));
     // The descriptor name keeps the older m_b prefix while the getter and setter use m_is.
     // Anything that looks entries up by name must use the descriptor name.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 4), "m_bTextBrighterThanBackground", "ToolsTextbrighterthanbackground_Text", "ToolsTextbrighterthanbackground_Text",
-    get: () => { return m_isTextBrighterThanBackground;},
-    set: value =>  { m_isTextBrighterThanBackground=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_isTextBrighterThanBackground;},
+    setterDelegate: value =>  { m_isTextBrighterThanBackground=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 5), "m_bAddSpecialCharacters", "ToolsAddSpecialCharacters_Text", "ToolsAddSpecialCharacters_Text",
-    get: () => { return m_shouldAddSpecialCharacters;},
-    set: value =>  { m_shouldAddSpecialCharacters=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_shouldAddSpecialCharacters;},
+    setterDelegate: value =>  { m_shouldAddSpecialCharacters=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 6), "m_bDetectDotPrint", "ToolsDetectDotPrint_Text", "ToolsDetectDotPrint_Text",
-    get: () => { return m_shouldDetectDotPrint;},
-    set: value =>  { m_shouldDetectDotPrint=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_shouldDetectDotPrint;},
+    setterDelegate: value =>  { m_shouldDetectDotPrint=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 7), "m_bDoAutoOrientation", "ToolsDoAutoOrientation_Text", "ToolsDoAutoOrientation_Text",
-    get: () => { return m_shouldDoAutoOrientation;},
-    set: value =>  { m_shouldDoAutoOrientation=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_shouldDoAutoOrientation;},
+    setterDelegate: value =>  { m_shouldDoAutoOrientation=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 8), "m_bUseSlant", "ToolsUseSlant_Text", "ToolsUseSlant_Text",
-    get: () => { return m_shouldUseSlant;},
-    set: value =>  { m_shouldUseSlant=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_shouldUseSlant;},
+    setterDelegate: value =>  { m_shouldUseSlant=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     // The slant range editors appear only while slant is on. Their values stay stored in native
     // code when slant is off.
@@ -923,175 +923,175 @@ public partial class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, 
     {
     // Default -5 and range -45..45. Nothing here checks that min stays at or below max.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 9), "m_iSlantMin", "ToolsUseSlantMin_Text", "ToolsUseSlantMin_Text",
-    get: () => { return m_iSlantMin;},
-    set: value =>  { m_iSlantMin=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: -5,
-    hasRangeCheckMinValue: true,
-    rangeCheckMinValue: -45,
-    rangeCheckMaxValue: 45
+    getterDelegate: () => { return m_iSlantMin;},
+    setterDelegate: value =>  { m_iSlantMin=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: -5,
+    areNumericLimitsDefined: true,
+    numericMinimum: -45,
+    numericMaximum: 45
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 10), "m_iSlantMax", "ToolsUseSlantMax_Text", "ToolsUseSlantMax_Text",
-    get: () => { return m_iSlantMax;},
-    set: value =>  { m_iSlantMax=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 5,
-    hasRangeCheckMinValue: true,
-    rangeCheckMinValue: -45,
-    rangeCheckMaxValue: 45
+    getterDelegate: () => { return m_iSlantMax;},
+    setterDelegate: value =>  { m_iSlantMax=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 5,
+    areNumericLimitsDefined: true,
+    numericMinimum: -45,
+    numericMaximum: 45
     ));
     }
     // When this is false, the regex text editor below is not offered.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Boolean>(this.GetType(), (0xFF & 11), "m_bUseRegularExpression", "ToolsUseRegularExpression_Text", "ToolsUseRegularExpression_Text",
-    get: () => { return m_shouldUseRegularExpression;},
-    set: value =>  { m_shouldUseRegularExpression=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.CheckBoxEditor,
-    isReadOnly: false,
-    requestOpenList: false
+    getterDelegate: () => { return m_shouldUseRegularExpression;},
+    setterDelegate: value =>  { m_shouldUseRegularExpression=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.CheckBoxEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: false
     ));
     if(System.Convert.ToBoolean(m_shouldUseRegularExpression))
     {
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.String>(this.GetType(), (0xFF & 12), "m_strRegularExpression", "ToolsRegularExpression_Text", "ToolsRegularExpression_Text",
-    get: () => { return m_strRegularExpression;},
-    set: value =>  { m_strRegularExpression=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.TextBoxEditor,
-    isReadOnly: false
+    getterDelegate: () => { return m_strRegularExpression;},
+    setterDelegate: value =>  { m_strRegularExpression=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.TextBoxEditor,
+    isExpandable: false
     ));
     }
     // The descriptor name keeps the spelling "Handeling" to match the property. Renaming it would
     // break name lookups.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 13), "m_fragmentHandeling", "ToolsSboOcrFragmentHandeling_Text", "ToolsSboOcrFragmentHandeling_Text",
-    get: () => { return (int)m_fragmentHandeling;},
-    set: value =>  { m_fragmentHandeling=(OcrFragmentHandling) value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrFragmentHandelingDefault_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrFragmentHandelingNarrow_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrFragmentHandelingMedium_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrFragmentHandelingWide_Text")}
+    getterDelegate: () => { return (int)m_fragmentHandeling;},
+    setterDelegate: value =>  { m_fragmentHandeling=(OcrFragmentHandling) value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrFragmentHandelingDefault_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrFragmentHandelingNarrow_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrFragmentHandelingMedium_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrFragmentHandelingWide_Text")}
     ));
     // Default 2. No range check is set, so the editor accepts any int.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 14), "m_iClutterSize", "ToolsSboOcrClutterSize_Text", "ToolsSboOcrClutterSize_Text",
-    get: () => { return m_iClutterSize;},
-    set: value =>  { m_iClutterSize=value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 2
+    getterDelegate: () => { return m_iClutterSize;},
+    setterDelegate: value =>  { m_iClutterSize=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 2
     ));
     // Reference slot 13 holds text height, default 30. The setter does nothing, so edits reach
     // native code only through the reference object that get returns.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigToolReference_Feature, NativeInterface.Extensions.ComponentModel.ReferencedFeatureIdDescriptor, NativeInterface.Extensions.ComponentModel.ReferencedFeatureData>(this.GetType(), (0xFF & 15), "FREF_OCR_Text_Height", "ToolsTextHeightTitle_Text", "ToolsTextHeightTitle_Text",
-    get: () => { return m_oaFReferences.GetAt(13);},
-    set: value =>  { },
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.ReferencedFeatureEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultData: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 30),
-    referencableFeaturesUsageFilter: ReferenceableFeaturesNoPreference,
-    referenceStandardValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    referenceRangeCheckMinValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    hasRangeCheckMaxValue: false,
-    rangeCheckMaxValue: 0,
-    instanceAddress: null,
-    action: null,
-    hasRangeCheckMinValue: false,
-    referenceRangeCheckMaxValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData()
+    getterDelegate: () => { return m_oaFReferences.GetAt(13);},
+    setterDelegate: value =>  { },
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.ReferencedFeatureEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 30),
+    allowedValues: ReferenceableFeaturesNoPreference,
+    numericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    numericMaximum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    isNumericPrecisionDefined: false,
+    numericPrecision: 0,
+    tag: null,
+    postprocessor: null,
+    areSensitiveNumericLimitsDefined: false,
+    sensitiveNumericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData()
     ));
     // Reference slot 12 holds text width, default 20. As with height, the setter does nothing.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigToolReference_Feature, NativeInterface.Extensions.ComponentModel.ReferencedFeatureIdDescriptor, NativeInterface.Extensions.ComponentModel.ReferencedFeatureData>(this.GetType(), (0xFF & 16), "FREF_OCR_Text_Width", "ToolsTextWidthTitle_Text", "ToolsTextWidthTitle_Text",
-    get: () => { return m_oaFReferences.GetAt(12);},
-    set: value =>  { },
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.ReferencedFeatureEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultData: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 20),
-    referencableFeaturesUsageFilter: ReferenceableFeaturesNoPreference,
-    referenceStandardValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    referenceRangeCheckMinValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    hasRangeCheckMaxValue: false,
-    rangeCheckMaxValue: 0,
-    instanceAddress: null,
-    action: null,
-    hasRangeCheckMinValue: false,
-    referenceRangeCheckMaxValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData()
+    getterDelegate: () => { return m_oaFReferences.GetAt(12);},
+    setterDelegate: value =>  { },
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.ReferencedFeatureEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 20),
+    allowedValues: ReferenceableFeaturesNoPreference,
+    numericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    numericMaximum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    isNumericPrecisionDefined: false,
+    numericPrecision: 0,
+    tag: null,
+    postprocessor: null,
+    areSensitiveNumericLimitsDefined: false,
+    sensitiveNumericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData()
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 17), "m_partitionNeighboredCharacters", "ToolsSboOcrSeparation_Text", "ToolsSboOcrSeparation_Text",
-    get: () => { return (int)m_partitionNeighboredCharacters;},
-    set: value =>  { m_partitionNeighboredCharacters=(OcrPartitionNeighboredCharacters) value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrPartitionNeighbored1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrPartitionNeighbored2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrPartitionNeighbored3_Text")}
+    getterDelegate: () => { return (int)m_partitionNeighboredCharacters;},
+    setterDelegate: value =>  { m_partitionNeighboredCharacters=(OcrPartitionNeighboredCharacters) value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrPartitionNeighbored1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrPartitionNeighbored2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrPartitionNeighbored3_Text")}
     ));
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 18), "m_fontWeight", "ToolsSboOcrCharacterStyle_Text", "ToolsSboOcrCharacterStyle_Text",
-    get: () => { return (int)m_fontWeight;},
-    set: value =>  { m_fontWeight=(OcrFontWeight) value;},
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 20,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 2,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrStrokeWidth1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrStrokeWidth2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrStrokeWidth3_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrStrokeWidth4_Text")}
+    getterDelegate: () => { return (int)m_fontWeight;},
+    setterDelegate: value =>  { m_fontWeight=(OcrFontWeight) value;},
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 20,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 2,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrStrokeWidth1_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrStrokeWidth2_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrStrokeWidth3_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrStrokeWidth4_Text")}
     ));
     // Has no setter and is shown later, at order 40. The image is the last part's result and is
     // displayed, not edited.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<NativeInterface.MvKernel.Foundation.Base.OType_Image>(this.GetType(), (0xFF & 19), "m_oHalconImage_LastPart", "ToolsSboOcrRecognizedTextImage_Text", "ToolsSboOcrRecognizedTextImage_Text",
-    get: () => { return m_oHalconImage_LastPart;},
-    set: null,
-    categoryName: "ToolPropertiesSectionGeneral_Text",
-    orderOfProperty: 40,
-    editorType: PropertyEditorTypes.OcrImageEditor,
-    isReadOnly: false
+    getterDelegate: () => { return m_oHalconImage_LastPart;},
+    setterDelegate: null,
+    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+    categoryOrderNumber: 40,
+    propertyEditor: PropertyEditorTypes.OcrImageEditor,
+    isExpandable: false
     ));
     // The Threshold category starts at order 50, after all General entries.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 1), "m_iUseImageChannel", "ToolsUseImageChannelTitle_Text", "ToolsUseImageChannelTitle_Text",
-    get: () => { return m_iUseImageChannel;},
-    set: value =>  { m_iUseImageChannel=value;},
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "InfrastructureToolStr38_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "InfrastructureToolStr39_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "InfrastructureToolStr40_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "InfrastructureToolStr41_Text")}
+    getterDelegate: () => { return m_iUseImageChannel;},
+    setterDelegate: value =>  { m_iUseImageChannel=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "InfrastructureToolStr38_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "InfrastructureToolStr39_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "InfrastructureToolStr40_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "InfrastructureToolStr41_Text")}
     ));
     // Selects which of the four threshold editors below is added. Any other value adds none.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 2), "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text",
-    get: () => { return m_iThreshold_Type;},
-    set: value =>  { m_iThreshold_Type=value;},
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.DropDownIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0,
-    comboBoxMappingField: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrThresholdAbs_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrThresholdLocalAutoShape_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrThresholdLocalContrastBest_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrThresholdLocalMeanDeviation_Text")}
+    getterDelegate: () => { return m_iThreshold_Type;},
+    setterDelegate: value =>  { m_iThreshold_Type=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.DropDownIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0,
+    allowedValues: new System.Collections.Generic.KeyValuePair<System.Int32, System.String>[]{ new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(0, "ToolsSboOcrThresholdAbs_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(1, "ToolsSboOcrThresholdLocalAutoShape_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(2, "ToolsSboOcrThresholdLocalContrastBest_Text"), new System.Collections.Generic.KeyValuePair<System.Int32, System.String>(3, "ToolsSboOcrThresholdLocalMeanDeviation_Text")}
     ));
     // Absolute threshold: low and high come from reference slots 10 and 11, each limited to
     // 0..255.
@@ -1100,79 +1100,79 @@ public partial class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, 
     // Filtered to brightness features. After an edit, action runs bValidateFixPropertiesThreshold
     // on the active part set. instanceAddress ties the descriptor to this native instance.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigToolReference_Feature, NativeInterface.Extensions.ComponentModel.ReferencedFeatureIdDescriptor, NativeInterface.Extensions.ComponentModel.ReferencedFeatureData>(this.GetType(), (0xFF & 3), "FREF_OCR_Threshold_Low", "ToolsThresholdLowTitle_Text", "ToolsThresholdLowTitle_Text",
-    get: () => { return m_oaFReferences.GetAt(10);},
-    set: value =>  { },
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.ReferencedFeatureEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultData: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 0),
-    referencableFeaturesUsageFilter: ReferenceableFeaturesBrightness,
-    referenceStandardValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    referenceRangeCheckMinValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 0),
-    rangeCheckMaxValue: 0,
-    instanceAddress: ((INativeTypeProxy<OType_ConfigTool_OCR>)this).InstanceAddress,
-    action: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); },
-    hasRangeCheckMinValue: true,
-    referenceRangeCheckMaxValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 255)
+    getterDelegate: () => { return m_oaFReferences.GetAt(10);},
+    setterDelegate: value =>  { },
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.ReferencedFeatureEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 0),
+    allowedValues: ReferenceableFeaturesBrightness,
+    numericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    numericMaximum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 0),
+    numericPrecision: 0,
+    tag: ((INativeTypeProxy<OType_ConfigTool_OCR>)this).InstanceAddress,
+    postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); },
+    areSensitiveNumericLimitsDefined: true,
+    sensitiveNumericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 255)
     ));
     // Default 128 against low's default 0. Keeping low at or below high is left to the validation
     // action.
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<NativeInterface.MvKernel.Kernel.Infrastructure.OType_ConfigToolReference_Feature, NativeInterface.Extensions.ComponentModel.ReferencedFeatureIdDescriptor, NativeInterface.Extensions.ComponentModel.ReferencedFeatureData>(this.GetType(), (0xFF & 4), "FREF_OCR_Threshold_High", "ToolsThresholdHighTitle_Text", "ToolsThresholdHighTitle_Text",
-    get: () => { return m_oaFReferences.GetAt(11);},
-    set: value =>  { },
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.ReferencedFeatureEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultData: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 128),
-    referencableFeaturesUsageFilter: ReferenceableFeaturesBrightness,
-    referenceStandardValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
-    referenceRangeCheckMinValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 0),
-    rangeCheckMaxValue: 0,
-    instanceAddress: ((INativeTypeProxy<OType_ConfigTool_OCR>)this).InstanceAddress,
-    action: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); },
-    hasRangeCheckMinValue: true,
-    referenceRangeCheckMaxValue : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
-    referenceValue : 255)
+    getterDelegate: () => { return m_oaFReferences.GetAt(11);},
+    setterDelegate: value =>  { },
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.ReferencedFeatureEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 128),
+    allowedValues: ReferenceableFeaturesBrightness,
+    numericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(),
+    numericMaximum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 0),
+    numericPrecision: 0,
+    tag: ((INativeTypeProxy<OType_ConfigTool_OCR>)this).InstanceAddress,
+    postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); },
+    areSensitiveNumericLimitsDefined: true,
+    sensitiveNumericMinimum : new NativeInterface.Extensions.ComponentModel.ReferencedFeatureData(
+    constantValue : 255)
     ));
     }
     // Local auto-shape mode edits only the offset. Its default is 0 and it has no range check.
     if(m_iThreshold_Type == 1)
     {
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 3), "m_iThresholdOffset", "ToolsSboOcrThresholdLocalAutoShape_Text", "ToolsSboOcrThresholdLocalAutoShape_Text",
-    get: () => { return m_iThresholdOffset;},
-    set: value =>  { m_iThresholdOffset=value;},
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 0
+    getterDelegate: () => { return m_iThresholdOffset;},
+    setterDelegate: value =>  { m_iThresholdOffset=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 0
     ));
     }
     // Contrast-best mode: contrast is limited to 0..255 with default 40.
     if(m_iThreshold_Type == 2)
     {
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 3), "m_iContrast", "ToolsSboOcrThresholdLocalContrastBest_Text", "ToolsSboOcrThresholdLocalContrastBest_Text",
-    get: () => { return m_iContrast;},
-    set: value =>  { m_iContrast=value;},
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 40,
-    hasRangeCheckMinValue: true,
-    rangeCheckMinValue: 0,
-    rangeCheckMaxValue: 255
+    getterDelegate: () => { return m_iContrast;},
+    setterDelegate: value =>  { m_iContrast=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 40,
+    areNumericLimitsDefined: true,
+    numericMinimum: 0,
+    numericMaximum: 255
     ));
     }
     // Mean-deviation mode edits the same m_iContrast field as mode 2, with the same range and
@@ -1180,17 +1180,17 @@ public partial class OType_ConfigTool_OCR : OType_ConfigTool_Rect, IDisposable, 
     if(m_iThreshold_Type == 3)
     {
     descriptorsCollection.Add(new NativeInterface.Extensions.ComponentModel.PropertyDescriptor<System.Int32>(this.GetType(), (0xFF & 3), "m_iContrast", "ToolsSboOcrThresholdLocalMeanDeviation_Text", "ToolsSboOcrThresholdLocalMeanDeviation_Text",
-    get: () => { return m_iContrast;},
-    set: value =>  { m_iContrast=value;},
-    categoryName: "ToolPropertiesSectionThreshold_Text",
-    orderOfProperty: 50,
-    editorType: PropertyEditorTypes.NumericIntEditor,
-    isReadOnly: false,
-    requestOpenList: true,
-    defaultStringValue: 40,
-    hasRangeCheckMinValue: true,
-    rangeCheckMinValue: 0,
-    rangeCheckMaxValue: 255
+    getterDelegate: () => { return m_iContrast;},
+    setterDelegate: value =>  { m_iContrast=value;},
+    categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text",
+    categoryOrderNumber: 50,
+    propertyEditor: PropertyEditorTypes.NumericIntEditor,
+    isExpandable: false,
+    isDefaultValueAvailable: true,
+    defaultValue: 40,
+    areNumericLimitsDefined: true,
+    numericMinimum: 0,
+    numericMaximum: 255
     ));
     }
   }

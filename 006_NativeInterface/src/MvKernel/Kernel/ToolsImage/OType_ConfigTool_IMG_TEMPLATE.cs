@@ -446,30 +446,30 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Type:    SignedInt
 
                 descriptorsCollection.Add(new PropertyDescriptor<int>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 2,
-                    strKeyName: "m_iShape",
-                    strDisplayName: "CheckOptiToolFeatureShapeTitle_Text",
-                    strDescription: "CheckOptiToolFeatureShapeTitle_Text",
-                    getterFunction: () => this.Shape,
-                    setterAction: value => this.Shape = value,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.DropDownIntEditor, // OTypeTools::COnOffComboBox
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    nDecimals: 0,
-                    aAllowedValues: new KeyValuePair<int, string>[]
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 2,
+                    underlyingPropertyName: "m_iShape",
+                    displayNameLocalizationKey: "CheckOptiToolFeatureShapeTitle_Text",
+                    descriptionLocalizationKey: "CheckOptiToolFeatureShapeTitle_Text",
+                    getterDelegate: () => this.Shape,
+                    setterDelegate: value => this.Shape = value,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.DropDownIntEditor, // OTypeTools::COnOffComboBox
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: 0,
+                    allowedValues: new KeyValuePair<int, string>[]
                     {
                         new KeyValuePair<int, string>(-2, "InfrastructureToolStr36_Text"),
                         new KeyValuePair<int, string>(0, "InfrastructureToolStr12_Text"),
                     },
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: 0,
-                    nTriggerAction: 0,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    areNumericLimitsDefined: false,
+                    numericMinimum: 0,
+                    numericMaximum: 0,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -487,32 +487,32 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Type:    SignedInt
 
                 descriptorsCollection.Add(new PropertyDescriptor<int>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 3,
-                    strKeyName: "m_iFunctionType",
-                    strDisplayName: "ToolPropertiesImgToolsFunction_Text",
-                    strDescription: "ToolPropertiesImgToolsFunction_Text",
-                    getterFunction: () => this.m_iFunctionType,
-                    setterAction: value => this.m_iFunctionType = value,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.DropDownIntEditor, // OTypeTools::COnOffComboBox
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    nDecimals: 0,
-                    aAllowedValues: new KeyValuePair<int, string>[]
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 3,
+                    underlyingPropertyName: "m_iFunctionType",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolsFunction_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolsFunction_Text",
+                    getterDelegate: () => this.m_iFunctionType,
+                    setterDelegate: value => this.m_iFunctionType = value,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.DropDownIntEditor, // OTypeTools::COnOffComboBox
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: 0,
+                    allowedValues: new KeyValuePair<int, string>[]
                     {
                         new KeyValuePair<int, string>(0, "ToolPropertiesImgToolTemplateToolFunction0Template1_Text"),
                         new KeyValuePair<int, string>(1, "ToolPropertiesImgToolTemplateToolFunction1_Text"),
                         new KeyValuePair<int, string>(2, "ToolPropertiesImgToolTemplateToolFunction2_Text"),
                         new KeyValuePair<int, string>(3, "ToolPropertiesImgToolTemplateToolFunction3_Text"),
                     },
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: 0,
-                    nTriggerAction: 0,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    areNumericLimitsDefined: false,
+                    numericMinimum: 0,
+                    numericMaximum: 0,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -529,26 +529,26 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Names:   <NA>
 
                 descriptorsCollection.Add(new PropertyDescriptor<System.Action>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 4,
-                    strKeyName: "ImgTemplatePictureFromCurrentPart_Name",
-                    strDisplayName: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
-                    strDescription: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
-                    getterFunction: () => new System.Action(this.PictureFromCurrentPart),
-                    setterAction: null,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.Action, // _NULL
-                    bIsReadOnly: false,
-                    bIsVisible: false,
-                    nDecimals: null,
-                    aAllowedValues: null,
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: null,
-                    nTriggerAction: null,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 4,
+                    underlyingPropertyName: "ImgTemplatePictureFromCurrentPart_Name",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplatePictureFromCurrent_Text",
+                    getterDelegate: () => new System.Action(this.PictureFromCurrentPart),
+                    setterDelegate: null,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.Action, // _NULL
+                    isExpandable: false,
+                    isDefaultValueAvailable: false,
+                    defaultValue: null,
+                    allowedValues: null,
+                    areNumericLimitsDefined: false,
+                    numericMinimum: null,
+                    numericMaximum: null,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -565,26 +565,26 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Names:   <NA>
 
                 descriptorsCollection.Add(new PropertyDescriptor<System.Action>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 5,
-                    strKeyName: "ImgTemplatePictureFromFile_Name",
-                    strDisplayName: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
-                    strDescription: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
-                    getterFunction: () => new System.Action(this.PictureFromFile),
-                    setterAction: null,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.Action, // _NULL
-                    bIsReadOnly: false,
-                    bIsVisible: false,
-                    nDecimals: null,
-                    aAllowedValues: null,
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: null,
-                    nTriggerAction: null,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 5,
+                    underlyingPropertyName: "ImgTemplatePictureFromFile_Name",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplatePictureFromFile_Text",
+                    getterDelegate: () => new System.Action(this.PictureFromFile),
+                    setterDelegate: null,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.Action, // _NULL
+                    isExpandable: false,
+                    isDefaultValueAvailable: false,
+                    defaultValue: null,
+                    allowedValues: null,
+                    areNumericLimitsDefined: false,
+                    numericMinimum: null,
+                    numericMaximum: null,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -601,29 +601,29 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Names:   <NA>
 
                 descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 6,
-                    strKeyName: "FREF_IMG_TEMPLATE_Value1",
-                    strDisplayName: "ToolPropertiesImgToolTemplateValue1_Text",
-                    strDescription: "ToolPropertiesImgToolTemplateValue1_Text",
-                    getterFunction: () => this.m_oaFReferences.GetAt(10), // Feature_10 // type: OType_ConfigToolReference_Feature
-                    setterAction: value => { /* intentionally do nothing */ },
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.ReferencedFeatureEditor,
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    oDefaultDataMost: new ReferencedFeatureData(fAbscissaIndex: 0, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    dataReferenceableFeaturesFilter: ReferenceableFeaturesNoPreference, // cmCDataTypes::ReferenceableFeaturesNoPreference
-                    bIsVisibleInComputedFeaturesSection: true,
-                    oDefaultDataLeast: new ReferencedFeatureData(fAbscissaIndex: 0, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    oDefaultDataGreatest: new ReferencedFeatureData(fAbscissaIndex: 10, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    bIsOptional: false,
-                    nRequestedMaxFeatureCount: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint,
-                    bHasInitialValue: false,
-                    oInitialValueMost: default,
-                    oInitialValueLeast: default
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 6,
+                    underlyingPropertyName: "FREF_IMG_TEMPLATE_Value1",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplateValue1_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplateValue1_Text",
+                    getterDelegate: () => this.m_oaFReferences.GetAt(10), // Feature_10 // type: OType_ConfigToolReference_Feature
+                    setterDelegate: value => { /* intentionally do nothing */ },
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.ReferencedFeatureEditor,
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: new ReferencedFeatureData(constantValue: 0, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    allowedValues: ReferenceableFeaturesNoPreference, // cmCDataTypes::ReferenceableFeaturesNoPreference
+                    areNumericLimitsDefined: true,
+                    numericMinimum: new ReferencedFeatureData(constantValue: 0, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    numericMaximum: new ReferencedFeatureData(constantValue: 10, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint,
+                    isReadOnly: false,
+                    tag: default,
+                    postprocessor: default
                 ));
             }
 
@@ -640,29 +640,29 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Value Names:   <NA>
 
                 descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 7,
-                    strKeyName: "FREF_IMG_TEMPLATE_Value2",
-                    strDisplayName: "ToolPropertiesImgToolTemplateValue2_Text",
-                    strDescription: "ToolPropertiesImgToolTemplateValue2_Text",
-                    getterFunction: () => this.m_oaFReferences.GetAt(11), // Feature_11 // type: OType_ConfigToolReference_Feature
-                    setterAction: value => { /* intentionally do nothing */ },
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.ReferencedFeatureEditor,
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    oDefaultDataMost: new ReferencedFeatureData(fAbscissaIndex: 0, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    dataReferenceableFeaturesFilter: ReferenceableFeaturesNoPreference, // cmCDataTypes::ReferenceableFeaturesNoPreference
-                    bIsVisibleInComputedFeaturesSection: true,
-                    oDefaultDataLeast: new ReferencedFeatureData(fAbscissaIndex: 0, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    oDefaultDataGreatest: new ReferencedFeatureData(fAbscissaIndex: 10, nOrdinalIndex: null, fScaleFactor: 1, fAbscissaOffset: 0),
-                    bIsOptional: false,
-                    nRequestedMaxFeatureCount: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint,
-                    bHasInitialValue: false,
-                    oInitialValueMost: default,
-                    oInitialValueLeast: default
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 7,
+                    underlyingPropertyName: "FREF_IMG_TEMPLATE_Value2",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplateValue2_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplateValue2_Text",
+                    getterDelegate: () => this.m_oaFReferences.GetAt(11), // Feature_11 // type: OType_ConfigToolReference_Feature
+                    setterDelegate: value => { /* intentionally do nothing */ },
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.ReferencedFeatureEditor,
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: new ReferencedFeatureData(constantValue: 0, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    allowedValues: ReferenceableFeaturesNoPreference, // cmCDataTypes::ReferenceableFeaturesNoPreference
+                    areNumericLimitsDefined: true,
+                    numericMinimum: new ReferencedFeatureData(constantValue: 0, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    numericMaximum: new ReferencedFeatureData(constantValue: 10, referenceFeatureIndex: null, referenceMultiplier: 1, referenceOffset: 0),
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: NumericToolPropertyFormat.FixedPoint,
+                    isReadOnly: false,
+                    tag: default,
+                    postprocessor: default
                 ));
             }
 
@@ -680,29 +680,29 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Range:         <0,255>
 
                 descriptorsCollection.Add(new PropertyDescriptor<int>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 8,
-                    strKeyName: "m_iDummy",
-                    strDisplayName: "ToolPropertiesImgToolTemplateParameter1_Text",
-                    strDescription: "ToolPropertiesImgToolTemplateParameter1_Text",
-                    getterFunction: () => this.m_iDummy,
-                    setterAction: value => this.m_iDummy = value,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.NumericIntEditor, // OTypeTools::CNumericEditBox
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    nDecimals: 0,
-                    aAllowedValues: null,
-                    bHasDefault: true,
-                    nMinimum: 0,
-                    nMaximum: 255,
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: 0,
-                    nTriggerAction: 0,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 8,
+                    underlyingPropertyName: "m_iDummy",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplateParameter1_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplateParameter1_Text",
+                    getterDelegate: () => this.m_iDummy,
+                    setterDelegate: value => this.m_iDummy = value,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.NumericIntEditor, // OTypeTools::CNumericEditBox
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: 0,
+                    allowedValues: null,
+                    areNumericLimitsDefined: true,
+                    numericMinimum: 0,
+                    numericMaximum: 255,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: 0,
+                    isReadOnly: false,
+                    tag: 0,
+                    postprocessor: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -720,29 +720,29 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                 // Range:         <0,255>
 
                 descriptorsCollection.Add(new PropertyDescriptor<int>(
-                    containingType: this.GetType(),
-                    nOrderIndex: 9,
-                    strKeyName: "m_bDummy",
-                    strDisplayName: "ToolPropertiesImgToolTemplateParameter2_Text",
-                    strDescription: "ToolPropertiesImgToolTemplateParameter2_Text",
-                    getterFunction: () => this.m_bDummy,
-                    setterAction: value => this.m_bDummy = (byte)value,
-                    strCategory: "ToolPropertiesSectionGeneral_Text",
-                    nMinLabelWidth: 20,
-                    cEditor: AvailableTypes.NumericIntEditor, // OTypeTools::CNumericEditBox
-                    bIsReadOnly: false,
-                    bIsVisible: true,
-                    nDecimals: 0,
-                    aAllowedValues: null,
-                    bHasDefault: true,
-                    nMinimum: 0,
-                    nMaximum: 255,
-                    bCanBeSelectedMultiple: false,
-                    nMaxLength: 0,
-                    nTriggerAction: 0,
-                    bMarkTitle: false,
-                    nExtendedSettingMask: 0,
-                    cFormat: NumericToolPropertyFormat.FixedPoint
+                    ownerComponentType: this.GetType(),
+                    propertyOrderNumber: 9,
+                    underlyingPropertyName: "m_bDummy",
+                    displayNameLocalizationKey: "ToolPropertiesImgToolTemplateParameter2_Text",
+                    descriptionLocalizationKey: "ToolPropertiesImgToolTemplateParameter2_Text",
+                    getterDelegate: () => this.m_bDummy,
+                    setterDelegate: value => this.m_bDummy = (byte)value,
+                    categoryLocalizationKey: "ToolPropertiesSectionGeneral_Text",
+                    categoryOrderNumber: 20,
+                    propertyEditor: AvailableTypes.NumericIntEditor, // OTypeTools::CNumericEditBox
+                    isExpandable: false,
+                    isDefaultValueAvailable: true,
+                    defaultValue: 0,
+                    allowedValues: null,
+                    areNumericLimitsDefined: true,
+                    numericMinimum: 0,
+                    numericMaximum: 255,
+                    isNumericPrecisionDefined: false,
+                    numericPrecision: 0,
+                    numericFormat: 0,
+                    isReadOnly: false,
+                    tag: 0,
+                    postprocessor: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -751,26 +751,26 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
         private void PictureFromCurrentPart()
         {
             MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(
-                strTitle: "Information_Text",
-                strMessage: "Call OType_ConfigTool_IMG_TEMPLATE::TemplateImage_CreateNew(OType_PartSet* opPSet)",
-                oRequestType: RequestType.Information,
-                assignIcon: false,
-                strButton1: "CommandOk_Text",
-                strButton2: "CommandCancel_Text",
-                bShowCancelCheckbox: true)
+                titleKey: "Information_Text",
+                message: "Call OType_ConfigTool_IMG_TEMPLATE::TemplateImage_CreateNew(OType_PartSet* opPSet)",
+                messageBoxType: RequestType.Information,
+                isSingleButton: false,
+                confirmButtonKey: "CommandOk_Text",
+                cancelButtonKey: "CommandCancel_Text",
+                waitForExit: true)
             );
         }
 
         private void PictureFromFile()
         {
             MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(
-                strTitle: "Information_Text",
-                strMessage: "Call OType_ConfigTool_IMG_TEMPLATE::TemplateImage_CreateNew(OType_PartSet* opPSet)",
-                oRequestType: RequestType.Information,
-                assignIcon: false,
-                strButton1: "CommandOk_Text",
-                strButton2: "CommandCancel_Text",
-                bShowCancelCheckbox: true)
+                titleKey: "Information_Text",
+                message: "Call OType_ConfigTool_IMG_TEMPLATE::TemplateImage_CreateNew(OType_PartSet* opPSet)",
+                messageBoxType: RequestType.Information,
+                isSingleButton: false,
+                confirmButtonKey: "CommandOk_Text",
+                cancelButtonKey: "CommandCancel_Text",
+                waitForExit: true)
             );
         }
 
