@@ -821,7 +821,7 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
       // above, or the histogram would edit different limits from the ones shown.
       descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(ownerComponentType: GetType(), propertyOrderNumber: 4, underlyingPropertyName: nameof(ThresholdTuningData), displayNameLocalizationKey: "InfrastructureToolStr26_Text", descriptionLocalizationKey: "InfrastructureToolStr26_Text",
                                                                             getterDelegate: () => new ThresholdTuningData(tool: this, dataGetter: GetBlobHistogram, minimumValue: 0, maximumValue: 255, minFRefConst: 10, maxFRefConst: 11), setterDelegate: value => { },
-                                                                            categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text", categoryOrderNumber: 50, propertyEditor: AvailableTypes.HistogramEditor, isExpandable: false, isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_BLOBTOOL>)this).InstanceAddress, defaultValue: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet)));
+                                                                            categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text", categoryOrderNumber: 50, propertyEditor: AvailableTypes.HistogramEditor, isExpandable: false, tag: ((INativeTypeProxy<OType_ConfigTool_BLOBTOOL>)this).InstanceAddress, postprocessor: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet)));
 
     } else if (m_iThreshold_Type == 2) {
 
@@ -860,7 +860,7 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
       // Uses slots 12 and 13 with the 0 to 192 range, which matches the CompH references above.
       descriptorsCollection.Add(new PropertyDescriptor<ThresholdTuningData>(ownerComponentType: GetType(), propertyOrderNumber: 8, underlyingPropertyName: nameof(ThresholdTuningData), displayNameLocalizationKey: "InfrastructureToolStr26_Text", descriptionLocalizationKey: "InfrastructureToolStr26_Text",
                                                                             getterDelegate: () => new ThresholdTuningData(tool: this, dataGetter: GetBlobCompHHistogram, minimumValue: 0, maximumValue: 192, minFRefConst: 12, maxFRefConst: 13), setterDelegate: value => { },
-                                                                            categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text", categoryOrderNumber: 50, propertyEditor: AvailableTypes.ColorHueEditor, isExpandable: false, isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_BLOBTOOL>)this).InstanceAddress, defaultValue: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet)));
+                                                                            categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text", categoryOrderNumber: 50, propertyEditor: AvailableTypes.ColorHueEditor, isExpandable: false, tag: ((INativeTypeProxy<OType_ConfigTool_BLOBTOOL>)this).InstanceAddress, postprocessor: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet)));
     }
 
     //ToolPropertiesSectionSelection

@@ -47,15 +47,15 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 "ToolPropertiesSectionGeneral_Text",
                 categoryOrderNumber: 20,
                 propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
-                isDefaultValueAvailable: new ReferencedFeatureData(8, null, 1, 0),
-                defaultValue: ReferenceableFeaturesDistance,
-                allowedValues: true,
-                areNumericLimitsDefined: new ReferencedFeatureData(1, null, 1, 0),
-                numericMinimum: new ReferencedFeatureData(512, null, 1, 0),
-                numericMaximum: false,
-                isNumericPrecisionDefined: 0,
-                numericPrecision: NumericToolPropertyFormat.FixedPoint,
-                numericFormat: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                defaultValue: new ReferencedFeatureData(8, null, 1, 0),
+                allowedValues: ReferenceableFeaturesDistance,
+                isDefaultValueAvailable: true,
+                numericMinimum: new ReferencedFeatureData(1, null, 1, 0),
+                numericMaximum: new ReferencedFeatureData(512, null, 1, 0),
+                areNumericLimitsDefined: false,
+                numericPrecision: 0,
+                numericFormat: NumericToolPropertyFormat.FixedPoint,
+                postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
 
             // Changing this value decides which threshold properties appear below.
             descriptorsCollection.Add(
@@ -76,7 +76,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                         new System.Collections.Generic.KeyValuePair<int, string>(0, "ToolsThresholdFunctionTitle_Text"),
                         new System.Collections.Generic.KeyValuePair<int, string>(1, "InfrastructureToolStr37_Text")
                         },
-                    tag: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                    postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             // The brightness thresholds, their function and the histogram editor appear for both
             // the standard and the RGB threshold type.
             if (m_iThreshold_Type == (int)EConfigTool_COLOR_ThresholdTypes.ETOCLRTT_StandardThreshold
@@ -109,16 +109,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 "ToolPropertiesSectionThreshold_Text",
                 categoryOrderNumber: 50,
                 propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
-                isDefaultValueAvailable: new ReferencedFeatureData(0, null, 1, 0),
-                defaultValue: ReferenceableFeaturesBrightness,
-                allowedValues: true,
-                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
-                numericMinimum: new ReferencedFeatureData(255, null, 1, 0),
-                numericMaximum: false,
-                isNumericPrecisionDefined: 0,
-                numericPrecision: NumericToolPropertyFormat.FixedPoint,
-                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                defaultValue: new ReferencedFeatureData(0, null, 1, 0),
+                allowedValues: ReferenceableFeaturesBrightness,
+                isDefaultValueAvailable: true,
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0),
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0),
+                areNumericLimitsDefined: false,
+                numericPrecision: 0,
+                numericFormat: NumericToolPropertyFormat.FixedPoint,
+                tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
             descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 3,
                 "FREF_CTOOL_Threshold_High", "InfrastructureToolStr26_Text", "InfrastructureToolStr26_Text",
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_High); },
@@ -126,16 +126,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 "ToolPropertiesSectionThreshold_Text",
                 categoryOrderNumber: 50,
                 propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
-                isDefaultValueAvailable: new ReferencedFeatureData(128, null, 1, 0),
-                defaultValue: ReferenceableFeaturesBrightness,
-                allowedValues: true,
-                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
-                numericMinimum: new ReferencedFeatureData(255, null, 1, 0),
-                numericMaximum: false,
-                isNumericPrecisionDefined: 0,
-                numericPrecision: NumericToolPropertyFormat.FixedPoint,
-                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                defaultValue: new ReferencedFeatureData(128, null, 1, 0),
+                allowedValues: ReferenceableFeaturesBrightness,
+                isDefaultValueAvailable: true,
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0),
+                numericMaximum: new ReferencedFeatureData(255, null, 1, 0),
+                areNumericLimitsDefined: false,
+                numericPrecision: 0,
+                numericFormat: NumericToolPropertyFormat.FixedPoint,
+                tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
                 // The histogram editor moves the ETCP_Threshold_Low and ETCP_Threshold_High
                 // control points itself; capacityIntersects false keeps the two ranges apart.
                 descriptorsCollection.Add(
@@ -155,16 +155,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                                 minimumValue: 0,
                                 maximumValue: 255,
                                 isReadOnly: false,
-                                minFRefConst: (int)EControlPoint.ETCP_Threshold_High,
-                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_Low);
+                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_High,
+                                minFRefConst: (int)EControlPoint.ETCP_Threshold_Low);
                         },
                         value => { },
                         "ToolPropertiesSectionThreshold_Text",
                         categoryOrderNumber: 50,
                         propertyEditor: AvailableTypes.HistogramEditor,
                         isExpandable: true,
-                        isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                        defaultValue: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                        tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                        postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             }
             // The hue thresholds appear only for the RGB type and run from 0 to 192.
             if (m_iThreshold_Type == (int)EConfigTool_COLOR_ThresholdTypes.ETOCLRTT_RGBThreshold) {
@@ -193,16 +193,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 "ToolPropertiesSectionThreshold_Text",
                 categoryOrderNumber: 50,
                 propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
-                isDefaultValueAvailable: new ReferencedFeatureData(0, null, 1, 0),
-                defaultValue: ReferenceableFeaturesColorH,
-                allowedValues: true,
-                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
-                numericMinimum: new ReferencedFeatureData(192, null, 1, 0),
-                numericMaximum: false,
-                isNumericPrecisionDefined: 0,
-                numericPrecision: NumericToolPropertyFormat.FixedPoint,
-                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                defaultValue: new ReferencedFeatureData(0, null, 1, 0),
+                allowedValues: ReferenceableFeaturesColorH,
+                isDefaultValueAvailable: true,
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0),
+                numericMaximum: new ReferencedFeatureData(192, null, 1, 0),
+                areNumericLimitsDefined: false,
+                numericPrecision: 0,
+                numericFormat: NumericToolPropertyFormat.FixedPoint,
+                tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
                 descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 6,
                 "FREF_CTOOL_Threshold_CompH_High", "ToolsThresholdColorMax_Text", "ToolsThresholdColorMax_Text",
                 () => { return m_oaFReferences.GetAt((int)EControlPoint.ETCP_Threshold_CompH_High); },
@@ -210,16 +210,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                 "ToolPropertiesSectionThreshold_Text",
                 categoryOrderNumber: 50,
                 propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: true,
-                isDefaultValueAvailable: new ReferencedFeatureData(192, null, 1, 0),
-                defaultValue: ReferenceableFeaturesColorH,
-                allowedValues: true,
-                areNumericLimitsDefined: new ReferencedFeatureData(0, null, 1, 0),
-                numericMinimum: new ReferencedFeatureData(192, null, 1, 0),
-                numericMaximum: false,
-                isNumericPrecisionDefined: 0,
-                numericPrecision: NumericToolPropertyFormat.FixedPoint,
-                numericFormat: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                isReadOnly: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
+                defaultValue: new ReferencedFeatureData(192, null, 1, 0),
+                allowedValues: ReferenceableFeaturesColorH,
+                isDefaultValueAvailable: true,
+                numericMinimum: new ReferencedFeatureData(0, null, 1, 0),
+                numericMaximum: new ReferencedFeatureData(192, null, 1, 0),
+                areNumericLimitsDefined: false,
+                numericPrecision: 0,
+                numericFormat: NumericToolPropertyFormat.FixedPoint,
+                tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); })); ;
                 // Same tuning setup as the brightness histogram, but over hue control points with
                 // a 0 to 192 capacity and the hue editor.
                 descriptorsCollection.Add(
@@ -237,16 +237,16 @@ namespace NativeInterface.MvKernel.Kernel.Tools {
                                 minimumValue: 0,
                                 maximumValue: 192,
                                 isReadOnly: false,
-                                minFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_High,
-                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_Low);
+                                maxFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_High,
+                                minFRefConst: (int)EControlPoint.ETCP_Threshold_CompH_Low);
                         },
                         value => { },
                         "ToolPropertiesSectionThreshold_Text",
                         categoryOrderNumber: 50,
                         propertyEditor: AvailableTypes.ColorHueEditor,
                         isExpandable: true,
-                        isDefaultValueAvailable: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
-                        defaultValue: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
+                        tag: ((INativeTypeProxy<OType_ConfigTool_COLOR>)this).InstanceAddress,
+                        postprocessor: () => { bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet); }));
             }
         }
     }

@@ -13,6 +13,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
   using NativeInterface.Untyped;
   using System;
   using System.Collections.Generic;
+  using System.Linq;
   using System.ComponentModel;
   using System.Runtime.InteropServices;
   using System.Text;
@@ -822,7 +823,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           {
             {10, "ToolsSboRaytoolShapeParallel_Text"},
             {9, "ToolsSboRaytoolShapeCircular_Text"}
-          },
+          }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -928,7 +929,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
             {0, "InfrastructureToolStr23_Text"},
             {1, "InfrastructureToolStr24_Text"},
             {2, "InfrastructureToolStr25_Text"}
-          },
+          }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -1098,10 +1099,10 @@ namespace NativeInterface.MvKernel.Kernel.Tools
             isExpandable: false,
             isDefaultValueAvailable: true,
             defaultValue: default(ThresholdTuningData),
-            allowedValues: default(Dictionary<int, string>),
+            allowedValues: default,
             areNumericLimitsDefined: true,
-            numericMinimum: default(int?),
-            numericMaximum: default(int?),
+            numericMinimum: default,
+            numericMaximum: default,
             isNumericPrecisionDefined: false,
             numericPrecision: 0,
             numericFormat: NumericToolPropertyFormat.FixedPoint,
@@ -1113,8 +1114,8 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                       bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet);
                     },
             areSensitiveNumericLimitsDefined: false,
-            sensitiveNumericMinimum: default(double?),
-            sensitiveNumericMaximum: default(double?)
+            sensitiveNumericMinimum: default,
+            sensitiveNumericMaximum: default
           ));
       }
       else if (m_iThreshold_Type == 1)
@@ -1223,10 +1224,10 @@ namespace NativeInterface.MvKernel.Kernel.Tools
             isExpandable: false,
             isDefaultValueAvailable: true,
             defaultValue: default(ThresholdTuningData),
-            allowedValues: default(Dictionary<int, string>),
+            allowedValues: default,
             areNumericLimitsDefined: true,
-            numericMinimum: default(int?),
-            numericMaximum: default(int?),
+            numericMinimum: default,
+            numericMaximum: default,
             isNumericPrecisionDefined: false,
             numericPrecision: 0,
             numericFormat: NumericToolPropertyFormat.FixedPoint,
@@ -1238,8 +1239,8 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                       bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet);
                     },
             areSensitiveNumericLimitsDefined: false,
-            sensitiveNumericMinimum: default(double?),
-            sensitiveNumericMaximum: default(double?)
+            sensitiveNumericMinimum: default,
+            sensitiveNumericMaximum: default
           ));
       }
       else if (m_iThreshold_Type == 2)
@@ -1350,10 +1351,10 @@ namespace NativeInterface.MvKernel.Kernel.Tools
             isExpandable: false,
             isDefaultValueAvailable: true,
             defaultValue: default(ThresholdTuningData),
-            allowedValues: default(Dictionary<int, string>),
+            allowedValues: default,
             areNumericLimitsDefined: true,
-            numericMinimum: default(int?),
-            numericMaximum: default(int?),
+            numericMinimum: default,
+            numericMaximum: default,
             isNumericPrecisionDefined: false,
             numericPrecision: 0,
             numericFormat: NumericToolPropertyFormat.FixedPoint,
@@ -1365,8 +1366,8 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                       bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet);
                     },
             areSensitiveNumericLimitsDefined: false,
-            sensitiveNumericMinimum: default(double?),
-            sensitiveNumericMaximum: default(double?)
+            sensitiveNumericMinimum: default,
+            sensitiveNumericMaximum: default
           ));
       }
 
@@ -1390,7 +1391,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isExpandable: true,
           isDefaultValueAvailable: false,
           defaultValue: default(object),
-          allowedValues: default(Dictionary<int, string>),
+          allowedValues: default,
           areNumericLimitsDefined: false,
           numericMinimum: default(int?),
           numericMaximum: default(int?),
@@ -1457,7 +1458,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                            { 1, "ToolsSboMeasureDirectionEndBegin_Text" },
                            { 2, "ToolsSboMeasureDirectionMidEnd_Text" },
                            { 3, "ToolsSboMeasureDirectionMidBegin_Text" }
-                         },
+                         }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -1491,7 +1492,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                            { 0, "ToolsSboMeasureTransAllEdges_Text" },
                            { 1, "ToolsSboMeasureTransBk2Co_Text" },
                            { 2, "ToolsSboMeasureTransCo2Bk_Text" }
-                         },
+                         }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -1522,7 +1523,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isExpandable: true,
           isDefaultValueAvailable: false,
           defaultValue: default(object),
-          allowedValues: default(Dictionary<int, string>),
+          allowedValues: default,
           areNumericLimitsDefined: false,
           numericMinimum: default(int?),
           numericMaximum: default(int?),
@@ -1586,7 +1587,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                            {1, "ToolsSboMeasureDirectionEndBegin_Text" },
                            {2, "ToolsSboMeasureDirectionMidEnd_Text" },
                            {3, "ToolsSboMeasureDirectionMidBegin_Text" }
-                         },
+                         }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -1620,7 +1621,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                            {0, "ToolsSboMeasureTransAllEdges_Text"},
                            {1, "ToolsSboMeasureTransBk2Co_Text"},
                            {2, "ToolsSboMeasureTransCo2Bk_Text"}
-                         },
+                         }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,
@@ -1651,7 +1652,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isExpandable: true,
           isDefaultValueAvailable: false,
           defaultValue: default(object),
-          allowedValues: default(Dictionary<int, string>),
+          allowedValues: default,
           areNumericLimitsDefined: false,
           numericMinimum: default(int?),
           numericMaximum: default(int?),
@@ -1744,7 +1745,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isExpandable: true,
           isDefaultValueAvailable: false,
           defaultValue: default(object),
-          allowedValues: default(Dictionary<int, string>),
+          allowedValues: default,
           areNumericLimitsDefined: false,
           numericMinimum: default(int?),
           numericMaximum: default(int?),
@@ -1842,7 +1843,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                          {
                            { 0, "ToolsSboMeasureSubpixelcalculationtypeOff_Text"},
                            { 1, "ToolsSboMeasureSubpixelcalculationtypeFast_Text" }
-                         },
+                         }.ToArray(),
           areNumericLimitsDefined: false,
           numericMinimum: 0,
           numericMaximum: 0,

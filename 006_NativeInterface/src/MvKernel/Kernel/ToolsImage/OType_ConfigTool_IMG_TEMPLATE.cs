@@ -699,10 +699,9 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                     numericMaximum: 255,
                     isNumericPrecisionDefined: false,
                     numericPrecision: 0,
-                    numericFormat: 0,
                     isReadOnly: false,
                     tag: 0,
-                    postprocessor: NumericToolPropertyFormat.FixedPoint
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
@@ -739,10 +738,9 @@ namespace NativeInterface.MvKernel.Kernel.ToolsImage
                     numericMaximum: 255,
                     isNumericPrecisionDefined: false,
                     numericPrecision: 0,
-                    numericFormat: 0,
                     isReadOnly: false,
                     tag: 0,
-                    postprocessor: NumericToolPropertyFormat.FixedPoint
+                    numericFormat: NumericToolPropertyFormat.FixedPoint
                 ));
             }
 
