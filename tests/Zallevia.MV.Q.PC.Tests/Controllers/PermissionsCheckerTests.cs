@@ -10,6 +10,7 @@ namespace Zallevia.MV.Q.PC.Tests.Controllers
 	{
 		private static bool IsAllowed(OperationId operation, bool diagnosisOnly, bool readOnly)
 		{
+			TestServiceLocator.EnsureSet();
 			var checker = (IPermissionsChecker)Activator.CreateInstance(typeof(PermissionsChecker), nonPublic: true);
 			var options = Options.Instance;
 			var (oldDiagnosisOnly, oldReadOnly) = (options.DiagnosisOnlyMode, options.ReadOnlyMode);

@@ -10,6 +10,7 @@ namespace Zallevia.MV.Q.PC.Tests.Controllers
 	{
 		private static long CommandStorage(params DeviceCommandID.Command[] commands)
 		{
+			TestServiceLocator.EnsureSet();
 			var method = typeof(PhysicalDevice).GetMethod("CommandStorage", BindingFlags.NonPublic | BindingFlags.Static);
 			return (long)method.Invoke(null, new object[] { commands == null ? null : new List<DeviceCommandID.Command>(commands) });
 		}
