@@ -10,11 +10,12 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         /// <summary>
         /// Closes the connection to the device without asking the user and without raising the
-        /// connection events; the callers (disconnect, reboot) raise them afterwards. The active
-        /// job index is reset, so the next connection sets it afresh.
+        /// connection events; the callers (disconnect, reboot, a connect retry) raise them or
+        /// connect again afterwards. A connection that was created but never opened is closed as
+        /// well. The active job index is reset, so the next connection sets it afresh.
         /// </summary>
-        /// <returns>false when there is no device controller or the connection could not be closed.</returns>
-        private bool DropConnection()
+        /// <returns>false when there is no device controller or the device is still connected.</returns>
+        public bool DropConnection()
         {
             if (!DisposalGuard())
             {
@@ -27,7 +28,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return false;
             }
 
-            if (deviceController.bIsDeviceConnectedFast() && !deviceController.CloseConnection())
+            if (!deviceController.CloseConnection() && deviceController.bIsDeviceConnectedFast())
             {
                 return false;
             }
