@@ -1,13 +1,24 @@
 using System;
+using System.ComponentModel.Composition;
 using System.ComponentModel.Composition.Hosting;
-using System.IO;
 using System.Reflection;
 using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using CommonServiceLocator;
+using NativeInterface.Extensions.Delegates;
+using NativeInterface.Extensions.Models;
+using NativeInterface.Extensions.Services;
+using Fluent;
+using Prism.Events;
+using Prism.Modularity;
+using Prism.Regions;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Adapters;
 
 namespace Zallevia.MV.Q.PC
 {
-	/// <summary>The start of the program: a MEF container over the program's assemblies, the ServiceLocator set to it, the shell.</summary>
+	/// <summary>The start of the program: a MEF container over the program's assemblies, the ServiceLocator set to it,
+	/// the region adapters registered, the modules initialised and the shell shown.</summary>
 	public class App : Application
 	{
 		private static readonly string[] Parts =
@@ -21,7 +32,33 @@ namespace Zallevia.MV.Q.PC
 		[STAThread]
 		public static void Main(string[] args)
 		{
+			ReadOptions(args);
 			new App().Run();
+		}
+
+		/// <summary>Fills the start-up options from the command line: --open FILE (or a bare FILE), --monitor ADDRESS,
+		/// --diagnosis-only, --read-only, --reset, --settings FILE.</summary>
+		public static void ReadOptions(string[] args)
+		{
+			var options = Options.Instance;
+			for (var i = 0; i < args.Length; i++)
+			{
+				string Next() => i + 1 < args.Length ? args[++i] : throw new ArgumentException($"{args[i]} needs a value.");
+				switch (args[i].ToLowerInvariant())
+				{
+					case "--open": options.StartUpFileOpen = Next(); break;
+					case "--monitor": options.StartUpMonitorDevice = Next(); break;
+					case "--settings": options.SettingsFile = Next(); break;
+					case "--diagnosis-only": options.DiagnosisOnlyMode = true; break;
+					case "--read-only": options.ReadOnlyMode = true; break;
+					case "--reset": options.ResetToFactoryDefaults = true; break;
+					default:
+						if (args[i].StartsWith("--"))
+							throw new ArgumentException($"Unknown option {args[i]}.");
+						options.StartUpFileOpen = args[i];
+						break;
+				}
+			}
 		}
 
 		protected override void OnStartup(StartupEventArgs e)
@@ -31,7 +68,37 @@ namespace Zallevia.MV.Q.PC
 			foreach (var part in Parts)
 				catalog.Catalogs.Add(new AssemblyCatalog(Assembly.Load(part)));
 			Container = new CompositionContainer(catalog, CompositionOptions.DisableSilentRejection);
-			ServiceLocator.SetLocatorProvider(() => new MefServiceLocator(Container));
+			var serviceLocator = new MefServiceLocator(Container);
+			var regionManager = new RegionManager();
+			var mappings = new RegionAdapterMappings();
+			var batch = new CompositionBatch();
+			batch.AddExportedValue<IServiceLocator>(serviceLocator);
+			batch.AddExportedValue<IRegionManager>(regionManager);
+			batch.AddExportedValue<IRegionBehaviorFactory>(new RegionBehaviorFactory());
+			batch.AddExportedValue<IEventAggregator>(new EventAggregator());
+			batch.AddExportedValue(mappings);
+			Container.Compose(batch);
+			ServiceLocator.SetLocatorProvider(() => serviceLocator);
+
+			mappings.RegisterMapping(typeof(Ribbon), Container.GetExportedValue<RibbonRegionAdapter>());
+			mappings.RegisterMapping(typeof(RibbonTabItem), Container.GetExportedValue<RibbonTabItemRegionAdapter>());
+			mappings.RegisterMapping(typeof(Selector), Container.GetExportedValue<SelectorSyncRegionAdapter>());
+			mappings.RegisterMapping(typeof(Panel), Container.GetExportedValue<PanelRegionAdapter>());
+			mappings.RegisterMapping(typeof(Decorator), Container.GetExportedValue<DecoratorRegionAdapter>());
+
+			foreach (var module in Container.GetExportedValues<IModule>())
+				module.Initialize();
+
+			var shell = new Shell();
+			RegionManager.SetRegionManager(shell, regionManager);
+			MainWindow = shell;
+			shell.Show();
+		}
+
+		protected override void OnExit(ExitEventArgs e)
+		{
+			ExecuteOnApplicationCloseService.Instance.Execute(WeakDelegateListExtensions.ExecuteConditions.ApplicationClose);
+			base.OnExit(e);
 		}
 	}
 }
