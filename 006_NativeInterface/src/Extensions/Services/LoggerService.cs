@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
 using System.Diagnostics;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using Prism.Logging;
@@ -60,12 +59,8 @@ namespace NativeInterface.Extensions.Services
         /// <inheritdoc />
         public void Throw(Exception exception)
         {
+            // Callers go on after Throw (they return a fallback), so the exception is logged, not raised.
             Write(exception?.ToString(), true, Category.Exception, Priority.High, 0, 0);
-
-            if (exception != null)
-            {
-                ExceptionDispatchInfo.Capture(exception).Throw();
-            }
         }
 
         /// <summary>
