@@ -67,7 +67,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Bases
 			_executeOnAppExitSubscriptionToken =
                 ExecuteOnApplicationCloseService.Instance.Add(
                     WeakDelegate.CreateAction(Dispose)
-                    , executePriority: 20);
+                    , priority: 20);
 		}
 
 		#endregion -- Constructors ----------------- Constructors ---------------------
@@ -288,7 +288,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Bases
 			// publish update of active PartSet data change
 			DispatchService.DelayedExecuteAsync( 
 				() => EventService.Aggregator.GetEvent<ActivePartSetDataChangedEvent>().Publish() 
-				, delayedTime: 15);
+				, delayByMilliseconds: 15);
 		}
 
 		#endregion -- INavigationStep implementation ----------------- INavigationStep implementation ---------------------
