@@ -1,0 +1,63 @@
+using System;
+using NativeInterface.Extensions.Contracts.Enums;
+using NativeInterface.Extensions.Contracts.Interfaces;
+using Xunit;
+
+namespace Zallevia.MV.Q.PC.Tests.NativeInterface
+{
+	public class EnumConversionTests
+	{
+		[Theory]
+		[InlineData(ApplicationMode.None, OperationId.Noop)]
+		[InlineData(ApplicationMode.CheckProgram, OperationId.ApplicationModeCheckProgram)]
+		[InlineData(ApplicationMode.Diagnosis, OperationId.ApplicationModeDiagnosis)]
+		[InlineData(ApplicationMode.DeviceDiagnosis, OperationId.ApplicationModeDiagnosis)]
+		[InlineData(ApplicationMode.Setup, OperationId.ApplicationModeSetup)]
+		public void ApplicationModesMapToTheirOperation(ApplicationMode mode, OperationId expected)
+		{
+			Assert.Equal(expected, mode.ToOperationId());
+		}
+
+		[Fact]
+		public void ModesWithoutLoaderGiveNoLoaderAndUnknownModesThrow()
+		{
+			Assert.Null(ApplicationMode.None.CreateModeLoader());
+			Assert.Null(ApplicationMode.Setup.CreateModeLoader());
+			Assert.Throws<ArgumentOutOfRangeException>(() => ApplicationMode.NormalParameterBoundsEditor.CreateModeLoader());
+		}
+
+		[Theory]
+		[InlineData(0)]
+		[InlineData(1)]
+		[InlineData(2)]
+		[InlineData(3)]
+		[InlineData(4)]
+		public void StoredSortingValuesRoundTrip(int stored)
+		{
+			Assert.Equal(stored, stored.ToSortingType().ToInt());
+		}
+
+		[Fact]
+		public void StoredSortingValueOutOfRangeThrows()
+		{
+			Assert.Throws<ArgumentOutOfRangeException>(() => 5.ToSortingType());
+		}
+
+		[Fact]
+		public void FeatureFlagsGiveFeaturesInListOrderNotBitOrder()
+		{
+			Assert.Equal(new[] { DeviceDataIoItemFeatureTypes.Name, DeviceDataIoItemFeatureTypes.Value }, (1 | 256).ToDeviceDataIoItemFeatureTypesCollection());
+			Assert.Empty(2048.ToDeviceDataIoItemFeatureTypesCollection());
+		}
+
+		[Fact]
+		public void FeatureResourceKeysRoundTrip()
+		{
+			foreach (DeviceDataIoItemFeatureTypes featureType in Enum.GetValues(typeof(DeviceDataIoItemFeatureTypes)))
+			{
+				var key = featureType.ToResourceKey();
+				Assert.Equal(featureType, key.ToDeviceDataIoItemFeatureTypes());
+			}
+		}
+	}
+}
