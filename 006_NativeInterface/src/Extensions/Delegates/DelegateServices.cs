@@ -14,7 +14,7 @@ namespace NativeInterface.Extensions.Delegates
         /// </summary>
         /// <param name="action">Action (and delegate)</param>
         /// <returns>Is the delegate attribute to static OR declaring type has no instance fields, false otherwise</returns>
-        public static bool IsActionStatic(Delegate action)
+        public static bool IsActionStatic(this Delegate action)
         {
             // A null delegate counts as not static.
             if (action == null)

@@ -28,7 +28,7 @@ namespace NativeInterface.Extensions.Delegates
         /// Create the action delegate.
         /// </summary>
         /// <param name="source">Source.</param>
-        public static WeakDelegate<Action> CreateAction(Action source)
+        public static WeakDelegate<Action> CreateAction(this Action source)
         {
             return new WeakDelegate<Action>(source);
         }
