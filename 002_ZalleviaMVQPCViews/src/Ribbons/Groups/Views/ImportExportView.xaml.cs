@@ -1,6 +1,8 @@
+using CommonServiceLocator;
 using System.ComponentModel.Composition;
 using Prism.Regions;
 using Fluent;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -15,6 +17,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public ImportExportView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<ImportExportViewModel>();
         }
 
         /// <summary>

@@ -1,6 +1,8 @@
+using CommonServiceLocator;
 using System.ComponentModel.Composition;
 using Prism.Regions;
 using Fluent;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -12,6 +14,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public LanguageView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<LanguageViewModel>();
         }
 
         /// <summary>

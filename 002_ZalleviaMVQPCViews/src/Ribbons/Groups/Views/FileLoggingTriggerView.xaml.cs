@@ -1,0 +1,19 @@
+using System.ComponentModel.Composition;
+using Fluent;
+using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
+
+namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
+{
+    [Export]
+    [ViewSortHint("001")]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class FileLoggingTriggerView : RibbonGroupBox
+    {
+        public FileLoggingTriggerView()
+        {
+            InitializeComponent();
+            DataContext = new FileLoggingTriggerViewModel();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel.Composition;
+using Fluent;
+using Prism.Regions;
+
+namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
+{
+    [Export]
+    [ViewSortHint("014")]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class HelpView : RibbonGroupBox
+    {
+        public HelpView()
+        {
+            InitializeComponent();
+        }
+    }
+}
