@@ -1,6 +1,8 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
 using System.Windows;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -19,6 +21,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public DeviceStateView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<DeviceStateViewModel>();
         }
     }
 }

@@ -1,6 +1,7 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -15,6 +16,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public RecordPartsStorageLocationView()
         {
             InitializeComponent();
+            DataContext = new RibbonStorageLocationRecordPartsViewModel();
         }
     }
 }
