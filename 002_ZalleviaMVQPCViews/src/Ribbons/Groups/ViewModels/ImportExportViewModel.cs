@@ -188,8 +188,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
         }
 
         /// <summary>
-        /// Runs only with an active device whose connection is established; the returned success
-        /// flag is not acted on.
+        /// Runs only with an active device whose connection is established.
         /// </summary>
         void JobStoreInitializationTest()
         {
@@ -197,7 +196,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             if (activePhysicalDevice != null &&
                 activePhysicalDevice.IsConnectionEstablished == true)
             {
-                bool success = activePhysicalDevice.JobStorageInitializeSd();
+                activePhysicalDevice.JobStorageInitializeSd();
             }
         }
 
