@@ -93,6 +93,7 @@ namespace Zallevia.MV.Q.PC
 			RegionManager.SetRegionManager(shell, regionManager);
 			MainWindow = shell;
 			shell.Show();
+			shell.Start();
 		}
 
 		protected override void OnExit(ExitEventArgs e)
