@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Threading;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Models;
@@ -93,7 +94,8 @@ namespace Zallevia.MV.Q.PC
 			RegionManager.SetRegionManager(shell, regionManager);
 			MainWindow = shell;
 			shell.Show();
-			shell.Start();
+			// The regions of the shell come to be when it is loaded; the shell's own start waits for that.
+			shell.Dispatcher.BeginInvoke(new Action(shell.Start), DispatcherPriority.ContextIdle);
 		}
 
 		protected override void OnExit(ExitEventArgs e)
