@@ -29,11 +29,11 @@ namespace Zallevia.MV.Q.PC
 			EventService.Aggregator.GetEvent<UpdatePercentageWaitingAnimationEvent>().Subscribe(args => Dispatcher.Invoke(() => UpdateWaiting(args.Id, args)), true);
 			EventService.Aggregator.GetEvent<StopWaitingAnimationEvent>().Subscribe(id => Dispatcher.Invoke(() => UpdateWaiting(id, null)), true);
 
+			AttachConfigurationManager();
+			var messageDispatchService = MessageDispatchService.Instance;
 			NavigationAssistantHost.Content = new NavigationAssistantExpertView();
 			AttachDeviceState();
 			AttachRecentFiles();
-			AttachConfigurationManager();
-			var messageDispatchService = MessageDispatchService.Instance;
 		}
 
 		/// <summary>Shows the overlay while any waiting animation runs, with the text and percentage of the latest.</summary>
