@@ -16,7 +16,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.Services.ExceptionViewSystem;
+using NativeInterface.Extensions.Services.ExceptionViewSystem;
 using Prism.Commands;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;

@@ -1,6 +1,6 @@
 using System;
 
-namespace NativeInterface.Services.ExceptionViewSystem
+namespace NativeInterface.Extensions.Services.ExceptionViewSystem
 {
     /// <summary>
     /// Resource keys of the categories; each value is its own name, to which the text kind is appended on lookup.
