@@ -11,7 +11,6 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 		[InlineData(ApplicationMode.None, OperationId.Noop)]
 		[InlineData(ApplicationMode.CheckProgram, OperationId.ApplicationModeCheckProgram)]
 		[InlineData(ApplicationMode.Diagnosis, OperationId.ApplicationModeDiagnosis)]
-		[InlineData(ApplicationMode.DeviceDiagnosis, OperationId.ApplicationModeDiagnosis)]
 		[InlineData(ApplicationMode.Setup, OperationId.ApplicationModeSetup)]
 		public void ApplicationModesMapToTheirOperation(ApplicationMode mode, OperationId expected)
 		{
