@@ -834,7 +834,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                     deviceController.RemoveAll();
                     // A nonzero result is a load error; the user may go on with what was loaded
                     // (OK) or drop the new configuration (Cancel).
-                    if (deviceController.iLoadProjectFile(projectFile, ref error) != 0)
+                    if (deviceController.iLoadProjectFile(projectFile, out error) != 0)
                     {
                         LoggerService.Instance.Log(!string.IsNullOrWhiteSpace(error) ? error : LocalizedTextConverter.Translate("FileLoadError_Text", "_Desc"), true, Prism.Logging.Category.Warn, Prism.Logging.Priority.None);
                         if (MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(

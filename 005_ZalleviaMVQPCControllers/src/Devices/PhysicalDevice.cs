@@ -1464,7 +1464,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return null;
             }
 
-            return DeviceController?.PrepareJobForDevice(jobIndexEngineering);
+            return DeviceController?.PrepareJobForDevice(jobIndexEngineering, null);
         }
 
         public bool CheckDeviceCompatibility(out IEnumerable<string> requestedChanges)
@@ -1473,7 +1473,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             // available.
             var deviceParameters = default(ODeviceController.DeviceParameters);
             OStringList changes = null;
-            var result = DeviceController.CheckDeviceCompatibility(DeviceInfo, DeviceConfig, ref deviceParameters, ref changes);
+            var result = DeviceController.CheckDeviceCompatibility(DeviceInfo, DeviceConfig, out deviceParameters, out changes);
             requestedChanges = changes;
             // Compatible only if the check passes and no changes are requested. A null list counts
             // as no changes.
@@ -1617,7 +1617,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
                 try
                 {
-                    if (DeviceController?.SendJobToDevice(jobIndexEngineering, jobIndexDevice) == true)
+                    if (DeviceController?.SendJobToDevice(jobIndexEngineering, jobIndexDevice, null) == true)
                     {
                         Publish(_deviceJobsCollectionChangedEvent);
                         return true;
