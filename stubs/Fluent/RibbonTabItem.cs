@@ -39,7 +39,7 @@ namespace Fluent
             Content = _groupsPanel;
         }
 
-        public IList<RibbonGroupBox> Groups => _groups;
+        public ObservableCollection<RibbonGroupBox> Groups => _groups;
 
         public RibbonContextualTabGroup Group
         {

@@ -47,7 +47,7 @@ namespace Zallevia.MV.Q.PC.Resources.Localization.Converters
 		/// Static entry point also used by the localized attributes; the kind is passed as the
 		/// suffix to the key lookup.
 		/// </summary>
-		public static String Translate(String resourceKey, String textKind)
+		public static String Translate(String resourceKey, String textKind = "_Name")
 		{
 			return LocalizedConverter.Convert(null, resourceKey, textKind) as String;
 		}

@@ -18,7 +18,7 @@ namespace NativeInterface.Extensions.ComponentModel
         /// <param name="partArrayType">The type of the part array.</param>
         /// <param name="isFavorite">if set to <c>true</c> [is favorite].</param>
         public LoggingPartsArrayTypeEntry(
-            string descriptionResourceKey, OType_Part.ClassificationType partArrayType, bool isFavorite) {
+            string descriptionResourceKey, OType_Part.ClassificationType partArrayType, bool isFavorite = false) {
             this.DescriptionResourceKey = descriptionResourceKey;
             this.IsFavorite = isFavorite;
             this.PartArrayType = partArrayType;
