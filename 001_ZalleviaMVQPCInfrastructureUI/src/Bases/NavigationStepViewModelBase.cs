@@ -275,15 +275,15 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Bases
 
 			// reactivate active PartSet to refresh bindings to data, without changing the source.
 			OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(
-				reloadContent: true
-				, calculate: true
-				, queryDevice: true
-				, reloadNonDeviceRelated: true
-				, useSaveUpdateIfPossible: false
-				, isNewPart: false
-				, operationDescription: string.Empty
-				, notifyActivePartSetDataChanged: true
-				, isImportNotification: false);
+				forceRecalculateFeatures: true
+				, processPartsSortOrderModifiedFlag: true
+				, teachPartsSortOrderModifiedFlag: true
+				, testPartsSortOrderModifiedFlag: true
+				, updateOnlyDeserializedParts: false
+				, updateOnlyTestParts: false
+				, operationNameKey: string.Empty
+				, updateOnlyIfPreviousSuppressed: true
+				, isSuppressProhibited: false);
 
 			// publish update of active PartSet data change
 			DispatchService.DelayedExecuteAsync( 

@@ -841,7 +841,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
         /// <param name="mustExist">True to check whether the path exists, false otherwise. Checks only for valid path characters when false.</param>
         /// <returns>True when the path is valid.</returns>
         [Pure]
-        public static bool IsValidPath(string path, bool mustExist)
+        public static bool IsValidPath(string path, bool mustExist = false)
         {
             if (string.IsNullOrWhiteSpace(path))
             {

@@ -462,8 +462,8 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                     MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(
                         "MessageBoxAutoOverwriteActiveJobOnDevice_Text",
                         LocalizedTextConverter.Translate("MessageBoxAutoOverwriteActiveJobOnDevice_Text", "_Desc"),
-                        RequestType.YesNo, falseIsCancel: true,
-                        guid: _autoOverwriteActiveJobOnDeviceGuid)) == ResultType.Yes)
+                        RequestType.YesNo, isPersistConfirmOnly: true,
+                        persistenceGuid: _autoOverwriteActiveJobOnDeviceGuid)) == ResultType.Yes)
                 {
                     SendActiveJob(activeJobIndexOnDevice.Value);
                 }
@@ -485,8 +485,8 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                 if (MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(
                     "MessageBoxStopFileLoggingInCheckProgram_Text",
                     LocalizedTextConverter.Translate("MessageBoxStopFileLoggingInCheckProgram_Text", "_Desc"),
-                    RequestType.YesNo, falseIsCancel: true,
-                    guid: _stopFileLoggingInCheckProgramModeGuid)) == ResultType.Yes)
+                    RequestType.YesNo, isPersistConfirmOnly: true,
+                    persistenceGuid: _stopFileLoggingInCheckProgramModeGuid)) == ResultType.Yes)
                 {
                     StopFileLogging(fileLogger);
                 }
@@ -834,12 +834,12 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                     deviceController.RemoveAll();
                     // A nonzero result is a load error; the user may go on with what was loaded
                     // (OK) or drop the new configuration (Cancel).
-                    if (deviceController.iLoadProjectFile(projectFile, ref error) != 0)
+                    if (deviceController.iLoadProjectFile(projectFile, out error) != 0)
                     {
                         LoggerService.Instance.Log(!string.IsNullOrWhiteSpace(error) ? error : LocalizedTextConverter.Translate("FileLoadError_Text", "_Desc"), true, Prism.Logging.Category.Warn, Prism.Logging.Priority.None);
                         if (MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest(
                             "FileLoadErrorMessage_Text",
-                            error ?? "", RequestType.OkCancel, falseIsCancel: true)) == ResultType.Cancel)
+                            error ?? "", RequestType.OkCancel, isPersistConfirmOnly: true)) == ResultType.Cancel)
                         {
                             Remove(newConfigId);
                             return;
@@ -1124,7 +1124,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                 try
                 {
                     EventService.Aggregator.GetEvent<StartWaitingAnimationEvent>().Publish(new WaitingAnimationArgs(WaitingAnimationClass.WaitingResponse));
-                    OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync();
+                    OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(false, false, false, false, false, false, string.Empty, false, false);
                     result = ActiveDeviceController.iSaveProjectFile(projectPath, out error);
                 }
                 finally

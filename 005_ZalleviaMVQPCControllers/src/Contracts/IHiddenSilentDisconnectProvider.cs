@@ -14,7 +14,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Contracts
         /// Reports the outcome through the given callbacks: finishNotification on completion,
         /// cancelNotification on cancel.
         /// </summary>
-        void DisconnectSilent(Action finishNotification, Action cancelNotification);
+        void DisconnectSilent(Action finishNotification, Action cancelNotification = null);
 
         void DisconnectSilentForceAsync();
     }

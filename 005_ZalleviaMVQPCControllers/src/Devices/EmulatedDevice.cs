@@ -461,7 +461,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
                         // Rebuilds the display data for all entries in the current UI culture at
                         // the fixed access level 1.
-                        DeviceConfigEntriesAll?.bDisplayUpdate(true, DeviceConfigAccessLevel.EffectiveUserAccessLevel, VisibilityFilter.All, LanguageCode.ToLanguageCode(CultureController.Instance.Culture));
+                        DeviceConfigEntriesAll?.bDisplayUpdate(true, DeviceConfigAccessLevel.EffectiveUserAccessLevel, VisibilityFilter.ShowAll, LanguageCode.ToLanguageCode(CultureController.Instance.Culture));
                         anyUpdated = DeviceConfigEntriesAll != null;
                     }
                 }

@@ -867,7 +867,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             WaitingAnimationShowAsync(WaitingAnimationClass.DeviceActivateConfigMode);
             // The part set is refreshed with the device's cameras before they are matched against
             // the assigned cameras.
-            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(updateCameras: true, updatePartTypes: true, updateParts: true, updatePartsTypesCameraAssignment: true, updateGeometryDataParts: false, updateGeometryDataReferences: false, cameraAssignmentLogStatement: "UndoSwitchToConfigMode_Text", updateCameraDisplayConfiguration: true, updateIos: false);
+            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(forceRecalculateFeatures: true, processPartsSortOrderModifiedFlag: true, teachPartsSortOrderModifiedFlag: true, testPartsSortOrderModifiedFlag: true, updateOnlyDeserializedParts: false, updateOnlyTestParts: false, operationNameKey: "UndoSwitchToConfigMode_Text", updateOnlyIfPreviousSuppressed: true, isSuppressProhibited: false);
 
             // Show dialog, so the user can assign cameras.
             var cameraManagementResult = CameraMatcher.MatchCameras(OType_PartSet.ActivePartSet?.AssignedCameras, ActivePhysicalDevice?.SearchCamerasOnDevice(), out var cameraManagementAccessors);
@@ -1464,7 +1464,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 return null;
             }
 
-            return DeviceController?.PrepareJobForDevice(jobIndexEngineering);
+            return DeviceController?.PrepareJobForDevice(jobIndexEngineering, null);
         }
 
         public bool CheckDeviceCompatibility(out IEnumerable<string> requestedChanges)
@@ -1473,7 +1473,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             // available.
             var deviceParameters = default(ODeviceController.DeviceParameters);
             OStringList changes = null;
-            var result = DeviceController.CheckDeviceCompatibility(DeviceInfo, DeviceConfig, ref deviceParameters, ref changes);
+            var result = DeviceController.CheckDeviceCompatibility(DeviceInfo, DeviceConfig, out deviceParameters, out changes);
             requestedChanges = changes;
             // Compatible only if the check passes and no changes are requested. A null list counts
             // as no changes.
@@ -1617,7 +1617,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
                 try
                 {
-                    if (DeviceController?.SendJobToDevice(jobIndexEngineering, jobIndexDevice) == true)
+                    if (DeviceController?.SendJobToDevice(jobIndexEngineering, jobIndexDevice, null) == true)
                     {
                         Publish(_deviceJobsCollectionChangedEvent);
                         return true;

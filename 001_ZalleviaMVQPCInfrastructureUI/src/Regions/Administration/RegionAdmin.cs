@@ -1096,7 +1096,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
             }
         }
 
-	    public static void UpdateActiveStep(Guid stepId, Action loadDefaultLayoutAction)
+	    public static void UpdateActiveStep(Guid stepId, Action loadDefaultLayoutAction = null)
         {
             _activeStepId = stepId ;
             //update load default layout action

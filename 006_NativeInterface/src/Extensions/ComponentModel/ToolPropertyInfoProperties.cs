@@ -17,7 +17,13 @@ namespace NativeInterface.Extensions.ComponentModel
         /// <summary>
         ///    Indicates that a custom value for a part offset shall be set manually by the user.
         /// </summary>
-        Manual
+        Manual,
+
+        /// <summary>
+        ///    Further names of the options above.
+        /// </summary>
+        CalculateFromImageSelection = FileNameDefined,
+        IgnoreOffsets = Manual
     }
 
     /// <summary>
@@ -73,7 +79,15 @@ namespace NativeInterface.Extensions.ComponentModel
         /// <summary>
         ///    Indicates that a custom value for a target camera shall be set manually by the user.
         /// </summary>
-        Manual
+        Manual,
+
+        /// <summary>
+        ///    Further names of the options above: one file holds the images of all cameras, or each camera has its own files.
+        /// </summary>
+        SameImages = FileNameDefined,
+        Global = FileNameDefined,
+        DifferentImages = Manual,
+        PerCamera = Manual
     }
 
     /// <summary>
@@ -95,6 +109,15 @@ namespace NativeInterface.Extensions.ComponentModel
         /// <summary>
         ///    Indicates that the given target file is of Microsoft's <code>*.jpeg</code> bitmap format.
         /// </summary>
-        Jpeg
+        Jpeg,
+
+        /// <summary>
+        ///    Further types and names of the types above.
+        /// </summary>
+        Undefined,
+        Csv,
+        ExcelXml,
+        Native = MvRec,
+        Bitmap = Bmp
     }
 }

@@ -87,7 +87,7 @@ namespace NativeInterface.Extensions.Contracts.Events
 
         public double Percentage { get; set; }
 
-        public WaitingAnimationArgs( WaitingAnimationClass id, bool isPercentageAvailable, double percentage )
+        public WaitingAnimationArgs( WaitingAnimationClass id, bool isPercentageAvailable = false, double percentage = 0 )
         {
             Id = id;
             // Unmapped ids go through the logger's throw path while the object is being built.

@@ -615,7 +615,12 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
       Active,
       ActiveIgnored,
       Idle,
-      IdleIgnored
+      IdleIgnored,
+      // Further names of the states above.
+      On = Active,
+      Off = IdleIgnored,
+      SdOnUpdateSd = ActiveIgnored,
+      SdOnErrorNoUpdate = Idle
     }
 
     public OType_DeviceStatus.JobStorageOnSd m_sdCardJobStorage {

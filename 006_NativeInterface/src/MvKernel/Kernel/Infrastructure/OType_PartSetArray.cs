@@ -1,6 +1,6 @@
 namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
-public partial class OType_PartSetArray : OType_PartSetArrayBase, global::System.Collections.Generic.IEnumerable<OType_PartSet>, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_PartSetArray> {
+public partial class OType_PartSetArray : OType_PartSetArrayBase, global::System.Collections.Generic.IEnumerable<OType_PartSet>, global::System.IDisposable, global::NativeInterface.Extensions.Contracts.Interfaces.INativeTypeProxy<OType_PartSetArray>, global::NativeInterface.Extensions.Contracts.Interfaces.Collections.INotifyList<OType_PartSet> {
   private global::System.Runtime.InteropServices.HandleRef swigCPtr;
   private bool swigCMemOwnDerived;
 
@@ -78,6 +78,58 @@ public partial class OType_PartSetArray : OType_PartSetArrayBase, global::System
 
   global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator() {
     return GetEnumerator();
+  }
+
+  public void Add(OType_PartSet item) {
+    AddNative(item);
+  }
+
+  public void Clear() {
+    ResetAll();
+  }
+
+  public bool Contains(OType_PartSet item) {
+    return GetIndexOf(item) >= 0;
+  }
+
+  public void CopyTo(OType_PartSet[] array, int arrayIndex) {
+    for (int i = 0, count = GetCount32(); i < count; i++)
+      array[arrayIndex++] = GetAt(i);
+  }
+
+  public bool Remove(OType_PartSet item) {
+    var index = GetIndexOf(item);
+    if (index < 0)
+      return false;
+    RemoveAtNative(index);
+    return true;
+  }
+
+  public void RemoveAt(int index) {
+    RemoveAtNative(index);
+  }
+
+  public int Count => GetCount32();
+
+  public bool IsReadOnly => false;
+
+  public int IndexOf(OType_PartSet item) {
+    return GetIndexOf(item);
+  }
+
+  public void Insert(int index, OType_PartSet item) {
+    InsertAt(index, item);
+  }
+
+  public OType_PartSet this[int index] {
+    get => GetAt(index);
+    set => SetAt(index, value);
+  }
+
+  public event global::System.Collections.Specialized.NotifyCollectionChangedEventHandler CollectionChanged;
+
+  public void RaiseCollectionChanged(global::System.Collections.Specialized.NotifyCollectionChangedEventArgs eventArgs = null) {
+    CollectionChanged?.Invoke(this, eventArgs ?? new global::System.Collections.Specialized.NotifyCollectionChangedEventArgs(global::System.Collections.Specialized.NotifyCollectionChangedAction.Reset));
   }
 
 }
