@@ -210,7 +210,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels
 
 				// Both handlers turn tool shapes back on whenever the connection is up, and turn
 				// on IO and tool evaluation only in config mode.
-				_subscriptionTokenDeviceConfigModeChangedEvent = Subscribe<DeviceConfigModeChangedEvent>(() =>
+				_subscriptionTokenDeviceConfigModeChangedEvent = Subscribe<DeviceConfigModeChangedEvent>(new Action(() =>
 				{
 					if (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished == true) {
 
@@ -222,9 +222,9 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels
 							PhysicalDevice.ActivePhysicalDevice?.TurnOnToolsEvaluation();
 						}
 					}
-				});
+				}));
 
-				_subscriptionTokenDeviceConnectionStateChangedEvent = Subscribe<DeviceConnectionStateChangedEvent>(() =>
+				_subscriptionTokenDeviceConnectionStateChangedEvent = Subscribe<DeviceConnectionStateChangedEvent>(new Action(() =>
 				{
 					if (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished == true) {
 
@@ -236,7 +236,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels
 							PhysicalDevice.ActivePhysicalDevice?.TurnOnToolsEvaluation();
 						}
 					}
-				});
+				}));
 
 				//-----------------
 				// turn on if device is in config mode already 

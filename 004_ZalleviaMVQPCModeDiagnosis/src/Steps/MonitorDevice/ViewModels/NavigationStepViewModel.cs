@@ -182,21 +182,21 @@ namespace Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.MonitorDevice.ViewModels
 
                 // Both subscriptions turn tool shapes on again whenever the device switches config
                 // mode or reconnects, while connected.
-                _subscriptionTokenDeviceConfigModeChangedEvent = Subscribe<DeviceConfigModeChangedEvent>(() =>
+                _subscriptionTokenDeviceConfigModeChangedEvent = Subscribe<DeviceConfigModeChangedEvent>(new Action(() =>
                 {
                     if (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished == true)
                     {
                         PhysicalDevice.ActivePhysicalDevice?.TurnOnToolShapes();
                     }
-                });
+                }));
 
-                _subscriptionTokenDeviceConnectionStateChangedEvent = Subscribe<DeviceConnectionStateChangedEvent>(() =>
+                _subscriptionTokenDeviceConnectionStateChangedEvent = Subscribe<DeviceConnectionStateChangedEvent>(new Action(() =>
                 {
                     if (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished == true)
                     {
                         PhysicalDevice.ActivePhysicalDevice?.TurnOnToolShapes();
                     }
-                });
+                }));
 
                 // Turn On Tool Shapes manually
                 if (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished == true)
