@@ -111,7 +111,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
             {
                 // The dispatcher call holds no work yet. It still blocks until the UI thread runs
                 // the empty action.
-                DispatchService.Invoke(execAct: () =>
+                DispatchService.Invoke(method: () =>
                 {
 
                 });
@@ -149,11 +149,11 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
             // The config-changed notice is delayed by 15 ms and queued instead of published at
             // once. This lets the views requested for the L3 regions load and subscribe before it
             // arrives.
-            DispatchService.DelayedExecute(execAct: () =>
+            DispatchService.DelayedExecute(method: () =>
             {
                 EventService.Aggregator.GetEvent<SystemConfigDataChangedEvent>().Publish();
 
-            }, delayInMilliseconds: 15);
+            }, delayByMilliseconds: 15);
             
             base.FinishLoadStepOverride();
         }
@@ -170,7 +170,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
         /// </summary>
         protected override void LoadStepRibbonTabsOverride()
         {
-            RegionAdmin.ActivateView(viewType: typeof(StartView));
+            RegionAdmin.ActivateView(viewTypeToActivate: typeof(StartView));
         }
 
 

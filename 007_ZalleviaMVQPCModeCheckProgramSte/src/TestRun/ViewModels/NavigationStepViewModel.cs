@@ -98,7 +98,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels
 			get
 			{
 				OType_Part.ClassificationType loggingTargetArrayType = default(OType_Part.ClassificationType);
-				if (!StateStorageService.Instance.Retrieve<OType_Part.ClassificationType>(_loggingTargetArrayTypeSettingGuid, ref loggingTargetArrayType))
+				if (!StateStorageService.Instance.Retrieve<OType_Part.ClassificationType>(_loggingTargetArrayTypeSettingGuid, out loggingTargetArrayType))
 				{
 					return _loggingTargetArrayTypeDefault;
 				}
