@@ -137,7 +137,7 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
     global::System.IntPtr cPtr = global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_CastFromBase(global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape.getCPtr(opBase));
     // A zero pointer means the base object is not a point, so the cast yields null rather than
     // throwing. A non-null result is owned, with true passed to the manager.
-    global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point ret = (cPtr == global::System.IntPtr.Zero) ? null : Services::InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point>(cPtr, true, OType_Shape_Point.Factory, OType_Shape_Point.Deallocator, OType_Shape_Point.PointerResolver);
+    global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point ret = (cPtr == global::System.IntPtr.Zero) ? null : Services.InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape_Point>(cPtr, true, OType_Shape_Point.Factory, OType_Shape_Point.Deallocator, OType_Shape_Point.PointerResolver);
     // Native errors are queued during the call and rethrown here, after the result is wrapped.
     // Every wrapper below follows the same order.
     if (global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Pending) throw global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Retrieve();
@@ -206,7 +206,7 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
       // Each read returns a managed proxy for the vector obtained through the native getter. The
       // value is passed to the manager as owned, so changes to the returned vector are not assumed
       // to reach this point.
-      global::NativeInterface.MvKernel.Foundation.Base.OVector ret = Services::InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Base.OVector>(global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_m_oPoint_get(swigCPtr), true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
+      global::NativeInterface.MvKernel.Foundation.Base.OVector ret = Services.InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Base.OVector>(global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_m_oPoint_get(swigCPtr), true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
       if (global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Pending) throw global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -218,7 +218,7 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
       if (global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Pending) throw global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      global::NativeInterface.MvKernel.Foundation.Base.OVector ret = Services::InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Base.OVector>(global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_m_oPoint_World_get(swigCPtr), true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
+      global::NativeInterface.MvKernel.Foundation.Base.OVector ret = Services.InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Base.OVector>(global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_m_oPoint_World_get(swigCPtr), true, global::NativeInterface.MvKernel.Foundation.Base.OVector.Factory, global::NativeInterface.MvKernel.Foundation.Base.OVector.Deallocator, global::NativeInterface.MvKernel.Foundation.Base.OVector.PointerResolver);
       if (global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Pending) throw global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
@@ -240,7 +240,7 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
     global::System.IntPtr cPtr = global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.OType_Shape_Point_opCreateCopy(swigCPtr);
     // The copy is wrapped as the base shape type and owned by the caller. A zero pointer gives
     // null.
-    global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape ret = (cPtr == global::System.IntPtr.Zero) ? null : Services::InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape>(cPtr, true, OType_Shape.Factory, OType_Shape.Deallocator, OType_Shape.PointerResolver);
+    global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape ret = (cPtr == global::System.IntPtr.Zero) ? null : Services.InstanceManager.Manage<global::NativeInterface.MvKernel.Foundation.Shapes.OType_Shape>(cPtr, true, OType_Shape.Factory, OType_Shape.Deallocator, OType_Shape.PointerResolver);
     if (global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Pending) throw global::NativeInterface.MvKernel.Foundation.Shapes.NativeInterfaceMvKernelFoundationShapesPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
