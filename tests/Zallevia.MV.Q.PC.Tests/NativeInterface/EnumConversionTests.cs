@@ -19,11 +19,11 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 		}
 
 		[Fact]
-		public void ModesWithoutLoaderGiveNoLoaderAndUnknownModesThrow()
+		public void ModesWithoutLoaderAndUnknownModesGiveNoLoader()
 		{
 			Assert.Null(ApplicationMode.None.CreateModeLoader());
 			Assert.Null(ApplicationMode.Setup.CreateModeLoader());
-			Assert.Throws<ArgumentOutOfRangeException>(() => ApplicationMode.NormalParameterBoundsEditor.CreateModeLoader());
+			Assert.Null(ApplicationMode.NormalParameterBoundsEditor.CreateModeLoader());
 		}
 
 		[Theory]
@@ -38,9 +38,9 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 		}
 
 		[Fact]
-		public void StoredSortingValueOutOfRangeThrows()
+		public void StoredSortingValueOutOfRangeFallsBackToAcquisitionSequence()
 		{
-			Assert.Throws<ArgumentOutOfRangeException>(() => 5.ToSortingType());
+			Assert.Equal(SortingTypes.AcquisitionSequence, 5.ToSortingType());
 		}
 
 		[Fact]

@@ -16,6 +16,12 @@ namespace NativeInterface.Extensions.Contracts
 			#region Static Fields
 
 			/// <summary>
+			/// Both AppDataPath and CommonAppDataPath end in this same relative folder, for example
+			/// a Ccs folder under Zallevia.
+			/// </summary>
+			private static readonly string _dataRelativePath = Path.Combine("Zallevia", "Ccs");
+
+			/// <summary>
 			///    Local(!) <see cref="Environment.SpecialFolder.ApplicationData" /> path.
 			/// </summary>
 			public static readonly string AppDataPath =
@@ -49,12 +55,6 @@ namespace NativeInterface.Extensions.Contracts
 			public const string SysConfFileNameExtension = ".sbrdsys";
 
 			private const string _settingsPackageName = "settings.zip";
-
-			/// <summary>
-			/// Both AppDataPath and CommonAppDataPath end in this same relative folder, for example
-			/// a Ccs folder under Zallevia.
-			/// </summary>
-			private static readonly string _dataRelativePath = Path.Combine("Zallevia", "Ccs");
 
 			public static class FolderBrowser
 			{
