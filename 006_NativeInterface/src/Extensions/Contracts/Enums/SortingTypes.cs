@@ -30,5 +30,13 @@ namespace NativeInterface.Extensions.Contracts.Enums
         ///    Sorting setting data by feature deviation.
         /// </summary>
         Deviation = 3,
+
+        /// <summary>
+        ///    Further names of the sorting types above (same resource keys).
+        /// </summary>
+        FSorting = AcquisitionSequence,
+        FSortColor = Deviation,
+        FSortOrient = PartOrientation,
+        FSortHeight = PartType,
     }
 }
