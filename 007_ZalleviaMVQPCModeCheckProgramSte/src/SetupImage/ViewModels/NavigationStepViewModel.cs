@@ -88,7 +88,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
             // The toggle asks the device for its state instead of keeping its own copy.
             // HandleDeviceConnectionStateChangedEvent has to raise PropertyChanged so the UI reads
             // the state again.
-            ConnectDeviceToggle = new UiToggleCommand(queryStateFunc: QueryIsDeviceConnectedState, setStateFunc: SetIsDeviceConnectedState, labelContentKey: "DeviceConnect_Text", stateIconContentKey: "DeviceConnect_Icon");
+            ConnectDeviceToggle = new UiToggleCommand(retrieveStateFunc: QueryIsDeviceConnectedState, setStateAction: SetIsDeviceConnectedState, localizationKey: "DeviceConnect_Text", iconKey: "DeviceConnect_Icon");
         }
 
         #region Dispose
@@ -108,7 +108,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
             {
                 // The toggle is released on the dispatcher thread, because the UI may be bound to
                 // it and is told of the null through PropertyChanged.
-                DispatchService.Invoke(execAct: () =>
+                DispatchService.Invoke(method: () =>
                 {
                     this.ConnectDeviceToggle?.Dispose();
                     this.ConnectDeviceToggle = null;
@@ -150,7 +150,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
                 // the ribbon.
                 if (OType_PartSet.ActivePartSet?.ActiveCamera == null)
                 {
-                    RegionAdmin.DetachFromRegion(regionName: RegionAdmin.RegionName.L0ShellRibbonTabs, viewType: typeof(SetupImageSensorView));
+                    RegionAdmin.DetachFromRegion(regionName: RegionAdmin.RegionName.L0ShellRibbonTabs, viewTypeToRemove: typeof(SetupImageSensorView));
                     return;
                 }
 
@@ -174,8 +174,8 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
                 if (useExistingL1RibbonTabGroups)
                     return;
 
-                RegionAdmin.SetAssignedRegion(element: setupImageSensorView, assignedLocationRegionName: "L1RibbonTabGroupsSetupImage");
-                RegionAdmin.AttachToRegion(element: setupImageSensorView, regionName: RegionAdmin.RegionName.L0ShellRibbonTabs);
+                RegionAdmin.SetAssignedRegion(regionTarget: setupImageSensorView, regionName: "L1RibbonTabGroupsSetupImage");
+                RegionAdmin.AttachToRegion(attachedView: setupImageSensorView, regionName: RegionAdmin.RegionName.L0ShellRibbonTabs);
             });
         }
 
@@ -247,9 +247,9 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
             {
                 // Subscriptions live only while the step is active; the matching removal happens
                 // when navigating away.
-                Subscribe<DeviceConnectionStateChangedEvent>(eventHandler: HandleDeviceConnectionStateChangedEvent);
-                Subscribe<DeviceConfigModeChangedEvent>(eventHandler: HandleDeviceConfigModeChangedEvent);
-                Subscribe<ActiveCameraSelectionChangedEvent, int>(eventHandler: HandleActiveCameraSelectionChangedEvent);
+                Subscribe<DeviceConnectionStateChangedEvent>(handler: HandleDeviceConnectionStateChangedEvent);
+                Subscribe<DeviceConfigModeChangedEvent>(handler: HandleDeviceConfigModeChangedEvent);
+                Subscribe<ActiveCameraSelectionChangedEvent, int>(handler: HandleActiveCameraSelectionChangedEvent);
             }
             finally
             {
