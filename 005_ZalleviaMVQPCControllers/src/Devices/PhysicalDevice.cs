@@ -867,7 +867,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             WaitingAnimationShowAsync(WaitingAnimationClass.DeviceActivateConfigMode);
             // The part set is refreshed with the device's cameras before they are matched against
             // the assigned cameras.
-            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(updateCameras: true, updatePartTypes: true, updateParts: true, updatePartsTypesCameraAssignment: true, updateGeometryDataParts: false, updateGeometryDataReferences: false, cameraAssignmentLogStatement: "UndoSwitchToConfigMode_Text", updateCameraDisplayConfiguration: true, updateIos: false);
+            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(forceRecalculateFeatures: true, processPartsSortOrderModifiedFlag: true, teachPartsSortOrderModifiedFlag: true, testPartsSortOrderModifiedFlag: true, updateOnlyDeserializedParts: false, updateOnlyTestParts: false, operationNameKey: "UndoSwitchToConfigMode_Text", updateOnlyIfPreviousSuppressed: true, isSuppressProhibited: false);
 
             // Show dialog, so the user can assign cameras.
             var cameraManagementResult = CameraMatcher.MatchCameras(OType_PartSet.ActivePartSet?.AssignedCameras, ActivePhysicalDevice?.SearchCamerasOnDevice(), out var cameraManagementAccessors);
