@@ -21,7 +21,7 @@ using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Panels;
 using System.Windows.Media;
 using Prism.Events;
-using EventService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.EventService;
+using EventService = NativeInterface.Extensions.Services.EventService;
 using System.Threading;
 using ToolShape = NativeInterface.Extensions.Contracts.Enums.ToolShape;
 
