@@ -12,6 +12,7 @@ using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Events;
 using System.Windows.Interactivity;
+using NativeInterface.Extensions.Services;
 
 #nullable enable
 

@@ -1,3 +1,4 @@
+using NativeInterface.Extensions.Services;
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.Models
 {
   using System.Collections.Generic;

@@ -16,6 +16,8 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.Tools;
 using Prism.Commands;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
 {

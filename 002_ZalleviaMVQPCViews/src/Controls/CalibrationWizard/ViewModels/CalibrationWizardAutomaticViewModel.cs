@@ -36,7 +36,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CalibrationWizard.ViewModels {
 
       // The event is published before storing, so subscribers are notified even if the store then
       // fails.
-      Infrastructure.UI.Services.EventService.Aggregator.GetEvent<NativeInterface.Extensions.Contracts.Events.CameraRelated.CalibrationDataChangedEvent>().Publish(model.Camera);
+      NativeInterface.Extensions.Services.EventService.Aggregator.GetEvent<NativeInterface.Extensions.Contracts.Events.CameraRelated.CalibrationDataChangedEvent>().Publish(model.Camera);
 
       // The result of the store decides whether the wizard can finish.
       return model.StoreCalibrationData();

@@ -1,3 +1,4 @@
+using NativeInterface.Extensions.Services;
 namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
 {
     using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;

@@ -12,6 +12,7 @@ using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Models;
 using NativeInterface.Extensions.Extensions;
 using NativeInterface.Extensions.Services;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 {

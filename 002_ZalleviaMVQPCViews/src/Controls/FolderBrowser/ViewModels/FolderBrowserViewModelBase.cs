@@ -20,6 +20,7 @@ using static NativeInterface.Extensions.Delegates.WeakEventService;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
 using Prism.Events;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 {

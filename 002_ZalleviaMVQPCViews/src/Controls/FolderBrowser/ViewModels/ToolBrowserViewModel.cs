@@ -10,6 +10,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Models;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 {

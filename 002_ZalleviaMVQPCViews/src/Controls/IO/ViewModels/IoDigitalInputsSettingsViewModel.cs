@@ -18,6 +18,7 @@ using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.Services.ExceptionViewSystem;
 using Prism.Commands;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;
 

@@ -13,6 +13,7 @@ using System.ComponentModel.Composition;
 using System.Threading;
 using System.Windows.Controls;
 using System.Windows.Data;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 {

@@ -15,6 +15,7 @@ using NativeInterface.MvKernel.Kernel;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels;
 /// <summary>

@@ -12,6 +12,8 @@ using NativeInterface.MvKernel.Kernel.DataIo;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Logging;
 using Task = System.Threading.Tasks.Task;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 {

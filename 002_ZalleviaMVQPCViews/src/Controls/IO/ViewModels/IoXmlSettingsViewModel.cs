@@ -12,6 +12,7 @@ using System.Threading;
 using System.Windows.Data;
 using NativeInterface.MvKernel.Kernel.DataIo;
 using System.ComponentModel.Composition;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 {

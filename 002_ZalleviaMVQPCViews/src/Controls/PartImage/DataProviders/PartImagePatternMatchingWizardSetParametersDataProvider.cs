@@ -12,6 +12,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.ToolsHalcon;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
 {

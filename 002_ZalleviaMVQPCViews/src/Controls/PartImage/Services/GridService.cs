@@ -10,6 +10,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Model;
 using NativeInterface.Extensions.Services;
 using Prism.Logging;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
 {

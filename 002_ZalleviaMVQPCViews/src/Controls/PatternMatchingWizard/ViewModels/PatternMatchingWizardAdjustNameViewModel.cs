@@ -14,6 +14,7 @@ using NativeInterface.MvKernel.Kernel.ToolsHalcon;
 using Prism.Commands;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PatternMatchingWizard.ViewModels
 {

@@ -21,6 +21,7 @@ using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.SystemConfiguration;
 using Prism.Commands;
 using Prism.Events;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 {

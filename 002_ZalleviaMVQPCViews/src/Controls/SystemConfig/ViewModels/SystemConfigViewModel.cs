@@ -7,6 +7,8 @@ using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.SystemConfiguration;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 
 

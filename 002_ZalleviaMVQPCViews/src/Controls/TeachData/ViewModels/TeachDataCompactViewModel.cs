@@ -13,6 +13,8 @@ using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
 using MvKernel = NativeInterface.MvKernel;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 {

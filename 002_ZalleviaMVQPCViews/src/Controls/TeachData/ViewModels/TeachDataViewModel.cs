@@ -14,6 +14,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Contracts.Events;
 using Prism.Commands;
 using MvKernel = NativeInterface.MvKernel;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 {

@@ -23,6 +23,7 @@ using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Enums;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels;
 

@@ -368,7 +368,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                                                                  }
                                         };
 
-            Zallevia.MV.Q.PC.Infrastructure.UI.Services.EventService.Aggregator.GetEvent<UserNotificationEvent>()
+            NativeInterface.Extensions.Services.EventService.Aggregator.GetEvent<UserNotificationEvent>()
                   .Publish(payload: wizardPageForDeletion);
         }
 
@@ -1360,7 +1360,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     break;
             }
 
-            Zallevia.MV.Q.PC.Infrastructure.UI.Services.EventService.Aggregator.GetEvent<UserNotificationEvent>()
+            NativeInterface.Extensions.Services.EventService.Aggregator.GetEvent<UserNotificationEvent>()
                   .Publish(payload: page as IWizardPage);
         }
 

@@ -23,6 +23,7 @@ using NativeInterface.MvKernel.Kernel.ToolsHalcon;
 using NativeInterface.MvKernel.Foundation.Base;
 using Xceed.Wpf.Toolkit.PropertyGrid;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {

@@ -10,6 +10,7 @@ using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Xceed.Wpf.Toolkit.PropertyGrid;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {

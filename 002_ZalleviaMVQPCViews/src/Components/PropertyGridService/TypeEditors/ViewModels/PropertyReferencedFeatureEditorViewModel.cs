@@ -7,6 +7,7 @@ using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.Extensions.Contracts.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Prism.Commands;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {

@@ -13,6 +13,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.Histogram;
 using Zallevia.MV.Q.PC.Views.Components.ThresholdTuning;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
 {
