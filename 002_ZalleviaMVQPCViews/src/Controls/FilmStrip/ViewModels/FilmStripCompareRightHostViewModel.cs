@@ -101,7 +101,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
             // The handler is held weakly, so the film strip does not keep this host alive through
             // its handler list.
             FilmStrip.DisplayingArrayTypeChangedHandlers.Add(
-            handler: WeakDelegate.CreateAction(HandleDisplayingArrayTypeChanged));
+            WeakDelegate.CreateAction(HandleDisplayingArrayTypeChanged));
         }
         #endregion
 

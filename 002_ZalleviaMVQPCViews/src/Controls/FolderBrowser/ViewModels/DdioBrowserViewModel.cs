@@ -46,7 +46,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
             .CreatePersistentContainerCopy<
               OType_DeviceDataIOArray,
               OType_DeviceDataIO>(),
-          insertAtIndex: -1);
+          -1);
     }
 
     /// <summary>
@@ -145,8 +145,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
         ddioNameGivenToBrowserEntity = StringExtensions
           .Utf16ToAscii(ddioNameGivenToBrowserEntity)
           .ReplaceAll(
-            replaceChars: invalidCharacters,
-            replacementChar: '_');
+            invalidCharacters,
+            '_');
 
         // A unique path is generated, so a new file is made rather than an existing entry being
         // replaced.
@@ -173,8 +173,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 
         DdioBrowserEntity
           .Create(
-            pathOnDisk: ddioVariationPath
-            , displayMetaKeyType: displayMetaKeyType
+            ddioVariationPath
+            , displayMetaKeyType
             , displayTypeValue: ddioType
             , displayName: displayName
             , displayMetaKeySymbol: displayMetaKeySymbol

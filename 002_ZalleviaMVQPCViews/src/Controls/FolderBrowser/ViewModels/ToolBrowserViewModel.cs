@@ -63,8 +63,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
       OType_PartSet
         .ActivePartSet
         ?.InsertTools(
-          toolsToInsert: toolsToPaste,
-          parentToolArray: parentToolArray,
+          toolsToPaste,
+          parentToolArray,
           insertAndParentArrayAtIndex: indexWhereToInsert);
     }
 
@@ -170,8 +170,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
         toolNameGivenToBrowserEntity = StringExtensions
           .Utf16ToAscii(toolNameGivenToBrowserEntity)
           .ReplaceAll(
-            replaceChars: invalidCharacters,
-            replacementChar: '_');
+            invalidCharacters,
+            '_');
 
         // Made unique in the target folder, so an existing file of the same name is not reused.
         string toolVariationPath
@@ -197,8 +197,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 
         ToolBrowserEntity
           .Create(
-            pathOnDisk: toolVariationPath,
-            displayMetaKeyType: displayMetaKeyType,
+            toolVariationPath,
+            displayMetaKeyType,
             displayTypeValue: ddioType,
             displayName: displayName,
             displayMetaKeySymbol: displayMetaKeySymbol,

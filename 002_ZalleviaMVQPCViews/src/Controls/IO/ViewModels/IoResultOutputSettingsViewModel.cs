@@ -758,8 +758,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
                     msg,
                     RequestType.Question,
                     false,
-                    btnOk: "CommandOk_Text",
-                    btnCancel: "CommandCancel_Text",
+                    "CommandOk_Text",
+                    "CommandCancel_Text",
                     setRememberChoiceCheckBox: true,
                     id: _presetLoadChangesConfirmationGuid));
 

@@ -500,7 +500,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
                 // notifications on the UI thread. The same fields are nulled again below for the
                 // non-disposing path.
                 DispatchService.Invoke(
-                    action: () =>
+                    () =>
                     {
                         ActionExternalClickCommand = null;
                         RaisePropertyChanged(propertyName: () => ActionExternalClickCommand);
@@ -574,7 +574,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
             var isSelectedBinding = new Binding(
                 path: SymbolService.ExtractPropertyName(
-                    expression: (Expression<Func<Boolean>>)(() => IsSelected)
+                    (Expression<Func<Boolean>>)(() => IsSelected)
                 )
             )
             {
@@ -596,7 +596,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
                     var isExpandedBinding = new Binding(
                         path: SymbolService.ExtractPropertyName(
-                            expression: (Expression<Func<Boolean>>)(() => IsExpanded)
+                            (Expression<Func<Boolean>>)(() => IsExpanded)
                         )
                     )
                     {
@@ -655,7 +655,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
                     for (var i = 0; i < possibleValuesCount; i++)
                     {
-                        localDropDownItems.Add(item: new KeyValuePair<double, string>(key: initData.m_oaPossibleValues.GetAt(index: i).dGetValue(), value: initData.m_straPossibleValues.GetAt(index: i)));
+                        localDropDownItems.Add(item: new KeyValuePair<double, string>(key: initData.m_oaPossibleValues.GetAt(i).dGetValue(), value: initData.m_straPossibleValues.GetAt(i)));
                     }
 
                     DropDownItems = localDropDownItems;
@@ -767,9 +767,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
         {
             // The raw value is set on the variant first, and then bSetValue pushes it to the
             // system configuration. Listeners are notified only after both steps.
-            scEntry.GetValue().iSetValueDirect(value: newValue);
+            scEntry.GetValue().iSetValueDirect(newValue);
 
-            scEntry.bSetValue(bUpdateSC: true);
+            scEntry.bSetValue(true);
 
             PublishSystemConfigEntryChangedEvent(scEntryId: scEntry.GetSCEntryID());
         }
@@ -889,7 +889,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
             var comPackageNo = actionExternal.m_iComPackageNo;
 
-            sysConf.bComSendActionPackage(iPackageNo: comPackageNo);
+            sysConf.bComSendActionPackage(comPackageNo);
 
             // This publishes the id captured by ResolveEditor, not one read from the clicked item.
             PublishSystemConfigEntryChangedEvent(scEntryId: _scEntryId);

@@ -314,7 +314,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
             // The raw value is set first and bSetValue(upload: true) pushes it to the device, so
             // this order matters.
             scEntry.GetValue().iSetValueDirect(newValue);
-            scEntry.bSetValue(upload: true);
+            scEntry.bSetValue(true);
         }
 
         #region Action Command Callbacks

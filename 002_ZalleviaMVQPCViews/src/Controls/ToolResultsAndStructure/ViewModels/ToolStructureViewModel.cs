@@ -137,10 +137,10 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             ResetToolNameCommand = new DelegateCommand(executeMethod: OnResetToolNameCallback);
 
             // register for events
-            Subscribe<ToolSelectionChangedEvent>(deliveryMethod: OnToolSelectionChangedCallback);
-            Subscribe<ActiveToolSelectionChangedEvent>(deliveryMethod: OnToolSelectionChangedCallback);
-            Subscribe<ActivePartSelectionChangedEvent>(deliveryMethod: OnPartSelectionChangedCallback);
-            Subscribe<ActivePartArraySelectionChangedEvent, OType_Part.ClassificationType>(deliveryMethod: HandleActivePartArraySelectionChangedEvent);
+            Subscribe<ToolSelectionChangedEvent>(OnToolSelectionChangedCallback);
+            Subscribe<ActiveToolSelectionChangedEvent>(OnToolSelectionChangedCallback);
+            Subscribe<ActivePartSelectionChangedEvent>(OnPartSelectionChangedCallback);
+            Subscribe<ActivePartArraySelectionChangedEvent, OType_Part.ClassificationType>(HandleActivePartArraySelectionChangedEvent);
 
             // init commands
             this.ListViewSelectionChangedCommand = new DelegateCommand<SelectionChangedEventArgs>(executeMethod: OnListViewSelectionChangedCallback);
@@ -281,7 +281,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             if (isDisposing)
             {
                 // release viewmodel bindings
-                DispatchService.Invoke(action: () =>
+                DispatchService.Invoke(() =>
                                                {
                                                    if (this._copyCommandBinding     != null)
                                                    {
@@ -437,7 +437,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
 
             var parentArray = lastSelectedItem.ParentTool?.ChildConfigToolArray ?? OType_PartSet.ActivePartSet?.ConfigToolArray;
-            var indexHandle = parentArray?.GetIndexOf(item: lastSelectedItem) ?? -1;
+            var indexHandle = parentArray?.GetIndexOf(lastSelectedItem) ?? -1;
 
             if (parentArray == null || indexHandle < 0)
             {
@@ -446,7 +446,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
 
             //insert at selected item := below last selected tool 
-            OType_PartSet.ActivePartSet?.InsertTools(source: toolsToPasteIn, destination: parentArray, index: (int)indexHandle + 1);
+            OType_PartSet.ActivePartSet?.InsertTools(toolsToPasteIn, destination: parentArray, index: (int)indexHandle + 1);
         }
 
         private void OnCopyCanExecuteCallback(CanExecuteRoutedEventArgs eventArgs)
@@ -643,7 +643,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
             // set InsertMode
             InsertMode = SelectInsertMode(listViewItem: listViewItem,
-                                          position: listViewItem == null ? new Point() : args.GetPosition(element: listViewItem));
+                                          position: listViewItem == null ? new Point() : args.GetPosition(listViewItem));
 
             var overTool = listViewItem?.DataContext as OType_ConfigTool;
             if (overTool != null)
@@ -673,7 +673,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
 
             int statementIndex = InsertMode == InsertMode.AfterCurrent ? 1 : 0;
-            var currentListViewItem = VisualTreeHelper.HitTest(visual: parentListView, point: new Point(30, 30)).VisualHit.FindParent<ListViewItem>();
+            var currentListViewItem = VisualTreeHelper.HitTest(parentListView, point: new Point(30, 30)).VisualHit.FindParent<ListViewItem>();
             double cursorPositionPx;
             if (listViewItem == null)
             {
@@ -690,7 +690,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
             if (args.Effects == DragDropEffects.None && InsertMode != InsertMode.ToToolXRun && InsertMode != InsertMode.ToToolIXRun)
             {
-                this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(element: parentListView).X + 10, args.GetPosition(element: parentListView).Y + 10, 0, 0);
+                this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(parentListView).X + 10, args.GetPosition(parentListView).Y + 10, 0, 0);
                 this._rectangleToIndicateInsert.Visibility = Visibility.Hidden;
                 SetDragOverToolTip(effects: args.Effects);
                 return;
@@ -701,7 +701,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 this._rectangleToIndicateInsert.Margin = new Thickness(0, cursorPositionPx, 0, 0);
                 this._rectangleToIndicateInsert.Height = listViewItem.ActualHeight;
                 this._rectangleToIndicateInsert.Opacity = 0.5;
-                this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(element: parentListView).X + 20, args.GetPosition(element: parentListView).Y + 20, 0, 0);
+                this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(parentListView).X + 20, args.GetPosition(parentListView).Y + 20, 0, 0);
                 this._rectangleToIndicateInsert.Visibility = Visibility.Visible;
                 SetDragOverToolTip(effects: args.Effects);
                 return;
@@ -717,7 +717,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 this._rectangleToIndicateInsert.Margin = new Thickness(overTool != null ? 25 * overTool.ToolInToolDepth : 0, cursorPositionPx, 0, 0);
             }
 
-            this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(element: parentListView).X + 20, args.GetPosition(element: parentListView).Y + 20, 0, 0);
+            this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(parentListView).X + 20, args.GetPosition(parentListView).Y + 20, 0, 0);
             this._rectangleToIndicateInsert.Height = 3;
             this._rectangleToIndicateInsert.Opacity = 1;
             this._rectangleToIndicateInsert.Visibility = Visibility.Visible;
@@ -758,7 +758,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 return;
             }
 
-            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, obj: out var testAccess);
+            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, out var testAccess);
             var noAccess = testAccess == null;
 
             var keyCtrlDown = args.KeyStates == DragDropKeyStates.ControlKey;
@@ -811,13 +811,13 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 if (copyItemsFromTheOutside == true)
                 {
                     // no reference handling
-                    activePartSet.InsertTools(source: activePartSet.ExportTools(tools: actuallyMovedTools), destination: toolIsParent, index: toolIsParent.GetCount32());
+                    activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), toolIsParent, index: toolIsParent.GetCount32());
                 }
                 else
                 {
                     //Note: If you enter this branch and you have a X-RunTool as dragOverTool the Reference couldn't be resetted! This is wanted!
-                    activePartSet.ResetReferences(tools: actuallyMovedTools.AsNativeList<OType_ConfigToolArray, OType_ConfigTool>(), registeringTool: overTool, move: false);
-                    activePartSet.MoveTools(source: actuallyMovedTools, destination: toolIsParent, index: toolIsParent.GetCount32());
+                    activePartSet.ResetReferences(tools: actuallyMovedTools.AsNativeList<OType_ConfigToolArray, OType_ConfigTool>(), overTool, false);
+                    activePartSet.MoveTools(actuallyMovedTools, toolIsParent, index: toolIsParent.GetCount32());
                 }
             }
             else
@@ -825,15 +825,15 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 var parentTool = overTool.ParentTool;
                 if (parentTool != null)
                 {
-                    if (InsertMode == InsertMode.BeforeCurrent && parentTool.ChildConfigToolArray?.GetIndexOf(item: overTool) == 0)
+                    if (InsertMode == InsertMode.BeforeCurrent && parentTool.ChildConfigToolArray?.GetIndexOf(overTool) == 0)
                     {
                         if (copyItemsFromTheOutside == true)
                         {
-                            activePartSet.InsertTools(source: activePartSet.ExportTools(tools: actuallyMovedTools), destination: parentTool.ChildConfigToolArray, index: 0);
+                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), parentTool.ChildConfigToolArray, index: 0);
                         }
                         else
                         {
-                            activePartSet.MoveTools(source: actuallyMovedTools, destination: parentTool.ChildConfigToolArray, index: 0);
+                            activePartSet.MoveTools(actuallyMovedTools, parentTool.ChildConfigToolArray, index: 0);
                         }
 
                         return;
@@ -842,8 +842,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     var statementIndex = InsertMode == InsertMode.BeforeCurrent ? 0 : 1;
                     if (copyItemsFromTheOutside == true)
                     {
-                        activePartSet.InsertTools(source: activePartSet.ExportTools(tools: actuallyMovedTools), destination: parentTool.ChildConfigToolArray,
-                                                  index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(item: overTool) ?? 0) + statementIndex,
+                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), destination: parentTool.ChildConfigToolArray,
+                                                  index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex,
                                                   replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
@@ -855,15 +855,15 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                         tempTools = actuallyMovedTools.AsNativeList<OType_ConfigToolArray, OType_ConfigTool>();
                         if (InsertMode == InsertMode.ToToolIXRun && activePartSet.ContainsAllTools(tempTools))
                         {
-                            activePartSet.ResetReferences(tools: tempTools, registeringTool: overTool, move: false);
+                            activePartSet.ResetReferences(tools: tempTools, overTool, false);
                         }
 
-                        activePartSet.MoveTools(source: tempTools, destination: parentTool.ChildConfigToolArray,
-                                                index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(item: overTool) ?? 0) + statementIndex, 
+                        activePartSet.MoveTools(tempTools, destination: parentTool.ChildConfigToolArray,
+                                                index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex, 
                                                 replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
-                    activePartSet.MoveTools(source: actuallyMovedTools, destination: dest, index: 0);
+                    activePartSet.MoveTools(actuallyMovedTools, dest, index: 0);
                 }
                 else
                 {
@@ -882,11 +882,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     {
                         if (copyItemsFromTheOutside == true)
                         {
-                            activePartSet.InsertTools(source: activePartSet.ExportTools(tools: actuallyMovedTools), destination: overTool.ChildConfigToolArray, index: 0);
+                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), overTool.ChildConfigToolArray, index: 0);
                             return;
                         }
 
-                        activePartSet.MoveTools(source: actuallyMovedTools, destination: overTool.ChildConfigToolArray, index: 0);
+                        activePartSet.MoveTools(actuallyMovedTools, overTool.ChildConfigToolArray, index: 0);
                         return;
                     }
 
@@ -904,18 +904,18 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
                     if (copyItemsFromTheOutside == true)
                     {
-                        activePartSet.InsertTools(source: activePartSet.ExportTools(tools: actuallyMovedTools), destination: activePartSet.ConfigToolArray, index: index, 
+                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), activePartSet.ConfigToolArray, index: index, 
                                                   replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
 
                     if (InsertMode == InsertMode.ToToolIXRun && activePartSet.ContainsAllTools(tempConfigList))
                     {
-                        activePartSet.ResetReferences(tools: tempConfigList, registeringTool: overTool, move: false);
+                        activePartSet.ResetReferences(tools: tempConfigList, overTool, false);
                         return;
                     }
 
-                    activePartSet.MoveTools(source: tempConfigList, destination: activePartSet.ConfigToolArray, index: index, 
+                    activePartSet.MoveTools(tempConfigList, activePartSet.ConfigToolArray, index: index, 
                                             replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                 }
             }
@@ -971,7 +971,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
 
             var parentGrid = parentListView.FindParent<Grid>();
-            var mousePosition = args.GetPosition(element: parentGrid);
+            var mousePosition = args.GetPosition(parentGrid);
             //Avoid null reference exception
             if (this._lastMouseDownPosition.X < 0 && this._lastMouseDownPosition.Y < 0)
             {
@@ -1010,7 +1010,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             {
                 this.CurrentlyForbiddenOperationType = ForbiddenOperationType.Move;
                 ShowErrorMessage("ToolOperationMoveForbidden_Text");
-                DragDrop.DoDragDrop(dependencyObject: parentListView, data: DragAndDropDataService.Instance.ToDataObject(obj: new object()), allowedEffects: DragDropEffects.None);
+                DragDrop.DoDragDrop(parentListView, data: DragAndDropDataService.Instance.ToDataObject(new object()), allowedEffects: DragDropEffects.None);
                 return;
             }
 
@@ -1020,7 +1020,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 return;
             }
 
-            DragDrop.DoDragDrop(dependencyObject: parentListView, data: DragAndDropDataService.Instance.ToDataObject<IEnumerable<OType_ConfigTool>>(obj: selectedItems), allowedEffects: DragDropEffects.Copy | DragDropEffects.Move);
+            DragDrop.DoDragDrop(parentListView, data: DragAndDropDataService.Instance.ToDataObject<IEnumerable<OType_ConfigTool>>(selectedItems), allowedEffects: DragDropEffects.Copy | DragDropEffects.Move);
         }
 
         private void OnListViewMouseUpCallback(MouseButtonEventArgs args)
@@ -1107,7 +1107,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
             if (parentGrid != null)
             {
-                this._lastMouseDownPosition = args.GetPosition(element: parentGrid);
+                this._lastMouseDownPosition = args.GetPosition(parentGrid);
             }
 
             // set selections only when not selecting several elements with shift btn
@@ -1131,7 +1131,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             if (Keyboard.IsKeyDown(key: Key.RightShift) || Keyboard.IsKeyDown(key: Key.LeftShift))
             {
                 // I think it is necessary to offset the tasks = give weight to message queue/stack => "Begin-Invoke" instead of "Invoke"
-                DispatchService.BeginInvoke(action: () =>
+                DispatchService.BeginInvoke(() =>
                                                 {
                                                     if (this._toolsListView.SelectedItems.Count <= 0)
                                                     {
@@ -1301,7 +1301,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 tool.ResetFeatureNames();
             }
 
-            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(stateType: false, registerForUndoRedo: false, synchronouslyUpdateFeatureResults: false,
+            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(false, false, synchronouslyUpdateFeatureResults: false,
                                                                    stopAllJobs: false, formatValues: false, accelerateChildrenRecompFills: false,
                                                                    undoRedoTitle: "RedoUndoResetFeatureNames_Text");
         }
@@ -1314,7 +1314,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 return;
             }
 
-            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(stateType: false, registerForUndoRedo: false, synchronouslyUpdateFeatureResults: false,
+            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(false, false, synchronouslyUpdateFeatureResults: false,
                                                                    stopAllJobs: false, formatValues: false, accelerateChildrenRecompFills: false,
                                                                    undoRedoTitle: "RedoUndoResetToolNames_Text");
         }
@@ -1327,7 +1327,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
             args.Handled = true;
             args.Action = DragAction.Cancel;
-            DragDrop.DoDragDrop(dependencyObject: new ListView(), data: DragAndDropDataService.Instance.ToDataObject(obj: new object()), allowedEffects: DragDropEffects.None);
+            DragDrop.DoDragDrop(new ListView(), data: DragAndDropDataService.Instance.ToDataObject(new object()), allowedEffects: DragDropEffects.None);
         }
 
         private void OnShowErrorInformation()
@@ -1366,7 +1366,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
         private void OnToolSelectionChangedCallback()
         {
-            DispatchService.BeginInvoke(action: () =>
+            DispatchService.BeginInvoke(() =>
                                                 {
                                                     RaisePropertyChanged(propertyName: nameof(IsModalTextVisible)); 
                                                     this._toolReferencesCache = null;
@@ -1443,11 +1443,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
             if (isMoveRequested)
             {
-                OType_PartSet.ActivePartSet.MoveTools(source: newTools, destination: OType_PartSet.ActivePartSet.ConfigToolArray,
+                OType_PartSet.ActivePartSet.MoveTools(newTools, OType_PartSet.ActivePartSet.ConfigToolArray,
                                                       index: (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
                 return;
             }
-            OType_PartSet.ActivePartSet.InsertTools(source: OType_PartSet.ActivePartSet.ExportTools(tools: newTools), destination: OType_PartSet.ActivePartSet.ConfigToolArray,
+            OType_PartSet.ActivePartSet.InsertTools(OType_PartSet.ActivePartSet.ExportTools(tools: newTools), OType_PartSet.ActivePartSet.ConfigToolArray,
                                                     index: (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
         }
 
@@ -1621,17 +1621,17 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     if (InsertMode == InsertMode.ToToolXRun && overTool.IsXRunCapable ||
                         InsertMode == InsertMode.ToToolIXRun && !overTool.IsXRunCapable)
                     {
-                        if ((tool?.ChildConfigToolArray == null) && !activePartSet.ResetReferences(tools: cascadeForbidden, registeringTool: overTool, move: true))
+                        if ((tool?.ChildConfigToolArray == null) && !activePartSet.ResetReferences(tools: cascadeForbidden, overTool, true))
                         {
                             this.CurrentlyForbiddenOperationType = ForbiddenOperationType.ForbiddenReference;
                             return DragDropEffects.None;
                         }
-                        _resetReferencesAllExistingTools = activePartSet.ContainsAllTools(tools: cascadeForbidden);
+                        _resetReferencesAllExistingTools = activePartSet.ContainsAllTools(cascadeForbidden);
                     }
                 }
             }
 
-            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, obj: out var testAccess);
+            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, out var testAccess);
             var keyAltIsNotDown = (args.AllowedEffects & DragDropEffects.Move) == DragDropEffects.Move;
             return !isStateControlKey && keyAltIsNotDown
                        ? DragDropEffects.Move
@@ -1727,7 +1727,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 nextToolTip = ResetTooltip(textToInsert: nextToolTip);
             }
 
-            ResourceKeyDragDropToolInToolToolTip = isToolInTool ? $"{LocalizedTextConverter.Translate(key: "ToolStructureDragDropIsToolInToolToolTip_Text", shortHand: "_Shrt")}: " : "";
+            ResourceKeyDragDropToolInToolToolTip = isToolInTool ? $"{LocalizedTextConverter.Translate("ToolStructureDragDropIsToolInToolToolTip_Text", "_Shrt")}: " : "";
             ResourceKeyDragDropToolTip = nextToolTip;
         }
 
@@ -1754,7 +1754,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
         internal static void AppendToolsToEnd(OType_ConfigToolArray newTools)
         {
-            OType_PartSet.ActivePartSet?.InsertTools(source: newTools, destination: OType_PartSet.ActivePartSet?.ConfigToolArray, index: OType_PartSet.ActivePartSet?.ConfigToolArray?.GetCount32() ?? 0);
+            OType_PartSet.ActivePartSet?.InsertTools(newTools, OType_PartSet.ActivePartSet?.ConfigToolArray, index: OType_PartSet.ActivePartSet?.ConfigToolArray?.GetCount32() ?? 0);
         }
         #endregion
     }
