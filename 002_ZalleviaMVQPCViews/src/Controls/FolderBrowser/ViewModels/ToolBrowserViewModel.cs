@@ -10,6 +10,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Models;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 {
@@ -62,8 +63,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
       OType_PartSet
         .ActivePartSet
         ?.InsertTools(
-          toolsToInsert: toolsToPaste,
-          parentToolArray: parentToolArray,
+          toolsToPaste,
+          parentToolArray,
           insertAndParentArrayAtIndex: indexWhereToInsert);
     }
 
@@ -169,8 +170,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
         toolNameGivenToBrowserEntity = StringExtensions
           .Utf16ToAscii(toolNameGivenToBrowserEntity)
           .ReplaceAll(
-            replaceChars: invalidCharacters,
-            replacementChar: '_');
+            invalidCharacters,
+            '_');
 
         // Made unique in the target folder, so an existing file of the same name is not reused.
         string toolVariationPath
@@ -196,8 +197,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 
         ToolBrowserEntity
           .Create(
-            pathOnDisk: toolVariationPath,
-            displayMetaKeyType: displayMetaKeyType,
+            toolVariationPath,
+            displayMetaKeyType,
             displayTypeValue: ddioType,
             displayName: displayName,
             displayMetaKeySymbol: displayMetaKeySymbol,

@@ -8,9 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
-using Zallevia.CustomControls.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Commands;
-using Zallevia.MV.Q.PC.Infrastructure.UI.ExtensionMethods;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
@@ -25,6 +23,7 @@ using Prism.Commands;
 using Prism.Events;
 using Prism.Logging;
 using NativeInterface.Extensions.Contracts.Enums;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels;
 
