@@ -2,6 +2,7 @@ using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using Prism.Events;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Behaviors
 {

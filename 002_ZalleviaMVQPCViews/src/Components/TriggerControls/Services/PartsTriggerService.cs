@@ -13,6 +13,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 	using Prism.Events;
 	using System;
 	using System.Threading;
+	using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 	/// <summary>
 	///     Service class to control device image acquisition triggering via GUI support (as alternative to optical sensor).

@@ -26,6 +26,8 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 
 namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels

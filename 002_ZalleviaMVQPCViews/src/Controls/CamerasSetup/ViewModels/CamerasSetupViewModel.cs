@@ -27,6 +27,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Logging;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 {

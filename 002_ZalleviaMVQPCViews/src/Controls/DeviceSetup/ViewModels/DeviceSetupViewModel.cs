@@ -22,6 +22,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
 using Prism.Commands;
 using CommonServiceLocator;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels
 {

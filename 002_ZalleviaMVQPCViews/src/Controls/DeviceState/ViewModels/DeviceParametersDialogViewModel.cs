@@ -11,6 +11,7 @@ using NativeInterface.Extensions.Contracts.Converters;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.SystemConfiguration;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
 {

@@ -28,6 +28,7 @@ using Xceed.Wpf.Toolkit;
 using Prism.Commands;
 using Prism.Events;
 using OperationId = NativeInterface.Extensions.Contracts.Interfaces.OperationId;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
 {

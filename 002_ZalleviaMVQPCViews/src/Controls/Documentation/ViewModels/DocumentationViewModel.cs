@@ -13,6 +13,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels
 	using NativeInterface.Extensions.Services.Dispatcher;
 	using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 	using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
+	using NativeInterface.Extensions.Services;
 
 	/// <summary>
 	/// One instance per import, so each screen gets its own subscription and commands; disposing

@@ -37,6 +37,8 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Views.Controls.PartsList.Controls;
 using Prism.Commands;
 using Prism.Events;
+using NativeInterface.Extensions.Services;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
 {

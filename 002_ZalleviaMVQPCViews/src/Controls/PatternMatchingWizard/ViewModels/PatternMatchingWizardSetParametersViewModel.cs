@@ -18,6 +18,7 @@ using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PatternMatchingWizard.ViewModels
 {

@@ -12,6 +12,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
 using Prism.Events;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {

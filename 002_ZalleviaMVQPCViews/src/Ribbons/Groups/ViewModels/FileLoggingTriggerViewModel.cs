@@ -9,6 +9,7 @@ using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Events;
+using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {

@@ -17,6 +17,7 @@ using NativeInterface.MvKernel.Foundation.Contracts;
 using NativeInterface.MvKernel.Kernel.Communication;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {

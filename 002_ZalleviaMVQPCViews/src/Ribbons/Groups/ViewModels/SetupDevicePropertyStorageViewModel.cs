@@ -13,6 +13,7 @@ using NativeInterface.Extensions.ComponentModel;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
+using NativeInterface.Extensions.Services;
 
 #endregion
 

@@ -24,6 +24,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
 using Prism.Commands;
+using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace NativeInterface.MvKernel.Kernel.Infrastructure
 {
