@@ -526,6 +526,23 @@ public partial class OType_ConfigToolFeatureClassificationRange : IDisposable, I
     return ret;
   }
 
+  /// <summary>
+  /// Rules read from the byte m_bClassificationValidRule; the two teach-better rules are the values that the quality
+  /// decisions 10, 11 and 15 and the automatic values (9 and below, 13) leave.
+  /// </summary>
+  public enum ClassificationValidRule {
+    eTeachBetterMin = 12,
+    eTeachBetterMax = 14
+  }
+
+  /// <summary>
+  /// Values of m_bClassifyOptions: the normal (automatic) teach mode is option 0.
+  /// </summary>
+  public enum TeachModeType {
+    eClassificationTeachMode_Normal = 0,
+    eClassificationTeachMode_TeachBetter = 1
+  }
+
 }
 
             }

@@ -543,7 +543,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser
             return FolderBrowserEntityBase.Comparer.Instance.Compare(this, other);
         }
 
-        public static TFolderBrowserEntityDerived Create(string path, string defaultNameKey, string givenDescription, string givenName, string iconKey, bool isFile, IPersistentContainer persistentContainer,
+        public static TFolderBrowserEntityDerived Create(string path, string defaultNameKey, string givenDescription, string givenName, string iconKey, bool isFile, IPersistentContainer persistentContainer = null,
             bool allowFileSystemMonitoringOnFolders = true)
         {
             // A default name key is required because Create writes it into the descriptor.

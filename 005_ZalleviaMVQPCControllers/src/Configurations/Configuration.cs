@@ -118,7 +118,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
 		/// <summary>
 		/// Concurrency-safe
 		/// </summary>
-		ODeviceController INativeControllerProvider.DeviceController => this.DisposalGuard(() =>
+		public ODeviceController DeviceController => this.DisposalGuard(() =>
 		{
 			return this._deviceController;
 		});
@@ -280,8 +280,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
 					this._modificationListener = null;
 					base.RaisePropertyChanged(nameof(ModificationListener));
 
-					// A string literal is used because DeviceController is implemented explicitly.
-					base.RaisePropertyChanged("DeviceController");
+					base.RaisePropertyChanged(nameof(DeviceController));
 					base.RaisePropertyChanged(nameof(ActivePartSet));
 					base.RaisePropertyChanged(nameof(AllPartSets));
 					base.RaisePropertyChanged(nameof(Documentation));

@@ -2127,7 +2127,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
         /// <param name="camera">The camera containing the image.</param>
         /// <param name="receivedLiveImage">The output verbose live image type.</param>
         /// <returns>Whether the called function has been executed successfully, independent of the camera image.</returns>
-        public bool ReceiveLiveImage(OType_Device_Camera camera, out OType_Image receivedLiveImage)
+        public bool ReceiveLiveImage(OType_Device_Camera camera, ref OType_Image receivedLiveImage)
         {
             receivedLiveImage = null;
 

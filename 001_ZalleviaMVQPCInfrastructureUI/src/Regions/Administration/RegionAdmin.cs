@@ -464,9 +464,11 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
                 return;
             }
 
-            // The cast comes before the null check. A resolution failure in the service locator
-            // throws instead of reaching the check below.
-            var attachedView = (FrameworkElement)ServiceLocator.Current.GetInstance<TView>();
+            // Without duplicates the view already in the region is taken again. The cast comes
+            // before the null check: a resolution failure in the service locator throws instead
+            // of reaching the check below.
+            var attachedView = (allowDuplicates ? null : _regionManager.Regions[regionName].GetView(RegionAdminHelper.GenerateViewId(typeof(TView), regionName)) as FrameworkElement)
+                               ?? (FrameworkElement)ServiceLocator.Current.GetInstance<TView>();
             if (attachedView == null)
             {
                 LoggerService.Instance.Throw(new ArgumentException("Cannot attach a view to a region since the specified view could not be resolved by the service locator (dependency injection system)."));

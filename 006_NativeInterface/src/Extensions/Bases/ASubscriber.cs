@@ -80,6 +80,8 @@ namespace NativeInterface.Extensions.Bases
             return subscriptionToken;
         }
 
+        // A lambda converts to both Action and Expression<Action>; it takes this overload.
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
         protected SubscriptionToken Subscribe<TEvent>(Action handler, bool keepSubscriberReferenceAlive = false, int unconditionalUnsubscribeAfterMilliseconds = -1, Action doOnceUnconditionallyUnsubscribed = default) where TEvent : PubSubEvent, new()
             =>  DoSubscribe(EventService.Aggregator.GetEvent<TEvent>(), handler, keepSubscriberReferenceAlive, unconditionalUnsubscribeAfterMilliseconds, doOnceUnconditionallyUnsubscribed);
         protected SubscriptionToken Subscribe(PubSubEvent prismEvent, Action handler, bool keepSubscriberReferenceAlive = false, int unconditionalUnsubscribeAfterMilliseconds = -1, Action doOnceUnconditionallyUnsubscribed = default)
@@ -138,6 +140,7 @@ namespace NativeInterface.Extensions.Bases
             return subscriptionToken;
         }
 
+        [System.Runtime.CompilerServices.OverloadResolutionPriority(1)]
         protected SubscriptionToken Subscribe<TEvent, TPayload>(Action<TPayload> handler, bool keepSubscriberReferenceAlive = false, int unconditionalUnsubscribeAfterMilliseconds = -1, Action doOnceUnconditionallyUnsubscribed = default) where TEvent : PubSubEvent<TPayload>, new()
             => DoSubscribe(EventService.Aggregator.GetEvent<TEvent>(), handler, keepSubscriberReferenceAlive, unconditionalUnsubscribeAfterMilliseconds, doOnceUnconditionallyUnsubscribed);
         protected SubscriptionToken Subscribe<TPayload>(PubSubEvent<TPayload> prismEvent, Action<TPayload> handler, bool keepSubscriberReferenceAlive = false, int unconditionalUnsubscribeAfterMilliseconds = -1, Action doOnceUnconditionallyUnsubscribed = default)

@@ -16,11 +16,11 @@ namespace NativeInterface.Extensions.ComponentModel
         /// </summary>
         /// <param name="descriptionResourceKey">The text string key, describing the part array.</param>
         /// <param name="partArrayType">The type of the part array.</param>
-        /// <param name="isFavorite">if set to <c>true</c> [is favorite].</param>
+        /// <param name="readonlyItems">if set to <c>true</c> [is favorite].</param>
         public LoggingPartsArrayTypeEntry(
-            string descriptionResourceKey, OType_Part.ClassificationType partArrayType, bool isFavorite = false) {
+            string descriptionResourceKey, OType_Part.ClassificationType partArrayType, bool readonlyItems = false) {
             this.DescriptionResourceKey = descriptionResourceKey;
-            this.IsFavorite = isFavorite;
+            this.IsFavorite = readonlyItems;
             this.PartArrayType = partArrayType;
 
             // The glyph and colour depend only on the array type: Live and Process share the

@@ -14,6 +14,12 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    View with full width.
         /// </summary>
-        FullWidth
+        FullWidth,
+
+        /// <summary>
+        ///    Further names of the modes above.
+        /// </summary>
+        Standard = StandardWidth,
+        Tree = FullWidth
     }
 }

@@ -165,7 +165,7 @@ namespace NativeInterface.Extensions.Services.Dispatcher
         /// <param name="timeOutCpuIdle">timeout in milliseconds for waiting for a non-busy CPU before executing the action</param>
         /// <param name="definitionCpuIdle">definition of CPU idle. CPU does not have to be completely idle to be considered to be idle because of noise from the OS, sometimes due to clock cycles</param>
         public ExecutableHandle(Action<TPayload> targetAction,
-                                ExecutableHandleMode mode,
+                                ExecutableHandleMode mode = ExecutableHandleMode.Aggregate,
 
                                 Func<TPayload, TPayload, TPayload> payloadAggregationFunc = null,
 
@@ -600,7 +600,7 @@ namespace NativeInterface.Extensions.Services.Dispatcher
         /// <param name="timeOutCpuIdle">timeout in milliseconds for waiting for a non-busy CPU before executing the action</param>
         /// <param name="definitionCpuIdle">definition of CPU idle. CPU does not have to be completely idle to be considered to be idle because of noise from the OS, sometimes due to clock cycles</param>
         public ExecutableHandle(Action targetAction,
-                                ExecutableHandleMode mode,
+                                ExecutableHandleMode mode = ExecutableHandleMode.Aggregate,
 
                                 int time = DefaultAggregationTime,
 

@@ -1394,7 +1394,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
   /// and 4 are handled; format 2 is converted to 0 first and rejected if it stays 2.
   /// </summary>
   public static bool WriteToBitmap(WriteableBitmap targetBitmap, int targetOffsetColumnsInPixel, int targetOffsetRowsInPixel, OType_Image sourceImage, int sourceOffsetColumnsInPixel, int sourceOffsetRowsInPixel,
-    int sourceCroppedWidthInPixel, int sourceCroppedHeightInPixel, bool flipVertically)
+    int sourceCroppedWidthInPixel, int sourceCroppedHeightInPixel, bool flipVertically = false)
   {
     // Checking bitmap
 

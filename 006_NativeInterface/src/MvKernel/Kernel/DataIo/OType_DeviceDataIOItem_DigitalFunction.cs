@@ -303,7 +303,9 @@ namespace NativeInterface.MvKernel.Kernel.DataIo
           OutputSignal_DirectOutputOf_Input_Camera5 = 52,
           OutputSignal_DirectOutputOf_Input_Camera6 = 53,
           OutputSignal_DirectOutputOf_Input_Camera7 = 54,
-          OutputSignal_DirectOutputOf_Input_Camera8 = 55
+          OutputSignal_DirectOutputOf_Input_Camera8 = 55,
+          // Further name of Ignore.
+          Off = Ignore
         }
 
         /// <summary>
@@ -314,7 +316,8 @@ namespace NativeInterface.MvKernel.Kernel.DataIo
         {
           Single,
           OneOfN,
-          NBits
+          NBits,
+          Disabled
         }
 
         /// <summary>

@@ -298,7 +298,8 @@ namespace NativeInterface.MvKernel.Kernel.DataIo {
 
       Single, 
       OneOfN, 
-      NBits
+      NBits,
+      Disabled
     }
 
     /// <summary>

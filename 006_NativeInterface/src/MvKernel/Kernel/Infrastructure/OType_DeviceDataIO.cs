@@ -28,7 +28,9 @@ public partial class OType_DeviceDataIO : NativeInterface.Extensions.Bases.ViewM
     eItemAssignTo = 6,
     eItemUnassignAssigned = 7,
     On = 8,
-    Off = 9
+    Off = 9,
+    // Further name of Replace.
+    AssignOrInsert = Replace
   }
 
   /// <summary>

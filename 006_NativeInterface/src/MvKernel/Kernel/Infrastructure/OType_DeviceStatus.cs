@@ -620,7 +620,11 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
       On = Active,
       Off = IdleIgnored,
       SdOnUpdateSd = ActiveIgnored,
-      SdOnErrorNoUpdate = Idle
+      SdOnErrorNoUpdate = Idle,
+      Ignore = ActiveIgnored,
+      IgnoreAndFormatted = IdleIgnored,
+      // Fallback when no device status is present.
+      Unknown = -1
     }
 
     public OType_DeviceStatus.JobStorageOnSd m_sdCardJobStorage {

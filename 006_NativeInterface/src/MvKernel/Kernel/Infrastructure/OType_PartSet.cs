@@ -3143,7 +3143,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		/// <summary>
 		/// Inserts the specified tools at a the given target position.
 		/// </summary>
-		public bool InsertTools(IEnumerable<OType_ConfigTool> tools, OType_ConfigToolArray targetArray, int targetIndex, Point? coordinates = null, OType_ConfigTool toolToReference = null)
+		public bool InsertTools(IEnumerable<OType_ConfigTool> tools, OType_ConfigToolArray destination, int index, Point? coordinates = null, OType_ConfigTool replacedTool = null)
 		{
 			if (!DisposalGuard())
 				return false;
@@ -3172,15 +3172,15 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 				}
 			}
 
-			if (!InsertToolsNative(nativeTools, targetArray, targetIndex))
+			if (!InsertToolsNative(nativeTools, destination, index))
 			{
 				HandleAbortModifyTools();
 				return false;
 			}
 
 			// References are reset only after a successful insert, and only toward a given tool.
-			if (toolToReference != null)
-				ResetReferencesNative(nativeTools, toolToReference, false);
+			if (replacedTool != null)
+				ResetReferencesNative(nativeTools, replacedTool, false);
 
 			RequestUpdatePartSetAsync(null, () =>
 			{
@@ -3197,7 +3197,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 		/// <summary>
 		/// Moves the specified tools to the given target position.
 		/// </summary>
-		public bool MoveTools(IEnumerable<OType_ConfigTool> tools, OType_ConfigToolArray targetArray, int targetIndex, Point? coordinates = null, OType_ConfigTool toolToReference = null)
+		public bool MoveTools(IEnumerable<OType_ConfigTool> tools, OType_ConfigToolArray destination, int index, Point? coordinates = null, OType_ConfigTool replacedTool = null)
 		{
 			if (!DisposalGuard())
 				return false;
@@ -3209,14 +3209,14 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 			if (nativeTools == null)
 				return false;
 
-			if (!MoveToolsNative(nativeTools, targetArray, targetIndex))
+			if (!MoveToolsNative(nativeTools, destination, index))
 			{
 				HandleAbortModifyTools();
 				return false;
 			}
 
-			if (toolToReference != null)
-				ResetReferencesNative(nativeTools, toolToReference, false);
+			if (replacedTool != null)
+				ResetReferencesNative(nativeTools, replacedTool, false);
 
 			RequestUpdatePartSetAsync(null, () =>
 			{

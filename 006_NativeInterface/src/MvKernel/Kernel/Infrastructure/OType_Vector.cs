@@ -465,5 +465,14 @@ public partial class OType_Vector : IDisposable, NativeInterface.Extensions.Cont
     return ret;
   }
 
+  /// <summary>
+  /// Rules read from the byte m_bVector_Valid_Type; the two teach-better rules are the values that the quality
+  /// decisions 10, 11 and 15 and the automatic values (9 and below, 13) leave.
+  /// </summary>
+  public enum ClassificationValidRule {
+    eTeachBetterMin = 12,
+    eTeachBetterMax = 14
+  }
+
 }
 }

@@ -18,7 +18,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
     /// Intel byte order is little-endian and Motorola is big-endian.
     /// </summary>
     ProtocolOutputFormat_Binary_ByteorderIntel,
-    ProtocolOutputFormat_Binary_ByteorderMotorola
+    ProtocolOutputFormat_Binary_ByteorderMotorola,
+    // Further name of the default XML format.
+    NfpXFixed = ProtocolOutputFormat_XMLSimple
   }
 }
 #pragma warning restore CA1008

@@ -22,7 +22,10 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
     /// <summary>
     /// The ulong base lets this literal fit; an int-based enum could not hold it.
     /// </summary>
-    ShowAll = 0xFFFFFFFFFFFFFFFF
+    ShowAll = 0xFFFFFFFFFFFFFFFF,
+    // Further names of ShowAll.
+    All = ShowAll,
+    VF_ALL = ShowAll
   }
 #pragma warning restore CS0618
 }
