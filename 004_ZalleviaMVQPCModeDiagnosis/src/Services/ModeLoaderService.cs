@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
+using Zallevia.MV.Q.PC.Views.Ribbons.Tabs.Views;
 using CommonServiceLocator;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Interfaces.Mode;
@@ -16,6 +18,14 @@ namespace Zallevia.MV.Q.PC.Mode.Diagnosis.Services
     public class ModeLoaderService : ModeLoaderServiceBase, IDiagnosisModeLoaderService
     {
         public override ApplicationMode Mode { get; } = ApplicationMode.DeviceDiagnosis;
+
+        /// <summary>
+        /// The start tab serves every step of the mode, so it is added when the mode loads its ribbons.
+        /// </summary>
+        protected override void LoadRibbonOverride()
+        {
+            RegionAdmin.AttachToRegion<StartView>(RegionAdmin.RegionName.L0ShellRibbonTabs, true);
+        }
 
         protected override IEnumerable<INavigationStep> CreateNavigationStepsOverride()
         {

@@ -11,6 +11,7 @@ using Zallevia.MV.Q.PC.Views.Controls.FilmStrip.Views;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Views;
 using Zallevia.MV.Q.PC.Views.Controls.PartsList.Views;
 using Zallevia.MV.Q.PC.Views.Controls.SortingParts.ViewModels;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views;
 using Zallevia.MV.Q.PC.Views.Views;
 using NativeInterface.Extensions.Commands;
 using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
@@ -75,6 +76,11 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.RecordParts.ViewModels
             Actions = new ObservableCollection<UiCommand> { triggerPartRecordingCommand };
 
             SortingPartsDropDown = new SortingPartsViewModel();
+
+            // The groups of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<RecordPartsTriggerView>( "^L1RibbonTabGroupsRecordParts$" );
+            RegionAdmin.RegisterViewWithAllRegions<RecordPartsStorageLocationView>( "^L1RibbonTabGroupsRecordParts$" );
+            RegionAdmin.RegisterViewWithAllRegions<RecordPartsMonitoringModeView>( "^L1RibbonTabGroupsRecordParts$" );
         }
 
         #endregion

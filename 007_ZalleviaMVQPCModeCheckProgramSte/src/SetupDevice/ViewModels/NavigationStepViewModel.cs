@@ -22,6 +22,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Views;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.Views;
 using Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views;
 using Zallevia.MV.Q.PC.Views.Ribbons.Tabs.Views;
 using Zallevia.MV.Q.PC.Views.Views;
 using Prism.Regions;
@@ -94,6 +95,17 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
             };
 
             Actions = new ObservableCollection<UiCommand>(actions);
+
+            // The groups of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<SearchCameraHeadView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<InterfaceServicesView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<ErrorParametersView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<DeviceParametersView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<PlcTestView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<DeviceJobView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<FirmwareView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<NetworkView>("^L1RibbonTabGroupsSetupDevice$");
+            RegionAdmin.RegisterViewWithAllRegions<HelpView>("^L1RibbonTabGroupsSetupDevice$");
         }
 
 
@@ -166,10 +178,11 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
         }
 
         /// <summary>
-        /// The start ribbon tab is activated; this step adds no tab of its own here.
+        /// The step's own tab is added to the ribbon, and the start ribbon tab is activated.
         /// </summary>
         protected override void LoadStepRibbonTabsOverride()
         {
+            RegionAdmin.AttachToRegion<Ribbons.Tabs.Views.SetupDeviceView>(regionName: RegionAdmin.RegionName.L0ShellRibbonTabs);
             RegionAdmin.ActivateView(viewTypeToActivate: typeof(StartView));
         }
 

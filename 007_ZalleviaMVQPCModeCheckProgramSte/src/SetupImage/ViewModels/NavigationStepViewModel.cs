@@ -22,6 +22,7 @@ using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.Layout;
 using Level1Root = Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.Layout.Level1Root;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.Ribbons.Tabs.Views;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Views;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views;
 using Zallevia.MV.Q.PC.Views.Views;
 using Prism.Regions;
 using System;
@@ -89,6 +90,16 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
             // HandleDeviceConnectionStateChangedEvent has to raise PropertyChanged so the UI reads
             // the state again.
             ConnectDeviceToggle = new UiToggleCommand(retrieveStateFunc: QueryIsDeviceConnectedState, setStateAction: SetIsDeviceConnectedState, localizationKey: "DeviceConnect_Text", iconKey: "DeviceConnect_Icon");
+
+            // The groups of the camera's ribbon tab, placed in its region whenever UpdateCameraRibbonTab assigns it.
+            RegionAdmin.RegisterViewWithAllRegions<LiveImageView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<MatrixSensorImageAdjustmentView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<MatrixSensorImageSettingsView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<MatrixSensorFieldOfViewView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<LightingView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<CalibrationView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<MatrixSensorTriggerView>("^L1RibbonTabGroupsSetupImage$");
+            RegionAdmin.RegisterViewWithAllRegions<CameraHeadView>("^L1RibbonTabGroupsSetupImage$");
         }
 
         #region Dispose

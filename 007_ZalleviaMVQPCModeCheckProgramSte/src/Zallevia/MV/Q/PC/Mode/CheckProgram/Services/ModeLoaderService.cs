@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Bases;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
+using Zallevia.MV.Q.PC.Views.Ribbons.Tabs.Views;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.Finish.ViewModels;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.InspectParts.ViewModels;
 using Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.LocateParts.ViewModels;
@@ -24,6 +26,14 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Services
     public class ModeLoaderService : ModeLoaderServiceBase, ICheckProgramModeLoaderService
     {
         public override ApplicationMode Mode { get; } = ApplicationMode.CheckProgram;
+
+        /// <summary>
+        /// The start tab serves every step of the mode, so it is added when the mode loads its ribbons.
+        /// </summary>
+        protected override void LoadRibbonOverride()
+        {
+            RegionAdmin.AttachToRegion<StartView>(RegionAdmin.RegionName.L0ShellRibbonTabs, true);
+        }
 
         /// <summary>
         /// Lists the expert steps for this mode. Every step type listed here must be exported to
