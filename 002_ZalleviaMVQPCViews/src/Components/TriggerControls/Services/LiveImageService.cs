@@ -91,39 +91,35 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             // Throttles and filters state change callbacks before they reach
             // OnDeviceStateChangedCallback.
             _updateDeviceStateHandle = new(
-                action: OnDeviceStateChangedCallback,
+                targetAction: OnDeviceStateChangedCallback,
                 mode: ExecutableHandleMode.Information_This_|
                       ExecutableHandleMode.Error_This_|
-                      ExecutableHandleMode.Success_This_,
-                conditions: WeakDelegateListExtensions.ExecuteConditions.OnlyWhenJustBecameActive,
-                isRepeatingExecute: false,
-                repeatExecuteIntervalInMilliseconds: -1,
-                maxExecutionsPerSeconds: 0.2
+                      ExecutableHandleMode.Success_This_
             );
 
             _ = Subscribe<ActiveCameraSelectionChangedEvent, int>(
-                callback: OnActiveCameraSelectionChangedCallback,
-                keepSubscriberAlive: false
+                handler: OnActiveCameraSelectionChangedCallback,
+                keepSubscriberReferenceAlive: false
             );
             _ = Subscribe<DeviceConfigModeChangedEvent>(
-                callback: OnDeviceConfigModeChangedCallback,
-                keepSubscriberAlive: false
+                handler: OnDeviceConfigModeChangedCallback,
+                keepSubscriberReferenceAlive: false
             );
             _ = Subscribe<DeviceConnectionStateChangedEvent>(
-                callback: OnDeviceConnectionStateChangedCallback,
-                keepSubscriberAlive: false
+                handler: OnDeviceConnectionStateChangedCallback,
+                keepSubscriberReferenceAlive: false
             );
             _ = Subscribe<DeviceSendModeChangedEvent>(
-                callback: (Action)_updateDeviceStateHandle,
-                keepSubscriberAlive: false
+                handler: (Action)_updateDeviceStateHandle,
+                keepSubscriberReferenceAlive: false
             );
             _ = Subscribe<DeviceStateChangedEvent>(
-                callback: (Action)_updateDeviceStateHandle,
-                keepSubscriberAlive: false
+                handler: (Action)_updateDeviceStateHandle,
+                keepSubscriberReferenceAlive: false
             );
 
             // Disposes the service when the application closes, even if no owner disposes it.
-            _executeOnAppExitSubscriptionToken = ExecuteOnApplicationCloseService.Instance.Add(action: WeakDelegate.CreateAction(Dispose));
+            _executeOnAppExitSubscriptionToken = ExecuteOnApplicationCloseService.Instance.Add(WeakDelegate.CreateAction(Dispose));
         }
 
         /// <summary>
@@ -156,18 +152,18 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                     catch { }
 
                     DispatchService.DelayedExecute(
-                        action: () => {
+                        method: () => {
                             lock(this) {
-                                _ = (_isProcessingLiveImagesAllowed?.Close());
+                                _isProcessingLiveImagesAllowed?.Close();
                                 _isProcessingLiveImagesAllowed = null;
 
-                                _ = (_isNewImageFromDeviceAvailable?.Close());
+                                _isNewImageFromDeviceAvailable?.Close();
                                 _isNewImageFromDeviceAvailable = null;
 
                                 _liveImage = null;
                             }
                         },
-                        delayInMilliseonds: 500
+                        delayByMilliseconds: 500
                     );
 
                     {
@@ -248,8 +244,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
 
             Stop(
                 doOnceActive: () => {
-                    _ = DispatchService.DelayedExecuteAsync(
-                        action: () => {
+                    DispatchService.DelayedExecuteAsync(
+                        method: () => {
                             Start();
 
                             if(false == currentProcessingStatus) {
@@ -258,7 +254,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
 
                             IsRestartOngoing = false;
                         },
-                        delayInMilliseonds: 1000
+                        delayByMilliseconds: 1000
                     );
                 }
             );
@@ -281,14 +277,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                 if (null == PhysicalDevice.ActivePhysicalDevice) { return; }
 
                 if (false == PhysicalDevice.ActivePhysicalDevice.IsConnectionEstablished) {
-                    DispatchService.BeginInvoke(action: () =>
+                    DispatchService.BeginInvoke(method: () =>
                         PhysicalDevice.ActivePhysicalDevice.IsConnectionEstablished = true
                     );
                     return;
                 }
 
                 if (false == PhysicalDevice.ActivePhysicalDevice.IsConfigMode) {
-                    DispatchService.BeginInvoke(action: () =>
+                    DispatchService.BeginInvoke(method: () =>
                         PhysicalDevice.ActivePhysicalDevice.IsConfigMode = true
                     );
 
@@ -303,7 +299,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                 // supported.
                 if (false == ResetLiveImageBufferFromCamera(camera: _camera)) { return; }
 
-                DispatchService.BeginInvoke(action: () => _connectLiveImageToUiAction.Execute(_liveImage));
+                DispatchService.BeginInvoke(method: () => _connectLiveImageToUiAction.Execute(_liveImage));
 
                 _ = _isProcessingLiveImagesAllowed.Set();
                 // Clears a signal left over from a previous run so the worker does not read a
@@ -315,16 +311,16 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                 _subscriptionTokenNewLiveImageReceivedEvent = EventService.Aggregator.GetEvent<NewLiveImageReceivedEvent>().Subscribe(OnNewLiveImageReceivedCallback);
 
                 DispatchService.BeginInvoke(
-                    action: () => SignalStartActionList?.Execute()
+                    method: () => SignalStartActionList?.Execute()
                 );
 
                 // Set before the request so overlapping Start calls and the state callbacks see
                 // the pending start until the device answers.
                 IsWaitingForLiveImageMode = true;
 
-                _ = PhysicalDevice.ActivePhysicalDevice.StartLiveImageStream(
+                PhysicalDevice.ActivePhysicalDevice.StartLiveImageStream(
                     camera: _camera,
-                    doOnceCommandSucceeded: () => {
+                    doOnceActive: () => {
                         // The worker is created only after the device confirms live mode, so reads
                         // never run against a device that is not streaming.
                         _workerThread = new(RunAsync) {
@@ -335,14 +331,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
 
                         IsWaitingForLiveImageMode = false;
                     },
-                    doOnceCommandFailed: () => {
+                    doOnceAborted: () => {
                         IsWaitingForLiveImageMode = false;
 
                         DispatchService.BeginInvoke(
-                            action: () => SignalStopActionList?.Execute()
+                            method: () => SignalStopActionList?.Execute()
                         );
                     },
-                    timeoutMilliseconds: 60000
+                    commandAcknowledgeTimeoutMilliseconds: 60000
                 );
             }
         }
@@ -378,7 +374,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                 _workerThread = null;
 
                 DispatchService.BeginInvoke(
-                    action: () => SignalStopActionList?.Execute()
+                    method: () => SignalStopActionList?.Execute()
                 );
 
                 // A stop command is sent only while connected, in config mode and in live-image
@@ -394,10 +390,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                         PhysicalDevice.ActivePhysicalDevice.DeviceSendMode == OType_DeviceStatus.SendModeType.IestLiveImages
                     )
                 ) {
-                    _ = PhysicalDevice.ActivePhysicalDevice?.StopLiveImageStream(
+                    PhysicalDevice.ActivePhysicalDevice?.StopLiveImageStream(
                         camera: _camera,
-                        doOnceCommandSucceeded: doOnceActive,
-                        timeoutMilliseconds: 60000
+                        doOnceActive: doOnceActive,
+                        commandAcknowledgeTimeoutMilliseconds: 60000
                     );
                 }
                 else {
@@ -441,7 +437,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             }
 
             DispatchService.BeginInvoke(
-                action: () => {
+                method: () => {
                     _liveImage = new WriteableBitmap(
                         pixelWidth: sensorWidthInPixels,
                         pixelHeight: sensorHeightInPixels,
@@ -509,7 +505,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             }
 
             OType_Image newLiveImage = null;
-            if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(camera, ref newLiveImage) != true) {
+            if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(camera, out newLiveImage) != true) {
                 return false;
             }
 
@@ -523,12 +519,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             // inside the sensor-sized bitmap. A negative offset cannot be placed and ends the
             // worker.
             var targetOffsetRowsInPixel = newLiveImage.ComputeTargetOffsetRowsInPixel(
-                imageHeightInPixel: (int)camera.GetSensorHeight(),
-                plusTargetDeltaInPixel: 0
+                targetBitmapHeightInPixel: (int)camera.GetSensorHeight(),
+                additionalOffsetRowsInPixel: 0
             );
             var targetOffsetColumnsInPixel = newLiveImage.ComputeTargetOffsetColumnsInPixel(
-                imageWidthInPixel: (int)camera.GetSensorWidth(),
-                plusTargetDeltaInPixel: 0
+                targetBitmapWidthInPixel: (int)camera.GetSensorWidth(),
+                additionalOffsetColumnsInPixel: 0
             );
             if (0 > targetOffsetRowsInPixel || 0 > targetOffsetColumnsInPixel) {
                 return false;
@@ -564,17 +560,17 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                     // stride 1280 gives 1310720 bytes.
                     var arraySize = unchecked((uint)(backStride * _liveImage.PixelHeight));
                     if (newLiveImage.TranscodeToByteArray(
-                            arrayPointerDestination: _liveImage.BackBuffer,
-                            arraySize: arraySize,
-                            dstBitsPerPixel: bitsPerPixel,
-                            dstStride: backStride,
-                            dstOffsetColumnsInPixel: unchecked((uint)targetOffsetColumnsInPixel),
-                            dstOffsetRowsInPixel: unchecked((uint)targetOffsetRowsInPixel),
-                            srcOffsetColumnsInPixel: 0,
-                            srcOffsetRowsInPixel: 0,
-                            partlyPartWidthInPixel: unchecked((uint)receivedWidthInPixel),
-                            partlyPartHeightInPixel: unchecked((uint)receivedHeightInPixel),
-                            invertImageRows: false
+                            _liveImage.BackBuffer,
+                            arraySize,
+                            bitsPerPixel,
+                            backStride,
+                            unchecked((uint)targetOffsetColumnsInPixel),
+                            unchecked((uint)targetOffsetRowsInPixel),
+                            0,
+                            0,
+                            unchecked((uint)receivedWidthInPixel),
+                            unchecked((uint)receivedHeightInPixel),
+                            false
                         )
                     ) {
                         // Only the written region is marked dirty, so WPF refreshes just that part
@@ -652,7 +648,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                     _camera = OType_Device_Camera.ActiveCamera;
                     _ = ResetLiveImageBufferFromCamera(camera: _camera);
                     DispatchService.BeginInvoke(
-                        action: () => _connectLiveImageToUiAction?.Execute(_liveImage)
+                        method: () => _connectLiveImageToUiAction?.Execute(_liveImage)
                     );
 
                     return;

@@ -267,8 +267,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
             {
                 // NOTE - increased priority to let it run before UpdateState
                 this.Subscribe<Events.NewLiveImageReceivedEvent>(
-                    this.StoreReferenceLiveImageCallback,
-                    priority: 10000);
+                    this.StoreReferenceLiveImageCallback);
             }
         }
 
@@ -287,7 +286,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
                 // received, so the bound of ten also ends failed receives.
                 this._receivedImagesCountWhileRecording++;
 
-                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, ref liveImage) != true)
+                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, out liveImage) != true)
                 {
                     return;
                 }
@@ -442,11 +441,11 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
             this._startLiveStreamAction = startTriggerAction;
             this._stopLiveStreamAction = stopTriggerAction;
 
-            // Coalesces state refreshes requested by device events; the interval argument is 0.2.
+            // Coalesces state refreshes requested by device events.
             this._updateStatusHandle = 
                 new ExecutableHandle(
                     this.UpdateState, 
-                    updateInterval: 0.2);
+                    ExecutableHandleMode.Aggregate);
 
             this.StoreImageCommand = new DelegateCommand(this.StoreLiveImage);
 

@@ -188,7 +188,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CalibrationWizard.ViewModels
             UpdateCalibrationData();
             RegisterForCalibrationPointEvents(calibrationModel);
             // On this page coordinates are hidden and points can be dragged.
-            calibrationModel.ChangeCalibrationPointVisualization(coordinatesVisible: false, calibrationPointsEditable: true);
+            calibrationModel.ChangeCalibrationPointVisualization(isUnitShown: false, isMoveable: true);
         }
 
         /// <summary>
