@@ -229,12 +229,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
             this._isLiveStreamActiveAction = isLiveStreamActiveAction;
             this._retrieveCameraSourceAction = retrieveCameraSourceAction;
             this._readCameraSettingsHandle = new ExecutableHandle(
-                callback: DoCameraSettingsRead,
-                mode: ExecutableHandleMode.ScheduleNext,
-                continuationCountDuringBackpressure: 15,
-                isSynchronousCall: true,
-                assignedDispatcher: -1,
-                delay: 0.2
+                DoCameraSettingsRead,
+                ExecutableHandleMode.ScheduleNext,
+                15,
+                true,
+                -1,
+                0.2
                 );
             // Reads the active camera right away so the window geometry is filled before any event
             // comes in.

@@ -120,6 +120,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
         {
             // Returns default until both the item and the descriptor are attached.
             get => PropertyDescriptor == null || PropertyItem == null ? default(TEditedValue) : PropertyDescriptor.Value;
+            set { if (PropertyDescriptor != null && PropertyItem != null) PropertyDescriptor.Value = value; }
         }
 
         
@@ -261,7 +262,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
                 ViewModel = this,
                 Tag = (propertyItem.PropertyType == typeof(ThresholdTuningData) || propertyItem.PropertyType == typeof(NativeInterface.MvKernel.Kernel.ToolsHalcon.TemplateManagement)
                 || propertyItem.PropertyType == typeof(OType_Image))
-                ? EditorViewMode.Tree : EditorViewMode.Standard
+                ? EditorViewMode.FullWidth : EditorViewMode.StandardWidth
             };
             return editorView;
         }
