@@ -1,7 +1,10 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 using AvalonDock;
+using CommonServiceLocator;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels;
+using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Views;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Views
 {
@@ -16,6 +19,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Views
         public TeachDataView()
         {
             InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<TeachDataViewModel>();
+            DataContext = viewModel;
+            TeachDataGrid.LostMouseCapture += (sender, args) => viewModel.LostMouseCaptureCommand?.Execute(args);
+            ToolAndFeatureListEvents.Attach(FeaturesListView);
         }
 
         /// <summary>
