@@ -87,7 +87,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels
             DeviceInformationCommand = new UiCommand(
                 new DelegateCommand(StartDeviceInformationCommand),
                 LocalizationKeys.DeviceViewIconSymbolEmulatedDeviceInformation_Text,
-                iconGlyphKey: "Info2Glyph");
+                iconKey: "Info2Glyph");
 
             // Shows an information message each time this view model is created.
             var messageBoxInformation = ServiceLocator.Current.GetInstance<IMessageBoxFirstStartupDialog>();
@@ -193,13 +193,13 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels
                 // Fields set to read-from-device keep the values just copied; the others take the
                 // passed values.
                 EmulatedDevice.ActiveEmulatedDevice?.ChangeEmulatedDevice(
-                    deviceType: !IsDeviceTypeReadFromDevice
+                    !IsDeviceTypeReadFromDevice
                                     ? deviceType
                                     : EmulatedDevice.ActiveEmulatedDevice?.DeviceType ?? ReadFromDevice,
-                    firmwareType: !IsFirmwareVersionReadFromDevice
+                    !IsFirmwareVersionReadFromDevice
                                       ? firmwareType
                                       : EmulatedDevice.ActiveEmulatedDevice?.FirmwareType ?? ReadFromDevice,
-                    firmwareAddInType: !IsAddInReadFromDevice
+                    !IsAddInReadFromDevice
                                            ? firmwareAddInType
                                            : EmulatedDevice.ActiveEmulatedDevice?.FirmwareAddInType ?? ReadFromDevice);
             }

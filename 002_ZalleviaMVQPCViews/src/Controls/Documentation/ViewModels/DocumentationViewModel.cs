@@ -490,7 +490,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels
 
 				// The fallback name is only shown and never written back, so the documentation
 				// stays null until the user or a setter stores a name.
-				return OType_PartSet.ActivePartSet?.AssignedCameras.GetAt( 0L )?.CameraInfo?.GetFullCameraName() ?? "";
+				return OType_PartSet.ActivePartSet?.AssignedCameras.GetAt( 0 )?.CameraInfo?.GetFullCameraName() ?? "";
 			}
 			set
 			{
@@ -685,7 +685,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels
 				if( cameras == null || cameras.Count <= 1 )
 					return "";
 
-				return OType_PartSet.ActivePartSet?.AssignedCameras.GetAt( 1L )?.CameraInfo?.GetFullCameraName() ?? "";
+				return OType_PartSet.ActivePartSet?.AssignedCameras.GetAt( 1 )?.CameraInfo?.GetFullCameraName() ?? "";
 			}
 			set
 			{

@@ -47,7 +47,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
         {
             // Inspection host: same graph type as the monitoring host, built with inspection
             // turned on.
-            GraphViewModel = new GraphViewModel(_activeSelectionId, _zoomFactorId, isInspectionEnabled: true);
+            GraphViewModel = new GraphViewModel(_activeSelectionId, _zoomFactorId, true);
         }
 
         protected override void Dispose(Boolean isDisposing)

@@ -52,7 +52,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
         {
             // Monitoring host: same graph type as the inspection host, built with inspection
             // turned off.
-            GraphViewModel = new GraphViewModel(_activeSelectionId, _zoomFactorId, isInspectionEnabled: false);
+            GraphViewModel = new GraphViewModel(_activeSelectionId, _zoomFactorId, false);
         }
 
         protected override void Dispose(Boolean isDisposing)

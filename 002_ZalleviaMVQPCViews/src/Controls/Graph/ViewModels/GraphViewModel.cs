@@ -22,6 +22,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
     using NativeInterface.Extensions.Models;
     using NativeInterface.Extensions.Services;
     using NativeInterface.Extensions.Services.Dispatcher;
+    using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
     using Prism.Commands;
     using Prism.Logging;
     using Resources.Localization.Converters;
@@ -1310,7 +1311,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
 
                     // ReSharper disable once SuggestVarOrType_BuiltInTypes
                     //
-                    if (Kernel.Infrastructure.OType_PartSet.ActivePartSet?.GetFeatureBoundaries(ActiveFeatureIndex, classificationBarViewModel.Type, classificationBarViewModel.Orientation, ref boundaries) != true)
+                    if (Kernel.Infrastructure.OType_PartSet.ActivePartSet?.GetFeatureBoundaries(ActiveFeatureIndex, classificationBarViewModel.Type, classificationBarViewModel.Orientation, out boundaries) != true)
                     {
                         continue;
                     }

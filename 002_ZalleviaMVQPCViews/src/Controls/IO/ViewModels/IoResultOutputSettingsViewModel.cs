@@ -333,7 +333,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
             {
                 // The empty delegate passes through the dispatcher before the commands and lists
                 // are cleared.
-                _ = DispatchService.Invoke(() =>
+                DispatchService.Invoke(() =>
                 {
                 });
             }
@@ -760,8 +760,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
                     false,
                     "CommandOk_Text",
                     "CommandCancel_Text",
-                    setRememberChoiceCheckBox: true,
-                    id: _presetLoadChangesConfirmationGuid));
+                    persistenceGuid: _presetLoadChangesConfirmationGuid));
 
             // The dialog offers a remember-choice box, so later calls may return the stored answer
             // without asking.

@@ -61,6 +61,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
         private DateTime DisposalTimeStamp { get => DateTime.FromBinary(Interlocked.CompareExchange(ref _interlockedDisposedTimestamp, 0, 0)); set => Interlocked.Exchange(ref _interlockedDisposedTimestamp, value.ToBinary()); }
         public List<DataSection> DataSections { get; set; }
 
+        /// <summary>
+        /// The active part set's selected data IO, when it is of this view model's type.
+        /// </summary>
+        public TDataIoType DeviceDataIo => OType_PartSet.ActivePartSet?.ActiveDeviceIo as TDataIoType;
+
         #endregion
 
         #region ctor
@@ -123,7 +128,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
                     packetData, descriptionList, valueList, tagList, dataTypeList, dataPositionList) <= 0)
                 return;
 
-            PacketView = ByteArrayToHexString(packetData);
+            PacketView = ByteArrayToHexString((byte[])packetData);
             
             DataSections = new List<DataSection>();
 

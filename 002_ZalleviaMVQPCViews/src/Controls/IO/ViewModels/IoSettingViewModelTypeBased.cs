@@ -466,7 +466,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
             if ( treeView.SelectedItem is not OType_DeviceDataIOItem selectedTemplate )
                 return;
 
-            DataObject data = DragAndDropDataService.Instance.ToDataObject ( selectedTemplate );
+            IDataObject data = DragAndDropDataService.Instance.ToDataObject ( selectedTemplate );
             // Only Move and Link are offered from the source tree, so source items are never
             // copied. Link is the "refused" state.
             DragDrop.DoDragDrop ( treeView, data, DragDropEffects.Move | DragDropEffects.Link );
@@ -554,7 +554,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
             DragDropEffects dragDropEffects = Type == InputOutputTypes.Digital
                                                   ? DragDropEffects.Move | DragDropEffects.Link
                                                   : DragDropEffects.Copy | DragDropEffects.Move | DragDropEffects.Link;
-            DataObject data = DragAndDropDataService.Instance.ToDataObject ( selectedItems );
+            IDataObject data = DragAndDropDataService.Instance.ToDataObject ( selectedItems );
             DragDrop.DoDragDrop ( listView, data, dragDropEffects );
         }
 

@@ -813,11 +813,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 
         private static bool IsAssignAllowed(OType_DeviceDataIOArray itemsToInsert, int targetIndex, out string message)
         {
-            // The message starts empty and is filled by CanInsertDdios through ref when insertion
+            // The message starts empty and is filled by CanInsertDdios through out when insertion
             // is refused. A null set is refused with an empty message.
             message = string.Empty;
             return (itemsToInsert is not null) &&
-                OType_PartSet.ActivePartSet?.CanInsertDdios(itemsToInsert, targetIndex, ref message) == true;
+                OType_PartSet.ActivePartSet?.CanInsertDdios(itemsToInsert, targetIndex, out message) == true;
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartArraySelector.ViewModels
             // The active part array can also change elsewhere, so the event refreshes both
             // selection flags; the event's value is not used.
             Subscribe<ActivePartArraySelectionChangedEvent, OType_Part.ClassificationType>(
-                OnActivePartArrayChangedCallback, retainSubscription: false);
+                OnActivePartArrayChangedCallback, keepSubscriberReferenceAlive: false);
 
             // Raises the flags once so bindings read the current active part set at construction;
             // the Teach argument is ignored.

@@ -621,7 +621,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
                 var initData = InstanceManager.New<OType_SCEntryPropertyInitialisationData>();
 
-                value.bGetPropertyInitialisationData(oSCEntryPropertyInitialisationData: initData, iAccessLevel: effectiveUserAccessLevel, oVisibilityFilter: VisibilityFilter.VF_ALL, oLanguageCode: LanguageCode.ToLanguageCode());
+                value.bGetPropertyInitialisationData(oSCEntryPropertyInitialisationData: initData, iAccessLevel: effectiveUserAccessLevel, oVisibilityFilter: VisibilityFilter.ShowAll, oLanguageCode: LanguageCode.ToLanguageCode());
 
                 IsActionExternal = value.IsActionExternal;
                 IsActionInternal = value.IsActionInternal;

@@ -392,7 +392,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
             OType_Variant variantValue = sCListEntry.GetValue();
             OType_SCEntryPropertyInitialisationData propertyInitialisationData =
                 InstanceManager.New<OType_SCEntryPropertyInitialisationData>();
-            sCListEntry.bGetPropertyInitialisationData(propertyInitialisationData, userAccessLevel, VisibilityFilter.All, LanguageCode.ToLanguageCode());
+            sCListEntry.bGetPropertyInitialisationData(propertyInitialisationData, userAccessLevel, VisibilityFilter.ShowAll, LanguageCode.ToLanguageCode());
 
             // The property data is fetched before this check, yet the limits below read it only
             // when a value exists.
@@ -490,7 +490,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
                 ?? UserAccessLevel.DefaultAccessLevel;
             OType_SCEntryPropertyInitialisationData propertyInitialisationData =
                 InstanceManager.New<OType_SCEntryPropertyInitialisationData>();
-            sCEntry.bGetPropertyInitialisationData(propertyInitialisationData, userAccessLevel, VisibilityFilter.All, LanguageCode.ToLanguageCode());
+            sCEntry.bGetPropertyInitialisationData(propertyInitialisationData, userAccessLevel, VisibilityFilter.ShowAll, LanguageCode.ToLanguageCode());
 
             decimal numericValue = VariantConvertToDecimal(variantValue);
             NumericValue = numericValue;
