@@ -175,12 +175,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
           .Create(
             ddioVariationPath
             , displayMetaKeyType
-            , displayTypeValue: ddioType
-            , displayName: displayName
-            , displayMetaKeySymbol: displayMetaKeySymbol
-            , createAtNewVersionNumber: true
-            , persistentCopy: ddios
-            , forceOverwrite: true);
+            , givenDescription: ddioType
+            , givenName: displayName
+            , iconKey: displayMetaKeySymbol
+            , isFile: true
+            , persistentContainer: ddios
+            , allowFileSystemMonitoringOnFolders: true);
       }
 #pragma warning disable S2486
       catch (Exception exc)

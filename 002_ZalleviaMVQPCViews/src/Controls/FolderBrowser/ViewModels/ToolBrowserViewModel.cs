@@ -65,7 +65,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
         ?.InsertTools(
           toolsToPaste,
           parentToolArray,
-          insertAndParentArrayAtIndex: indexWhereToInsert);
+          indexWhereToInsert);
     }
 
     /// <summary>
@@ -199,12 +199,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
           .Create(
             toolVariationPath,
             displayMetaKeyType,
-            displayTypeValue: ddioType,
-            displayName: displayName,
-            displayMetaKeySymbol: displayMetaKeySymbol,
-            createAtNewVersionNumber: true,
-            persistentCopy: toolArrayToBeSerialized,
-            forceOverwrite: true);
+            givenDescription: ddioType,
+            givenName: displayName,
+            iconKey: displayMetaKeySymbol,
+            isFile: true,
+            persistentContainer: toolArrayToBeSerialized,
+            allowFileSystemMonitoringOnFolders: true);
       }
 #pragma warning disable S2486
       catch (Exception exc)

@@ -121,7 +121,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             _updateImageFromActivePartHandle = new ExecutableHandle(
                 UpdateImageFromActivePart,
                 ExecutableHandleMode.Debounce | ExecutableHandleMode.Periodic,
-                period: 1000, execute: true);
+                1000, true);
 
             Subscribe<ActiveFeatureSelectionChangedEvent>(OnActiveFeatureChangedCallback);
             // Part selection changes go straight to the debounced handle instead of a callback.

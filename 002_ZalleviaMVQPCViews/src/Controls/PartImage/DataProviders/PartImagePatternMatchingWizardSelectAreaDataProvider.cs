@@ -150,7 +150,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             if (instance._toolImage != null)
             {
                 viewModel.LoadImage(instance._toolImage.Image);
-                viewModel.UpdateImageMetaInfo(instance._toolImage, DateTime.MinValue);
+                viewModel.UpdateImageMetaInfo((System.Windows.Int32Rect) instance._toolImage, DateTime.MinValue);
             }
             else
             {

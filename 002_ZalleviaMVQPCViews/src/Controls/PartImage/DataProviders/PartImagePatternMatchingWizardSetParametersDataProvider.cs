@@ -119,7 +119,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             if (template?.m_image != null && template.Tool != null)
             {
                 viewModel.LoadImage(template.m_image.Image);
-                viewModel.UpdateImageMetaInfo(template.m_image, DateTime.MinValue);
+                viewModel.UpdateImageMetaInfo((System.Windows.Int32Rect) template.m_image, DateTime.MinValue);
 
                 try
                 {

@@ -91,7 +91,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
             }
 
             // get valid wpf format & palette
-            if (!OType_Image.ConvertToColorFormat(8 * bytesRequired, ref palette, ref colorFormat))
+            if (!OType_Image.ConvertToColorFormat(8 * bytesRequired, out palette, out colorFormat))
             {
                 return false;
             }

@@ -2236,7 +2236,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
 
             // CoordTransformer can also be visible without being active:
             if (IsCoordTransformerButtonVisible && IsCoordTransformActive)
-                _coordTransformer.PixelToWorld(_mouseXFinal, _mouseYLogicalFinal, ref _mouseXFinal, ref _mouseYLogicalFinal);
+                _coordTransformer.PixelToWorld(_mouseXFinal, _mouseYLogicalFinal, out _mouseXFinal, out _mouseYLogicalFinal);
         }
 
         #endregion

@@ -1659,8 +1659,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
             }
 
             // Notify part array change
-            DisplayingPartsArray.IndicatePartArrayChanged( bCommitUpdate: false );
-            sourcePartsArray?.IndicatePartArrayChanged( bCommitUpdate: false );
+            DisplayingPartsArray.IndicatePartArrayChanged( false );
+            sourcePartsArray?.IndicatePartArrayChanged( false );
 
             // Teach: Selects (last) dropped item (via property then only valid items are selected)
             using (DisplayingPartsArray.Lock())
