@@ -760,7 +760,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
             INotifyList<string> breakingChanges = null;
             // Removing a camera (newCamera null) skips the check and always counts as successful;
             // otherwise the job may refuse the new set and report breaking changes.
-            var prepareSuccessful = newCamera == null || OType_PartSet.ActivePartSet?.PrepareAssignCameras(tempList, ref breakingChanges) == true;
+            var prepareSuccessful = newCamera == null || OType_PartSet.ActivePartSet?.PrepareAssignCameras(tempList, out breakingChanges) == true;
 
             if (!prepareSuccessful)
             {

@@ -107,7 +107,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
          // Returns null after disposal or without an active device, in which case no display
          // update happens.
          DeviceConfigEntriesAll?.bDisplayUpdate(true, DeviceConfigAccessLevel.EffectiveUserAccessLevel,
-            VisibilityFilter.All,
+            VisibilityFilter.ShowAll,
             LanguageCode.ToLanguageCode(CultureController.Instance.Culture));
 
          // The event is published even when no device is present, so the animation always ends.

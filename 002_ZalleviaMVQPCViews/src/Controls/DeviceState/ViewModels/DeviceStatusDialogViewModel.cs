@@ -71,7 +71,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
          RetryCommand = new DelegateCommand(OnRetryCallback);
 
          // Wrapper that throttles property updates triggered by the device events below.
-         _updatePropertiesHandle = new ExecutableHandle(UpdateProperties, executingFramesPerTryLimit: 15, priority: -1, fromHereOn: 0.2);
+         _updatePropertiesHandle = new ExecutableHandle(UpdateProperties, default(ExecutableHandleMode), 15, true, -1, 0.2);
 
          // events
          Subscribe<DeviceStateChangedEvent>(_updatePropertiesHandle);
@@ -141,7 +141,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
                {
                   IsRetryEnabled = true;
                }
-            }, numberOfMilliseconds: 3000);
+            }, delayByMilliseconds: 3000);
          });
       }
 

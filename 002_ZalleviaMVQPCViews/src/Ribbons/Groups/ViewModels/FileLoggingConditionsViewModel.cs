@@ -2,6 +2,7 @@ using System;
 using System.Threading;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services.Dispatcher;
+using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {
@@ -11,6 +12,14 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
     /// </summary>
     public class FileLoggingConditionsViewModel : PartLoggerConditionsViewModelBase
     {
+        /// <summary>
+        /// Works on the file logger of the active part set.
+        /// </summary>
+        public FileLoggingConditionsViewModel()
+            : base(OType_PartSet.ActivePartSet?.PartFileLogger)
+        {
+        }
+
         #region Bases Implementation
 
         private const int _false = 0;

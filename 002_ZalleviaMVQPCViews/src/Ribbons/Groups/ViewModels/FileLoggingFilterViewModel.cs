@@ -15,6 +15,14 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
     /// </summary>
     public class FileLoggingFilterViewModel : PartLoggerFilterViewModelBase
     {
+        /// <summary>
+        /// Works on the file logger of the active part set.
+        /// </summary>
+        public FileLoggingFilterViewModel()
+            : base(OType_PartSet.ActivePartSet?.PartFileLogger)
+        {
+        }
+
         #region Bases Implementation
 
         private const int _false = 0;

@@ -7,6 +7,7 @@ using NativeInterface.Extensions.Services.Dispatcher;
 using Fluent;
 
 using System.Threading;
+using NativeInterface.MvKernel.Kernel.Infrastructure;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {
@@ -16,6 +17,14 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
     /// </summary>
     public class MonitoringConditionsViewModel : PartLoggerConditionsViewModelBase
     {
+        /// <summary>
+        /// Works on the monitoring logger of the active part set.
+        /// </summary>
+        public MonitoringConditionsViewModel()
+            : base(OType_PartSet.ActivePartSet?.PartLogger)
+        {
+        }
+
         #region Fields
         private const int _false = 0;
         private const int _true = 1;

@@ -270,7 +270,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
         private void InitSourceItemsAndCategories()
         {
             _sourceItemDictionary = new Dictionary<string, List<OType_DeviceDataIOItem>>();
-            var allSourceValues = OType_PartSet.ActivePartSet == null ? new List<OType_DeviceDataIOItem>() 
+            IEnumerable<OType_DeviceDataIOItem> allSourceValues = OType_PartSet.ActivePartSet == null ? new List<OType_DeviceDataIOItem>() 
                                                                       : OType_DeviceDataIOItemArray.CollectAllResult(OType_PartSet.ActivePartSet?.ConfigToolArray, false, true, true, true);
             foreach (var item in allSourceValues)
             {

@@ -1,6 +1,7 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
 using System.Windows;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -18,6 +19,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public FileLoggingConditionsView()
         {
             InitializeComponent();
+            DataContext = new FileLoggingConditionsViewModel();
         }
     }
 

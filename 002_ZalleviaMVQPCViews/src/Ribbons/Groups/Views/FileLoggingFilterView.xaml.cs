@@ -1,6 +1,7 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
 using System.Windows;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -19,6 +20,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public FileLoggingFilterView()
         {
             InitializeComponent();
+            DataContext = new FileLoggingFilterViewModel();
         }
     }
 }

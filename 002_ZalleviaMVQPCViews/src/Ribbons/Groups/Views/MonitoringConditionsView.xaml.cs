@@ -1,6 +1,7 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -12,6 +13,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public MonitoringConditionsView()
         {
             InitializeComponent();
+            DataContext = new MonitoringConditionsViewModel();
         }
     }
 }
