@@ -13478,6 +13478,18 @@ class NativeInterfaceMvKernelKernelInfrastructurePINVOKE {
   [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolReference_Modification_EqualsSharedPtrNative__SWIG_1___")]
   public static extern bool OType_ConfigToolReference_Modification_EqualsSharedPtrNative__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigTool_ApplicationCriteria_get___")]
+  public static extern IntPtr OType_ConfigTool_ApplicationCriteria_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_OType_ConfigToolApplicationCriteria_View_Available_get___")]
+  public static extern bool OType_ConfigToolApplicationCriteria_View_Available_get(HandleRef jarg1);
+
+  [global::System.Security.SuppressUnmanagedCodeSecurity]
+  [DllImport("infrastructure.dll", EntryPoint="CSharp_NativeInterfacefMvKernelfKernelfInfrastructure_delete_OType_ConfigToolApplicationCriteria___")]
+  public static extern void delete_OType_ConfigToolApplicationCriteria(HandleRef jarg1);
+
 }
 
 }

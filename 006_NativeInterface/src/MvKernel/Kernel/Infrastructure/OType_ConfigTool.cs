@@ -873,6 +873,20 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
         }
 
         /// <summary>
+        /// The native criteria of the tool's application; the wrapper does not own the native object.
+        /// </summary>
+        public OType_ConfigToolApplicationCriteria ApplicationCriteria
+        {
+            get
+            {
+                global::System.IntPtr cPtr = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_ConfigTool_ApplicationCriteria_get(swigCPtr);
+                OType_ConfigToolApplicationCriteria ret = (cPtr == global::System.IntPtr.Zero) ? null : new OType_ConfigToolApplicationCriteria(cPtr, false);
+                if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
+                return ret;
+            }
+        }
+
+        /// <summary>
         /// Integer-coordinate overload.
         /// </summary>
         public virtual void DrawResultCoord(NativeInterface.Untyped.SWIGTYPE_p_OType_DrawingContext pDC, int iPos_X, int iPos_Y)
