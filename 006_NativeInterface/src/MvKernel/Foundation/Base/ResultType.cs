@@ -16,7 +16,7 @@ namespace NativeInterface.MvKernel.Foundation.Base
     Filtered,
     Success = Ok,
     OK = Ok,
-    Yes = 4
+    Yes = Ok
   }
 }
 #pragma warning restore CA1008
