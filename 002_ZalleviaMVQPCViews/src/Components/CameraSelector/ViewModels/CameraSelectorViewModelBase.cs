@@ -157,7 +157,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels
 			// we need to update the AvailableCameras property
 			Subscribe<ActivePartSetDataChangedEvent>(OnActivePartSetDataChangedCallback);
 			// A culture change rebuilds the list through the same path as a part set data change.
-			Subscribe<CultureChangedEvent, System.Globalization.CultureInfo>((Action<System.Globalization.CultureInfo>)(args => OnActivePartSetDataChangedCallback()));
+			Subscribe<CultureChangedEvent, System.Globalization.CultureInfo>(args => OnActivePartSetDataChangedCallback());
 			// The part array only affects the count banner, so the cached list is kept.
 			Subscribe<PartArrayChangedEvent, PartArrayChangedEventArgs>(OnPartArrayChangedCallback);
 			Subscribe<DeviceConfigModeChangedEvent>(HandleConfigModeChanged);

@@ -83,10 +83,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels
 		{
 			// Rebuilds synchronously on the raising thread, in addition to the delayed rebuild the
 			// base class schedules for the same event.
-			Subscribe<ActivePartSelectionChangedEvent>((Action)(() =>
+			Subscribe<ActivePartSelectionChangedEvent>(() =>
 			{
 				CleanAvailableCamerasCache(GetAvailableCamerasForActivePart);
-			}));
+			});
 		}
 
 		#endregion

@@ -505,7 +505,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             }
 
             OType_Image newLiveImage = null;
-            if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(camera, out newLiveImage) != true) {
+            if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(camera, ref newLiveImage) != true) {
                 return false;
             }
 

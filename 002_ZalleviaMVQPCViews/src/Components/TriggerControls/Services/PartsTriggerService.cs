@@ -301,7 +301,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 
 			SignalizeStateChangedAction = signalizeStateChangedAction;
 
-			_updateDeviceStateHandle = new ExecutableHandle(OnDeviceStateChangedCallback, ExecutableHandleMode.Aggregate);
+			_updateDeviceStateHandle = new ExecutableHandle(OnDeviceStateChangedCallback);
 
 
 			Subscribe<DeviceConnectionStateChangedEvent>(OnDeviceConnectionStateChangedCallback);

@@ -286,7 +286,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
                 // received, so the bound of ten also ends failed receives.
                 this._receivedImagesCountWhileRecording++;
 
-                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, out liveImage) != true)
+                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, ref liveImage) != true)
                 {
                     return;
                 }

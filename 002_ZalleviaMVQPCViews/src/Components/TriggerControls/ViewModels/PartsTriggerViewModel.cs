@@ -918,7 +918,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
                 new LoggingPartsArrayTypeEntry(     // Device
                     "RecordPartsCaptureLiveParts_Text",
                     _defaultTargetArrayType,
-                    isFavorite: true),
+                    true),
 
                 new LoggingPartsArrayTypeEntry(     // Samples
                     "RecordPartsCaptureSampleParts_Text",
@@ -1213,7 +1213,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
             Subscribe<LoggingPartArrayTypeChangedEvent>(HandleEventLoggingPartArrayTypeChanged);
 
             // 处理设备状态改变所在阻止块
-            _updateDeviceStateHandle = new ExecutableHandle(HandleDeviceStateChanged, ExecutableHandleMode.Aggregate);
+            _updateDeviceStateHandle = new ExecutableHandle(HandleDeviceStateChanged);
 
             // 订阅传感器相应状态改变所在阻止块
             Subscribe<DeviceConnectionStateChangedEvent>(_updateDeviceStateHandle);
