@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using Zallevia.MV.Q.PC.Views.Components.CameraSelector.Models;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.CameraTypes;

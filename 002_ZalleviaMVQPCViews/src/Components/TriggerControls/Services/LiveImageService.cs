@@ -1,4 +1,3 @@
-using NativeInterface;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Base;
 using NativeInterface.Extensions.Bases;
@@ -13,15 +12,12 @@ using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Controllers.Permissions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated.LiveImageRelated;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using System;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using System.Windows.Threading;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions;
 using Prism.Events;
 

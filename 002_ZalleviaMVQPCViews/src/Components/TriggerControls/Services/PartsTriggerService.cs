@@ -3,7 +3,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 	using Zallevia.MV.Q.PC.Controllers.Devices;
 	using Zallevia.MV.Q.PC.Infrastructure.UI.Contracts;
 	using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
-	using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 	using NativeInterface.Extensions.Contracts.Events;
 	using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 	using NativeInterface.Extensions.Delegates;

@@ -1,18 +1,15 @@
 namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 {
     using System;
-    using System.Runtime.CompilerServices;
     using System.Threading;
 
     using Zallevia.MV.Q.PC.Infrastructure.UI.Contracts;
     using Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services;
 
-    using NativeInterface.Extensions.Contracts.Enums;
     using NativeInterface.Extensions.Delegates;
     using NativeInterface.Extensions.Services.Dispatcher;
     using NativeInterface.MvKernel.Kernel.Infrastructure;
 
-    using Prism.Commands;
 
     /// <summary>
     /// Parts trigger for comparing results. It supplies its own setting Guids and defaults, and

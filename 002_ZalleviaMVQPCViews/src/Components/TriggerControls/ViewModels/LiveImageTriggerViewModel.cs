@@ -5,7 +5,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 	using System.Windows;
 	using System.Windows.Media;
 	using global::Prism.Commands;
-	using WinPoint = System.Windows.Point;
 	using WinRect = System.Windows.Rect;
 	using NativeInterface.Extensions.Bases;
 	using NativeInterface.Extensions.Contracts.Events.CameraRelated;

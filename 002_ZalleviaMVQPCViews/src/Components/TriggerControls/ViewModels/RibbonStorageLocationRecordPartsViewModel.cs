@@ -1,7 +1,6 @@
 namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 {
     using System;
-    using System.ComponentModel.Composition;
 
     using NativeInterface.Extensions.Services.Dispatcher;
 

@@ -2,14 +2,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 {
     using System;
 
-    using Zallevia.MV.Q.PC.Controllers.Devices;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Contracts;
     using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
     using NativeInterface.Extensions.Commands;
     using NativeInterface.Extensions.Contracts.Events;
     using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
-    using NativeInterface.Extensions.Services.Dispatcher;
     using NativeInterface.MvKernel.Kernel.Infrastructure;
 
     using Prism.Commands;

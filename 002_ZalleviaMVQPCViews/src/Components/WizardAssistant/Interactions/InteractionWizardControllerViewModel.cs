@@ -1,11 +1,9 @@
 namespace Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Interactions
 {
     using System.ComponentModel.Composition;
-    using System.Windows;
 
     using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 
-    using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
     using NativeInterface.Extensions.Services.Dispatcher;
 
     /// <summary>

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
-using Prism.Regions;
 using WizardExitCode = NativeInterface.Extensions.Contracts.Enums.WizardExitCode;
 
 namespace Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels

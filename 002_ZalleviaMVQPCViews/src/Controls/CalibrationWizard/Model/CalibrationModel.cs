@@ -1,5 +1,4 @@
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders.ImageExtractors;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.Model;
@@ -16,7 +15,6 @@ using Prism.Logging;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.CalibrationWizard.Model

@@ -1,5 +1,4 @@
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using System;
 using System.ComponentModel.Composition;

@@ -1,13 +1,10 @@
 using static Zallevia.MV.Q.PC.Controllers.Devices.PhysicalDevice;
-using Zallevia.MV.Q.PC.Infrastructure.UI;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Infrastructure.UI.ValidationRules;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
-using NativeInterface.MvKernel.Foundation.Contracts;
 using NativeInterface.MvKernel.Kernel.Communication;
 using Prism.Commands;
 using System;

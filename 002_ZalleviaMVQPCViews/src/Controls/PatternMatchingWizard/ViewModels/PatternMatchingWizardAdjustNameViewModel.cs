@@ -8,12 +8,10 @@ using Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
-using NativeInterface.MvKernel.Kernel;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using NativeInterface.MvKernel.Kernel.ToolsHalcon;
 using Prism.Commands;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PatternMatchingWizard.ViewModels
