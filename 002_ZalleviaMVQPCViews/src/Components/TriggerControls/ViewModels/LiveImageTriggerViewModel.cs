@@ -264,7 +264,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 
             lock (this._recordingImageCookie)
             {
-                // NOTE - increased priority to let it run before UpdateState
+                // The event has no priorities: this runs after the handlers that subscribed earlier.
                 this.Subscribe<Events.NewLiveImageReceivedEvent>(
                     this.StoreReferenceLiveImageCallback);
             }
@@ -440,11 +440,11 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
             this._startLiveStreamAction = startTriggerAction;
             this._stopLiveStreamAction = stopTriggerAction;
 
-            // Coalesces state refreshes requested by device events.
+            // Coalesces state refreshes requested by device events within 0.2 s.
             this._updateStatusHandle = 
                 new ExecutableHandle(
                     this.UpdateState, 
-                    ExecutableHandleMode.Aggregate);
+                    time: 200);
 
             this.StoreImageCommand = new DelegateCommand(this.StoreLiveImage);
 
