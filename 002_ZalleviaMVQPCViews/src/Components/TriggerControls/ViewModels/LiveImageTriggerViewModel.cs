@@ -5,7 +5,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 	using System.Windows;
 	using System.Windows.Media;
 	using global::Prism.Commands;
-	using WinPoint = System.Windows.Point;
 	using WinRect = System.Windows.Rect;
 	using NativeInterface.Extensions.Bases;
 	using NativeInterface.Extensions.Contracts.Events.CameraRelated;
@@ -265,7 +264,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 
             lock (this._recordingImageCookie)
             {
-                // NOTE - increased priority to let it run before UpdateState
+                // The event has no priorities: this runs after the handlers that subscribed earlier.
                 this.Subscribe<Events.NewLiveImageReceivedEvent>(
                     this.StoreReferenceLiveImageCallback);
             }
@@ -286,7 +285,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
                 // received, so the bound of ten also ends failed receives.
                 this._receivedImagesCountWhileRecording++;
 
-                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, out liveImage) != true)
+                if (PhysicalDevice.ActivePhysicalDevice?.ReceiveLiveImage(this.Camera, ref liveImage) != true)
                 {
                     return;
                 }
@@ -441,11 +440,11 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
             this._startLiveStreamAction = startTriggerAction;
             this._stopLiveStreamAction = stopTriggerAction;
 
-            // Coalesces state refreshes requested by device events.
+            // Coalesces state refreshes requested by device events within 0.2 s.
             this._updateStatusHandle = 
                 new ExecutableHandle(
                     this.UpdateState, 
-                    ExecutableHandleMode.Aggregate);
+                    time: 200);
 
             this.StoreImageCommand = new DelegateCommand(this.StoreLiveImage);
 
