@@ -72,7 +72,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Converters
 				if (vector.m_bFeature_Value_Type == 2)
 					return $"«{LocalizedTextConverter.Translate("CheckOptiOtvStr1_Text")}»";
 
-				if (vector.m_bVector_Valid_Type is MvKernel.Kernel.Infrastructure.OType_Vector.ClassificationValidRule.eTeachBetterMin or MvKernel.Kernel.Infrastructure.OType_Vector.ClassificationValidRule.eTeachBetterMax)
+				if (vector.m_bVector_Valid_Type is (byte)MvKernel.Kernel.Infrastructure.OType_Vector.ClassificationValidRule.eTeachBetterMin or (byte)MvKernel.Kernel.Infrastructure.OType_Vector.ClassificationValidRule.eTeachBetterMax)
 					return LocalizedTextConverter.Translate("InfrastructureSysStr84_Text");
 				// Non-effective text features show their stored string; effective ones show a
 				// placeholder.
@@ -92,7 +92,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Converters
 				if (configToolFeatureClassificationRange.m_bClassifyValue_Type == 2)
 					return $"«{LocalizedTextConverter.Translate("CheckOptiOtvStr1_Text")}»";
 
-				if (configToolFeatureClassificationRange.m_bClassificationValidRule is MvKernel.Kernel.Infrastructure.OType_ConfigToolFeatureClassificationRange.ClassificationValidRule.eTeachBetterMin or MvKernel.Kernel.Infrastructure.OType_ConfigToolFeatureClassificationRange.ClassificationValidRule.eTeachBetterMax)
+				if (configToolFeatureClassificationRange.m_bClassificationValidRule is (byte)MvKernel.Kernel.Infrastructure.OType_ConfigToolFeatureClassificationRange.ClassificationValidRule.eTeachBetterMin or (byte)MvKernel.Kernel.Infrastructure.OType_ConfigToolFeatureClassificationRange.ClassificationValidRule.eTeachBetterMax)
 					return LocalizedTextConverter.Translate("InfrastructureSysStr84_Text");
 				if (configToolFeatureClassificationRange.m_bClassifyValue_Type == 1)
 				{

@@ -446,7 +446,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             }
 
             //insert at selected item := below last selected tool 
-            OType_PartSet.ActivePartSet?.InsertTools(toolsToPasteIn, parentArray, (int)indexHandle + 1);
+            OType_PartSet.ActivePartSet?.InsertTools(toolsToPasteIn, destination: parentArray, index: (int)indexHandle + 1);
         }
 
         private void OnCopyCanExecuteCallback(CanExecuteRoutedEventArgs eventArgs)
@@ -811,13 +811,13 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 if (copyItemsFromTheOutside == true)
                 {
                     // no reference handling
-                    activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), toolIsParent, toolIsParent.GetCount32());
+                    activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), toolIsParent, index: toolIsParent.GetCount32());
                 }
                 else
                 {
                     //Note: If you enter this branch and you have a X-RunTool as dragOverTool the Reference couldn't be resetted! This is wanted!
                     activePartSet.ResetReferences(tools: actuallyMovedTools.AsNativeList<OType_ConfigToolArray, OType_ConfigTool>(), overTool, false);
-                    activePartSet.MoveTools(actuallyMovedTools, toolIsParent, toolIsParent.GetCount32());
+                    activePartSet.MoveTools(actuallyMovedTools, toolIsParent, index: toolIsParent.GetCount32());
                 }
             }
             else
@@ -829,11 +829,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     {
                         if (copyItemsFromTheOutside == true)
                         {
-                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), parentTool.ChildConfigToolArray, 0);
+                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), parentTool.ChildConfigToolArray, index: 0);
                         }
                         else
                         {
-                            activePartSet.MoveTools(actuallyMovedTools, parentTool.ChildConfigToolArray, 0);
+                            activePartSet.MoveTools(actuallyMovedTools, parentTool.ChildConfigToolArray, index: 0);
                         }
 
                         return;
@@ -842,9 +842,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     var statementIndex = InsertMode == InsertMode.BeforeCurrent ? 0 : 1;
                     if (copyItemsFromTheOutside == true)
                     {
-                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), parentTool.ChildConfigToolArray,
-                                                  (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex,
-                                                  toolToReference: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
+                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), destination: parentTool.ChildConfigToolArray,
+                                                  index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex,
+                                                  replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
 
@@ -858,12 +858,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                             activePartSet.ResetReferences(tools: tempTools, overTool, false);
                         }
 
-                        activePartSet.MoveTools(tempTools, parentTool.ChildConfigToolArray,
-                                                (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex, 
-                                                toolToReference: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
+                        activePartSet.MoveTools(tempTools, destination: parentTool.ChildConfigToolArray,
+                                                index: (int)(parentTool.ChildConfigToolArray?.GetIndexOf(overTool) ?? 0) + statementIndex, 
+                                                replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
-                    activePartSet.MoveTools(actuallyMovedTools, dest, 0);
+                    activePartSet.MoveTools(actuallyMovedTools, dest, index: 0);
                 }
                 else
                 {
@@ -882,11 +882,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                     {
                         if (copyItemsFromTheOutside == true)
                         {
-                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), overTool.ChildConfigToolArray, 0);
+                            activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), overTool.ChildConfigToolArray, index: 0);
                             return;
                         }
 
-                        activePartSet.MoveTools(actuallyMovedTools, overTool.ChildConfigToolArray, 0);
+                        activePartSet.MoveTools(actuallyMovedTools, overTool.ChildConfigToolArray, index: 0);
                         return;
                     }
 
@@ -904,8 +904,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
                     if (copyItemsFromTheOutside == true)
                     {
-                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), activePartSet.ConfigToolArray, index, 
-                                                  toolToReference: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
+                        activePartSet.InsertTools(activePartSet.ExportTools(tools: actuallyMovedTools), activePartSet.ConfigToolArray, index: index, 
+                                                  replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                         return;
                     }
 
@@ -915,8 +915,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                         return;
                     }
 
-                    activePartSet.MoveTools(tempConfigList, activePartSet.ConfigToolArray, index, 
-                                            toolToReference: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
+                    activePartSet.MoveTools(tempConfigList, activePartSet.ConfigToolArray, index: index, 
+                                            replacedTool: InsertMode == InsertMode.ToToolIXRun ? overTool : null);
                 }
             }
         }
@@ -1444,11 +1444,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
             if (isMoveRequested)
             {
                 OType_PartSet.ActivePartSet.MoveTools(newTools, OType_PartSet.ActivePartSet.ConfigToolArray,
-                                                      (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
+                                                      index: (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
                 return;
             }
             OType_PartSet.ActivePartSet.InsertTools(OType_PartSet.ActivePartSet.ExportTools(tools: newTools), OType_PartSet.ActivePartSet.ConfigToolArray,
-                                                    (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
+                                                    index: (int)(OType_PartSet.ActivePartSet.ConfigToolArray?.GetCount32() ?? 0));
         }
 
 
@@ -1754,7 +1754,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
         internal static void AppendToolsToEnd(OType_ConfigToolArray newTools)
         {
-            OType_PartSet.ActivePartSet?.InsertTools(newTools, OType_PartSet.ActivePartSet?.ConfigToolArray, OType_PartSet.ActivePartSet?.ConfigToolArray?.GetCount32() ?? 0);
+            OType_PartSet.ActivePartSet?.InsertTools(newTools, OType_PartSet.ActivePartSet?.ConfigToolArray, index: OType_PartSet.ActivePartSet?.ConfigToolArray?.GetCount32() ?? 0);
         }
         #endregion
     }

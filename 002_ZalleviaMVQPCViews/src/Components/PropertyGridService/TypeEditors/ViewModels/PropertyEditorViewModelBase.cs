@@ -262,7 +262,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
                 ViewModel = this,
                 Tag = (propertyItem.PropertyType == typeof(ThresholdTuningData) || propertyItem.PropertyType == typeof(NativeInterface.MvKernel.Kernel.ToolsHalcon.TemplateManagement)
                 || propertyItem.PropertyType == typeof(OType_Image))
-                ? EditorViewMode.FullWidth : EditorViewMode.StandardWidth
+                ? EditorViewMode.Tree : EditorViewMode.Standard
             };
             return editorView;
         }
