@@ -1,7 +1,9 @@
 using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 using AvalonDock;
+using CommonServiceLocator;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Views
 {
@@ -16,6 +18,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.Views
         public TeachDataCompactView()
         {
             InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<TeachDataCompactViewModel>();
+            DataContext = viewModel;
+            RangeSlider.Loaded += (sender, args) => viewModel.AdvancedRangeSliderLoadedCommand?.Execute(args);
+            RangeSlider.LostMouseCapture += (sender, args) => viewModel.MouseCaptureLostCommand?.Execute(args);
+            RangeSlider.EditingCompleted += (sender, args) => viewModel.EditingCompletedCommand?.Execute(args);
         }
 
         /// <summary>
