@@ -205,6 +205,58 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 
         #region De-/Constructors
 
+        protected IoSettingViewModelTypeBased()
+        {
+            DeviceDataIo = OType_PartSet.ActivePartSet?.ActiveDeviceIo as TDataIoType;
+
+            // Group keys of the data type groups, the insert-before fraction of an item and the
+            // distance the mouse must move before a drag starts.
+            _possibleNames = new[]
+            {
+                "DeviceDataIoDataTypeBool1_Text", "DeviceDataIoDataTypeByte_Text", "DeviceDataIoDataTypeFloat32_Text",
+                "DeviceDataIoDataTypeFloat64_Text", "DeviceDataIoDataTypeInt16_Text", "DeviceDataIoDataTypeInt32_Text",
+                "DeviceDataIoDataTypeString64_Text", "DeviceDataIoDataTypeStringUtf8_Text"
+            };
+            _topPartOfItemToInsertBefore = 0.25;
+            _minimalDifferenceForStartingDrag = 10;
+
+            // CommandBinding -- Copy, Cut, Delete, Paste.
+            _copyCommandBinding = new CommandBinding ( ApplicationCommands.Copy, OnCopyExecuteCallback, OnCopyCanExecuteCallback );
+            _cutCommandBinding = new CommandBinding ( ApplicationCommands.Cut, OnCutExecuteCallback, OnCopyCanExecuteCallback );
+            _deleteCommandBinding = new CommandBinding ( ApplicationCommands.Delete, OnDeleteExecuteCallback, OnCopyCanExecuteCallback );
+            _pasteCommandBinding = new CommandBinding ( ApplicationCommands.Paste, OnPasteExecuteCallback, OnPasteCanExecuteCallback );
+            CommandBindings = new CommandBindingCollection { _copyCommandBinding, _cutCommandBinding, _deleteCommandBinding, _pasteCommandBinding };
+
+            // Assigned items (list views).
+            ListViewDragOverCommand = new DelegateCommand<DragEventArgs> ( OnListViewDragOverCallback );
+            ListViewItemDragLeaveCommand = new DelegateCommand<DragEventArgs> ( OnListViewDragLeaveCallback );
+            ListViewDropCommand = new DelegateCommand<DragEventArgs> ( OnListViewDropCallback );
+            ListViewGiveFeedbackCommand = new DelegateCommand<GiveFeedbackEventArgs> ( OnListViewGiveFeedbackCallback );
+            ListViewItemMouseMoveCommand = new DelegateCommand<MouseEventArgs> ( OnListViewMouseMoveCallback );
+            ListViewPreviewMouseDownCommand = new DelegateCommand<MouseButtonEventArgs> ( OnListViewPreviewMouseDownCallback );
+            ListViewPreviewMouseUpCommand = new DelegateCommand<MouseButtonEventArgs> ( OnListViewPreviewMouseUpCallback );
+
+            // Source items (tree view).
+            TreeViewDragOverCommand = new DelegateCommand<DragEventArgs> ( OnTreeViewDragOverCallback );
+            TreeViewDropCommand = new DelegateCommand<DragEventArgs> ( OnTreeViewDropCallback );
+            TreeViewGiveFeedbackCommand = new DelegateCommand<GiveFeedbackEventArgs> ( OnTreeViewGiveFeedbackCallback );
+            TreeViewItemMouseDownCommand = new DelegateCommand<MouseButtonEventArgs> ( OnTreeViewMouseDownCallback );
+            TreeViewItemMouseMoveCommand = new DelegateCommand<MouseEventArgs> ( OnTreeViewMouseMoveCallback );
+            TreeViewLoadedCommand = new DelegateCommand<RoutedEventArgs> ( OnTreeViewLoadedCallback );
+
+            // Group expanders.
+            GroupItemExpandedCommand = new DelegateCommand<RoutedEventArgs> ( OnGroupItemExpandedCallback );
+            GroupItemLoadedCommand = new DelegateCommand<RoutedEventArgs> ( OnGroupItemLoadedCallback );
+
+            // The derived view models group this view and fill the list in their constructors.
+            UnitedList = new List<OType_DeviceDataIOItem>();
+            AssignedDataCollection = System.Windows.Data.CollectionViewSource.GetDefaultView ( UnitedList );
+
+            Subscribe<ActivePartSetDataChangedEvent> ( OnActivePartSetDataChangedCallback );
+
+            InitSourceItemsAndCategories();
+        }
+
         protected override void Dispose ( bool isDisposing )
         {
             // The compare-exchange lets only the first caller pass, so a second or concurrent

@@ -621,7 +621,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
                 var initData = InstanceManager.New<OType_SCEntryPropertyInitialisationData>();
 
-                value.bGetPropertyInitialisationData(oSCEntryPropertyInitialisationData: initData, iAccessLevel: effectiveUserAccessLevel, oVisibilityFilter: VisibilityFilter.ShowAll, oLanguageCode: LanguageCode.ToLanguageCode());
+                value.bGetPropertyInitialisationData(initData, effectiveUserAccessLevel, VisibilityFilter.ShowAll, LanguageCode.ToLanguageCode());
 
                 IsActionExternal = value.IsActionExternal;
                 IsActionInternal = value.IsActionInternal;
