@@ -1,4 +1,5 @@
 using System.ComponentModel.Composition;
+using CommonServiceLocator;
 using AvalonDock;
 using Zallevia.MV.Q.PC.Controllers.Configurations;
 using Zallevia.MV.Q.PC.Controllers.Devices;
@@ -28,6 +29,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.Views
         {
             // Builds the XAML-defined content; must run before any named element is used.
             InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<DeviceSetupViewModel>();
+            DataContext = viewModel;
+            DeviceTypeComboBox.Loaded += (sender, args) => viewModel.DeviceTypeComboBoxLoadedCommand?.Execute(args);
+            FirmwareVersionComboBox.Loaded += (sender, args) => viewModel.FirmwareVersionComboBoxLoadedCommand?.Execute(args);
         }
 
         #endregion Constructors

@@ -3,6 +3,8 @@ using NativeInterface;
 using Prism.Regions;
 using System.Windows.Controls;
 using System.ComponentModel.Composition;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.Views
 {
@@ -13,6 +15,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.Views
         public DocumentationView()
         {
             InitializeComponent();
+
+            DataContext = ServiceLocator.Current.GetInstance<DocumentationViewModel>();
         }
 
         /// <summary>

@@ -1,6 +1,7 @@
 using AvalonDock;
 using Prism.Regions;
 using System.ComponentModel.Composition;
+using Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels;
 using PartCreationPolicyAttribute = System.ComponentModel.Composition.PartCreationPolicyAttribute;
 using CreationPolicy = System.ComponentModel.Composition.CreationPolicy;
 
@@ -20,6 +21,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Views
         public GraphInspectHostView()
         {
             InitializeComponent();
+
+            DataContext = new GraphInspectHostViewModel();
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using AvalonDock;
 using System.ComponentModel.Composition;
+using Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels;
 using PartCreationPolicyAttribute = System.ComponentModel.Composition.PartCreationPolicyAttribute;
 using CreationPolicy = System.ComponentModel.Composition.CreationPolicy;
 using Prism.Regions;
@@ -20,6 +21,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Views
         public GraphMonitoringHostView()
         {
             InitializeComponent();
+
+            DataContext = new GraphMonitoringHostViewModel();
         }
 
         /// <summary>
