@@ -1,5 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Controls;
+using Xceed.Wpf.Toolkit.PropertyGrid;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
+using Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views
 {
@@ -38,6 +41,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views
 				}
 
 				_viewModel = value;
+				DataContext = value;
 				RaisePropertyChanged(nameof(ViewModel));
 			}
 		}
@@ -56,6 +60,18 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views
 
 			// The empty handler means PropertyChanged always has at least one subscriber.
 			PropertyChanged += (d, e) => {};
+		}
+
+		/// <summary>
+		/// A selection made in the drop-down (not the first one the binding sets) is written
+		/// through the view model for the property item that holds this editor.
+		/// </summary>
+		private void OnDropDownSelectionChanged(object sender, SelectionChangedEventArgs e)
+		{
+			if (e.RemovedItems.Count == 0 || !(_viewModel is SystemConfigEntryTypeEditorViewModel viewModel))
+				return;
+
+			viewModel.DropDownSelectionChangedCommand?.Execute(this.FindParent<PropertyItem>());
 		}
 
 		/// <summary>
