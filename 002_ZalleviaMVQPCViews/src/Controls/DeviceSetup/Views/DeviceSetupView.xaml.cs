@@ -1,13 +1,6 @@
 using System.ComponentModel.Composition;
 using CommonServiceLocator;
 using AvalonDock;
-using Zallevia.MV.Q.PC.Controllers.Configurations;
-using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels;
-using NativeInterface.Extensions.Commands;
-using NativeInterface.MvKernel.Foundation.Base;
-using Prism.Commands;
 using Prism.Regions;
 using DeviceSetupViewModel = Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels.DeviceSetupViewModel;
 

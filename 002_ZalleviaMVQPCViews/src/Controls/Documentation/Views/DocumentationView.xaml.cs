@@ -1,7 +1,4 @@
-using Zallevia.MV.Q.PC.Resources;
-using NativeInterface;
 using Prism.Regions;
-using System.Windows.Controls;
 using System.ComponentModel.Composition;
 using CommonServiceLocator;
 using Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels;
