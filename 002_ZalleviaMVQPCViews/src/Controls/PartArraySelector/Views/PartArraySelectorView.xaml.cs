@@ -3,6 +3,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartArraySelector.Views
 	using AvalonDock;
 	using Prism.Regions;
 	using System.ComponentModel.Composition;
+	using Zallevia.MV.Q.PC.Views.Controls.PartArraySelector.ViewModels;
 
 	using CreationPolicy = System.ComponentModel.Composition.CreationPolicy;
 
@@ -13,6 +14,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartArraySelector.Views
 		public PartArraySelectorView()
 		{
 			InitializeComponent();
+
+			DataContext = new PartArraySelectorViewModel();
 		}
 
 		/// <summary>
