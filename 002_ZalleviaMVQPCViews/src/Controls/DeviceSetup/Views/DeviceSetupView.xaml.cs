@@ -1,12 +1,6 @@
 using System.ComponentModel.Composition;
+using CommonServiceLocator;
 using AvalonDock;
-using Zallevia.MV.Q.PC.Controllers.Configurations;
-using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
-using Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels;
-using NativeInterface.Extensions.Commands;
-using NativeInterface.MvKernel.Foundation.Base;
-using Prism.Commands;
 using Prism.Regions;
 using DeviceSetupViewModel = Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels.DeviceSetupViewModel;
 
@@ -28,6 +22,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.Views
         {
             // Builds the XAML-defined content; must run before any named element is used.
             InitializeComponent();
+
+            var viewModel = ServiceLocator.Current.GetInstance<DeviceSetupViewModel>();
+            DataContext = viewModel;
+            DeviceTypeComboBox.Loaded += (sender, args) => viewModel.DeviceTypeComboBoxLoadedCommand?.Execute(args);
+            FirmwareVersionComboBox.Loaded += (sender, args) => viewModel.FirmwareVersionComboBoxLoadedCommand?.Execute(args);
         }
 
         #endregion Constructors
