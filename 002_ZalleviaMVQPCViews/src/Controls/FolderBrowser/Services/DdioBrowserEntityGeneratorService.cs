@@ -64,7 +64,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 					Directory.Delete(folder, true);
 				}
 
-				var returnBrowserEntity = DdioBrowserEntity.Create(folder, "DeviceDataIoProtocols_Text", string.Empty, string.Empty, "DeviceDataIoProtocol_Icon", false, null);
+				var returnBrowserEntity = DdioBrowserEntity.Create(folder, "DeviceDataIoProtocols_Text", string.Empty, string.Empty, "DeviceDataIoProtocol_Icon", false);
 
 				if (returnBrowserEntity is not { })
 				{
@@ -113,7 +113,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 						// whatever folder the previous pass used.
 						currentFolder = Path.Combine(folder, digitalFolderLocalized);
 
-						var digitalFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsDigital_Text", string.Empty, string.Empty, "DeviceDataIoProtocolDigital_Icon", false, null);
+						var digitalFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsDigital_Text", string.Empty, string.Empty, "DeviceDataIoProtocolDigital_Icon", false);
 
 						if (digitalFolder is not default(DdioBrowserEntity))
 						{
@@ -139,7 +139,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 
 						currentFolder = Path.Combine(folder, ethernetFolderLocalized);
 
-						var ethernetFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsEthernet_Text", string.Empty, string.Empty, "DeviceDataIoProtocolEthernet_Icon", false, null);
+						var ethernetFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsEthernet_Text", string.Empty, string.Empty, "DeviceDataIoProtocolEthernet_Icon", false);
 
 						if (ethernetFolder is not default(DdioBrowserEntity))
 						{
@@ -215,7 +215,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 					Directory.Delete(folder, true);
 				}
 
-				var returnBrowserEntity = DdioBrowserEntity.Create(folder, "Dummy_Text", string.Empty, string.Empty, "FileIconsFolder_Icon", false, null);
+				var returnBrowserEntity = DdioBrowserEntity.Create(folder, "Dummy_Text", string.Empty, string.Empty, "FileIconsFolder_Icon", false);
 
 				if (returnBrowserEntity is not { })
 				{
@@ -314,7 +314,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 						currentFolder = Path.Combine(new List<string>(folderDepth + 1){ folder }.Concat(folderElementCount.DropLast(1).Select(folderCount => $"{folderCount:D3}_folder#{folderCount:x}")).ToArray());
 
 						// Folders drawn at 0.925 or above also get a description and a name.
-						var subFolder = DdioBrowserEntity.Create(currentFolder, "Dummy_Text", decideFolderDescend < 0.925 ? string.Empty : $"{folderElementCount[folderDepth - 1]}. Non-localizable description", decideFolderDescend < 0.925 ? string.Empty : $"{folderElementCount[folderDepth - 1]}. Name", "FileIconsFolder_Icon", false, null);
+						var subFolder = DdioBrowserEntity.Create(currentFolder, "Dummy_Text", decideFolderDescend < 0.925 ? string.Empty : $"{folderElementCount[folderDepth - 1]}. Non-localizable description", decideFolderDescend < 0.925 ? string.Empty : $"{folderElementCount[folderDepth - 1]}. Name", "FileIconsFolder_Icon", false);
 
 						if (subFolder is not default(DdioBrowserEntity))
 						{

@@ -91,8 +91,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
                 IsQualityIndicatorVisible = false,
                 PossibleDisplayingArrayTypes = new[]
                 {
-                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, false),
-                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, false)
+                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, readonlyItems: false),
+                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, readonlyItems: false)
                 }
             };
 
@@ -107,8 +107,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
                 IsQualityIndicatorVisible = false,
                 PossibleDisplayingArrayTypes = new[]
                 {
-                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, false),
-                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, false)
+                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, readonlyItems: false),
+                    new NativeInterface.Extensions.ComponentModel.LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, readonlyItems: false)
                 }
             };
 

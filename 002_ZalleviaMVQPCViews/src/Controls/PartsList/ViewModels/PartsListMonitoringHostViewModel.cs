@@ -99,7 +99,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
                 IsQualityIndicatorVisible = true,
                 PossibleDisplayingArrayTypes = new[]
                 {
-                    new LoggingPartsArrayTypeEntry("ProcessParts_Text", OType_Part.ClassificationType.ProcessParts, false)
+                    new LoggingPartsArrayTypeEntry("ProcessParts_Text", OType_Part.ClassificationType.ProcessParts, readonlyItems: false)
                 },
                 DisplayingArrayType = OType_Part.ClassificationType.ProcessParts,
                 ModalText = "PartsListModalTextNoItemsInProcess_Text"
@@ -113,8 +113,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
                 IsQualityIndicatorVisible = false,
                 PossibleDisplayingArrayTypes = new[]
                 {
-                    new LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, false),
-                    new LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, false),
+                    new LoggingPartsArrayTypeEntry("SampleParts_Text", OType_Part.ClassificationType.SampleParts, readonlyItems: false),
+                    new LoggingPartsArrayTypeEntry("TestParts_Text", OType_Part.ClassificationType.TestParts, readonlyItems: false),
                 },
                 IsDropOnlyMode = true,
                 ModalText = "Empty_Text"
