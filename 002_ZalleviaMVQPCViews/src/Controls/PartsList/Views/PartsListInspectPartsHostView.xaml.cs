@@ -1,6 +1,7 @@
 using System.ComponentModel.Composition;
 using AvalonDock;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.Views
 {
@@ -21,6 +22,10 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.Views
         public PartsListInspectPartsHostView()
 		{
 			this.InitializeComponent();
+
+			var viewModel = new PartsListInspectPartsHostViewModel();
+			DataContext = viewModel;
+			PartsListGrid.Loaded += (sender, args) => viewModel.GridLoadedCommand?.Execute(args);
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using AvalonDock;
 using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.Views
 {
@@ -23,6 +24,10 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.Views
 		public PartsListMonitoringHostView()
 		{
 			this.InitializeComponent();
+
+			var viewModel = new PartsListMonitoringHostViewModel();
+			DataContext = viewModel;
+			PartsListGrid.Loaded += (sender, args) => viewModel.GridLoadedCommand?.Execute(args);
 		}
 	}
 }
