@@ -6,7 +6,7 @@ using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
     [Export]
-    [ViewSortHint("001")]
+    [ViewSortHint("003")]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public partial class MonitoringBufferView : RibbonGroupBox
     {

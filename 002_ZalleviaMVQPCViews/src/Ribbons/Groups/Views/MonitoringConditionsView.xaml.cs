@@ -6,7 +6,7 @@ using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
     [Export]
-    [ViewSortHint("003")]
+    [ViewSortHint("000")]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public partial class MonitoringConditionsView : RibbonGroupBox
     {

@@ -20,10 +20,11 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Tabs.Views
             RegionAdmin.RegisterViewWithAllRegions<DeviceStateView>("^L1RibbonTabGroupsStart$");
             RegionAdmin.RegisterViewWithAllRegions<InspectObjectJobView>("^L1RibbonTabGroupsInspectObjects$");
             RegionAdmin.RegisterViewWithAllRegions<MonitoringTriggerView>("^L1RibbonTabGroupsMonitoringMain$");
-            RegionAdmin.RegisterViewWithAllRegions<MonitoringBufferView>("^L1RibbonTabGroupsMonitoringMain$");
+            RegionAdmin.RegisterViewWithAllRegions<MonitoringStorageLocationView>("^L1RibbonTabGroupsMonitoringMain$");
             RegionAdmin.RegisterViewWithAllRegions<MonitoringLoggingFilterView>("^L1RibbonTabGroupsMonitoringMain$");
             RegionAdmin.RegisterViewWithAllRegions<MonitoringFilterView>("^" + RegionNames.L1RibbonTabGroupsMonitoringSettings + "$");
             RegionAdmin.RegisterViewWithAllRegions<MonitoringConditionsView>("^" + RegionNames.L1RibbonTabGroupsMonitoringSettings + "$");
+            RegionAdmin.RegisterViewWithAllRegions<MonitoringBufferView>("^" + RegionNames.L1RibbonTabGroupsMonitoringSettings + "$");
             RegionAdmin.RegisterViewWithAllRegions<FileLoggingTriggerView>("^L1RibbonTabGroupsMonitoringFileLogging$");
             RegionAdmin.RegisterViewWithAllRegions<FileLoggingPathSettingsView>("^L1RibbonTabGroupsMonitoringFileLogging$");
             RegionAdmin.RegisterViewWithAllRegions<FileLoggingConditionsView>("^L1RibbonTabGroupsMonitoringFileLogging$");

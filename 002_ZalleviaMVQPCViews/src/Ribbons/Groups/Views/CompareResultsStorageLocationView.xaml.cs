@@ -1,0 +1,19 @@
+using System.ComponentModel.Composition;
+using Fluent;
+using Prism.Regions;
+using Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels;
+
+namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
+{
+    [Export]
+    [ViewSortHint("002")]
+    [PartCreationPolicy(CreationPolicy.NonShared)]
+    public partial class CompareResultsStorageLocationView : RibbonGroupBox
+    {
+        public CompareResultsStorageLocationView()
+        {
+            InitializeComponent();
+            DataContext = new RibbonStorageLocationCompareResultsViewModel();
+        }
+    }
+}
