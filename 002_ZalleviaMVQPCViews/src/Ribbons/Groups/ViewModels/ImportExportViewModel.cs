@@ -363,7 +363,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             // nothing.
             Configuration.ActiveConfiguration?.DeviceController?.opGetPartFileLogger()?.SetInitialFilePath(fullPath);
             Configuration.ActiveConfiguration?.DeviceController?.opGetPartFileLogger();
-            Configuration.ActiveConfiguration?.DeviceController?.opGetPartFileLogger()?.LoggingToFile_Start();
+            Configuration.ActiveConfiguration?.DeviceController?.opGetPartFileLogger()?.LoggingToFile_Start(true);
         }
 
         /// <summary>

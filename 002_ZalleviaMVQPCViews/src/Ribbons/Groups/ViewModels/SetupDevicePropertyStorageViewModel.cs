@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Composition;
 using System.Threading;
 using System.Windows.Media;
 using Zallevia.MV.Q.PC.Controllers.Devices;
@@ -21,7 +22,10 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {
     /// <summary>
     /// Technically speaking this view model controls the device property tab in the parameter storage.
+    /// One instance serves the groups of the Setup Device tab.
     /// </summary>
+    [Export]
+    [PartCreationPolicy(CreationPolicy.Shared)]
     public class SetupDevicePropertyStorageViewModel : ViewModelBase
     {
         #region Constants

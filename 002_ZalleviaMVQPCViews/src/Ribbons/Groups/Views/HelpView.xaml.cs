@@ -1,6 +1,8 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -12,6 +14,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public HelpView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<SetupDevicePropertyStorageViewModel>();
         }
     }
 }

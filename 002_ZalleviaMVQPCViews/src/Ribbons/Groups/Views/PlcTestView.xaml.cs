@@ -1,6 +1,8 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -16,6 +18,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public PlcTestView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<SetupDevicePropertyStorageViewModel>();
         }
     }
 }

@@ -1,6 +1,8 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -15,6 +17,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public SearchCameraHeadView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<SetupDevicePropertyStorageViewModel>();
         }
     }
 }
