@@ -1,7 +1,8 @@
 using AvalonDock;
+using CommonServiceLocator;
 using Prism.Regions;
 using System.ComponentModel.Composition;
-using System.Windows.Controls;
+using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Views
 {
@@ -17,6 +18,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Views
         public CamerasSetupHostView()
         {
             InitializeComponent();
+            DataContext = ServiceLocator.Current.GetInstance<CamerasSetupHostViewModel>();
         }
 
         /// <summary>

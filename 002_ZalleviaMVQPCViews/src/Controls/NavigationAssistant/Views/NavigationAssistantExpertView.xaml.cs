@@ -1,5 +1,8 @@
 using Prism.Regions;
+using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using Zallevia.MV.Q.PC.Views.Controls.NavigationAssistant.ViewModels;
 using CommonServiceLocator;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
@@ -27,5 +30,18 @@ namespace Zallevia.MV.Q.PC.Views.Controls.NavigationAssistant.Views
         /// Keeps the view in the region when navigated away so it is not recreated.
         /// </summary>
         public bool KeepAlive { get; } = true;
+
+        /// <summary>
+        /// The step list hands itself to the assistant once loaded and on every selection change.
+        /// </summary>
+        private void OnStepSelectorLoaded(object sender, RoutedEventArgs e)
+        {
+            (DataContext as NavigationAssistantExpertViewModel)?.SelectorLoadedCommand?.Execute(sender as Selector);
+        }
+
+        private void OnStepSelectorSelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            (DataContext as NavigationAssistantExpertViewModel)?.SelectedStepChangedCommand?.Execute(sender as Selector);
+        }
     }
 }
