@@ -26,6 +26,10 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.Compare.ViewModels
         public NavigationStepViewModel() : base(NavStepContracts.Id.Compare, NavStepContracts.Type.CheckProgramExpertCompare)
         {
             this.NameKey = "StepExpertCompare_Text";
+
+            // The groups of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.CompareResultsPartsTriggerView>("^L1RibbonTabGroupsCompare$");
+            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.CompareResultsStorageLocationView>("^L1RibbonTabGroupsCompare$");
         }
 
         /// <summary>

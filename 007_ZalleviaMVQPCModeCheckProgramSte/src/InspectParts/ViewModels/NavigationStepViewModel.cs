@@ -60,6 +60,9 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.InspectParts.ViewModel
             // Created here and released in Dispose, so one instance lives as long as this shared
             // view model.
             this.SortingDropDown = new SortingPartsViewModel();
+
+            // The sorting group of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.InspectObjectSortImagesView>("^L1RibbonTabGroupsInspectObjects$");
         }
 
         protected override void Dispose(bool isDisposing)

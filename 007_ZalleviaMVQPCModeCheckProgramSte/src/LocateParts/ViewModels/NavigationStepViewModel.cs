@@ -28,6 +28,9 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.LocateParts.ViewModels
                 NativeInterface.Extensions.Contracts.Interfaces.Navigation.NavStepContracts.Type.Expert)
         {
             this.NameKey = "StepExpertLocateParts_Text";
+
+            // The group of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.LocatePartsGroupView>("^L1RibbonTabGroupsLocateParts$");
         }
 
         /// <summary>
