@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using Zallevia.MV.Q.PC.Views.Components.CameraSelector.Models;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.CameraTypes;
@@ -83,10 +82,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels
 		{
 			// Rebuilds synchronously on the raising thread, in addition to the delayed rebuild the
 			// base class schedules for the same event.
-			Subscribe<ActivePartSelectionChangedEvent>((Action)(() =>
+			Subscribe<ActivePartSelectionChangedEvent>(() =>
 			{
 				CleanAvailableCamerasCache(GetAvailableCamerasForActivePart);
-			}));
+			});
 		}
 
 		#endregion

@@ -1,8 +1,7 @@
-using Zallevia.MV.Q.PC.Resources;
-using NativeInterface;
 using Prism.Regions;
-using System.Windows.Controls;
 using System.ComponentModel.Composition;
+using CommonServiceLocator;
+using Zallevia.MV.Q.PC.Views.Controls.Documentation.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.Views
 {
@@ -13,6 +12,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Documentation.Views
         public DocumentationView()
         {
             InitializeComponent();
+
+            DataContext = ServiceLocator.Current.GetInstance<DocumentationViewModel>();
         }
 
         /// <summary>
