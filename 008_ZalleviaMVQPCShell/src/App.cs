@@ -7,7 +7,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using CommonServiceLocator;
-using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services;
 using Fluent;
@@ -96,12 +95,6 @@ namespace Zallevia.MV.Q.PC
 			shell.Show();
 			// The regions of the shell come to be when it is loaded; the shell's own start waits for that.
 			shell.Dispatcher.BeginInvoke(new Action(shell.Start), DispatcherPriority.ContextIdle);
-		}
-
-		protected override void OnExit(ExitEventArgs e)
-		{
-			ExecuteOnApplicationCloseService.Instance.Execute(WeakDelegateListExtensions.ExecuteConditions.ApplicationClose);
-			base.OnExit(e);
 		}
 	}
 }

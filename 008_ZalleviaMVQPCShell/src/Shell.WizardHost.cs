@@ -1,5 +1,7 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.Interactions;
@@ -19,6 +21,8 @@ namespace Zallevia.MV.Q.PC
 				Owner = this, Title = page.TitleKey, SizeToContent = SizeToContent.WidthAndHeight,
 				WindowStartupLocation = WindowStartupLocation.CenterOwner, DataContext = controller,
 			};
+			foreach (var templates in new[] { "src/Components/WizardAssistant/Views/WizardPageTemplates.xaml", "src/Controls/IO/Views/IoWizardPageTemplates.xaml" })
+				window.Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/" + templates, UriKind.Relative) });
 			var ended = false;
 			var finish = page.NotifyWizardFinish;
 			var cancel = page.NotifyWizardCancel;
@@ -34,6 +38,11 @@ namespace Zallevia.MV.Q.PC
 			};
 
 			var buttons = new StackPanel { Orientation = Orientation.Horizontal, HorizontalAlignment = HorizontalAlignment.Right };
+			var stepOver = new CheckBox { Margin = new Thickness(4), VerticalAlignment = VerticalAlignment.Center };
+			stepOver.SetBinding(ToggleButton.IsCheckedProperty, nameof(controller.IsStepOverEnabled));
+			stepOver.SetBinding(ContentControl.ContentProperty, nameof(controller.PersistenceKey));
+			stepOver.SetBinding(UIElement.VisibilityProperty, new Binding(nameof(controller.IsStepOverAllowed)) { Converter = new BooleanToVisibilityConverter() });
+			buttons.Children.Add(stepOver);
 			buttons.Children.Add(CommandButton(nameof(controller.NavigateBackwardCommand), "CommandBack_Text"));
 			buttons.Children.Add(CommandButton(nameof(controller.NavigateForwardCommand), page.ConfirmKey));
 			buttons.Children.Add(CommandButton(nameof(controller.CancelCommand), page.CancelKey));

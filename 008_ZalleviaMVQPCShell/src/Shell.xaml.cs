@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
+using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.NavigationAssistant.Views;
@@ -19,6 +20,8 @@ namespace Zallevia.MV.Q.PC
 		public Shell()
 		{
 			InitializeComponent();
+			// The close chores (such as the save prompt) run while the shell, owner of their dialogs, is still open.
+			Closing += (sender, args) => ExecuteOnApplicationCloseService.Instance.Execute(WeakDelegateListExtensions.ExecuteConditions.ApplicationClose);
 		}
 
 		/// <summary>Joins the shell to the program-wide services; called once the shell is shown.</summary>
