@@ -1,5 +1,4 @@
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using Prism.Events;
 using NativeInterface.Extensions.Services;

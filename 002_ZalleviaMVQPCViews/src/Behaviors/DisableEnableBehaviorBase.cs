@@ -6,7 +6,6 @@ using System.Windows.Data;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Converters;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
 using NativeInterface.Extensions.Services.Dispatcher;

@@ -1,6 +1,5 @@
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Prism.Events;
 using NativeInterface.Extensions.Services;
 

@@ -9,7 +9,6 @@ using System.Windows.Shapes;
 namespace Zallevia.MV.Q.PC.Views.Components.Histogram
 {
     using ThumbDragDelta = System.Windows.Controls.Primitives.DragDeltaEventArgs;
-    using ThumbDragStarted = System.Windows.Controls.Primitives.DragStartedEventArgs;
     using System.Windows.Controls.Primitives;
 
     /// <summary>

@@ -4,12 +4,10 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using Zallevia.MV.Q.PC.Controllers.Configurations;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Prism.Commands;
-using Prism.Mvvm;
 
 namespace Zallevia.MV.Q.PC.Views.Components.RecentFiles.ViewModels
 {

@@ -1,17 +1,13 @@
-using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Contracts;
-using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events.CameraRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using Prism.Events;
 using System;
 using System.ComponentModel.Composition;
 using System.Threading;
-using System.Windows;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 {

@@ -8,9 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Threading;
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Contracts;
 using Prism.Commands;
 using NativeInterface.Extensions.Bases;
@@ -19,14 +17,12 @@ using NativeInterface.Extensions.Contracts.Events.CameraRelated;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.Collections;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using Prism.Logging;
 using LoggerService = Zallevia.MV.Q.PC.Infrastructure.UI.Services.LoggerService;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels

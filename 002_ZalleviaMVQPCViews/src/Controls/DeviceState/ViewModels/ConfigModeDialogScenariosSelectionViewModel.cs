@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Models;

@@ -1,7 +1,5 @@
-using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
 using Prism.Mvvm;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using System.Threading;
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceState.Events;

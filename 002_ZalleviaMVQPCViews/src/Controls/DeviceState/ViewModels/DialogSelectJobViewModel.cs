@@ -7,9 +7,7 @@ using NativeInterface.Extensions.Models;
 using NativeInterface.MvKernel.Foundation.Base;
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using Prism.Mvvm;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
 {

@@ -1,6 +1,5 @@
 using Zallevia.MV.Q.PC.Resources.Localization.Resources;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;
 using Prism.Events;
 

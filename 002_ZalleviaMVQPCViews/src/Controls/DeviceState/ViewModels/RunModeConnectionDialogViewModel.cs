@@ -1,10 +1,7 @@
 using System.ComponentModel.Composition;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
-using Prism.Mvvm;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Zallevia.MV.Q.PC.Views.Controls.DropDownTreeView.Models;
-using Zallevia.MV.Q.PC.Views.Controls.DropDownTreeView.Templates;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DropDownTreeView.Templates
 {

@@ -5,7 +5,6 @@ using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.FrontEnd.NativeControllers;
-using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 using Prism.Commands;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
-using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 

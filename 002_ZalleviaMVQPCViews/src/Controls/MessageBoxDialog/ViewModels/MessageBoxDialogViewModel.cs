@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel.Composition;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
-using Zallevia.MV.Q.PC.Views.Controls.IO.Service;
 using NativeInterface.Extensions.Contracts.Enums;
 using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
-using NativeInterface.Extensions.Contracts.Interfaces.WizardRelated;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;

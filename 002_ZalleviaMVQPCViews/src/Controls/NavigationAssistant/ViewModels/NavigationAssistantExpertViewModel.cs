@@ -7,12 +7,10 @@ using System.Windows.Controls.Primitives;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.ActionRequests;
-using CommonServiceLocator;
 using Prism.Commands;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Collections;
-using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Navigation;
 using NativeInterface.Extensions.Services.Dispatcher;
 

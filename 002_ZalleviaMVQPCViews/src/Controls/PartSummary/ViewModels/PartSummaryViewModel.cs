@@ -8,7 +8,6 @@ using System.Threading;
 using System.Windows;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Events;
-using NativeInterface;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Services.Dispatcher;

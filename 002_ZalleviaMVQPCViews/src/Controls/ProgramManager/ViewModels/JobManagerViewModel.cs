@@ -9,23 +9,18 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Input;
 using AvalonDock;
-using NativeInterface;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Foundation.Streams;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using NativeInterface.Extensions;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
-using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.Destruction;
-using NativeInterface.Extensions.Contracts.Interfaces.UiRelated;
 using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using Zallevia.MV.Q.PC.Controllers.Configurations;
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DeviceRelated;
@@ -34,7 +29,6 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.VisualTreeRelationFinder;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Prism.Commands;
-using Prism.Events;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ProgramManager.ViewModels
 {

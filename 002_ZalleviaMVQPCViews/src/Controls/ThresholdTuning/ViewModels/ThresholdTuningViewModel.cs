@@ -1,7 +1,5 @@
-using Prism.Commands;
 using Prism.Regions;
 using System;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Bases;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.ThresholdTuning.ViewModels

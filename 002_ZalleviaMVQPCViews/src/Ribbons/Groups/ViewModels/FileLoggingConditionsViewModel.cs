@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Fluent;

@@ -1,11 +1,8 @@
 using System;
-using System.Linq;
 using System.Threading;
-using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;
-using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 

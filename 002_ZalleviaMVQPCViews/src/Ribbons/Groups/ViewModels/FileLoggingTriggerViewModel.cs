@@ -2,13 +2,11 @@ using System;
 using System.Threading;
 using Zallevia.MV.Q.PC.Controllers.Devices;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Events.DataChanged;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Fluent;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
-using Prism.Events;
 using NativeInterface.Extensions.Services;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels

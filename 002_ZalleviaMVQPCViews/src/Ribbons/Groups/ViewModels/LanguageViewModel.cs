@@ -2,7 +2,6 @@ using System.ComponentModel.Composition;
 using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;
-using Prism.Commands;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 {

@@ -1,7 +1,6 @@
 using System;
 
 // NativeInterface
-using NativeInterface;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Kernel.Infrastructure;

@@ -3,9 +3,6 @@ using System;
 // NativeInterface
 using NativeInterface.Extensions.Services.Dispatcher;
 
-// FluentRibbon
-using Fluent;
-
 using System.Threading;
 using NativeInterface.MvKernel.Kernel.Infrastructure;
 

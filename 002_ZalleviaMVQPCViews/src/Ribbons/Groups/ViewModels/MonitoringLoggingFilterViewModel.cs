@@ -1,9 +1,5 @@
 // NativeInterface
-using NativeInterface;
 using NativeInterface.Extensions.Commands;
-
-// FluentRibbon
-using Fluent;
 
 using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Bases;
 

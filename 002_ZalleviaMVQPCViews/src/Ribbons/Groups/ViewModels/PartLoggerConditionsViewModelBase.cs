@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using Fluent;
 using NativeInterface.Extensions.Bases;
-using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Contracts.Interfaces.PartLogging;
 using NativeInterface.Extensions.Services.Dispatcher;
 

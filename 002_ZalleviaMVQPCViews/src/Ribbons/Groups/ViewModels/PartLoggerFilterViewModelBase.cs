@@ -1,7 +1,6 @@
 using System;
 
 // NativeInterface
-using NativeInterface;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Contracts.Events;

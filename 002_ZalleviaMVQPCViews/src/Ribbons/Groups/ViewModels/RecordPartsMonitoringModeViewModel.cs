@@ -1,5 +1,3 @@
-// NativeInterface
-using NativeInterface;
 
 // FluentRibbon
 using Fluent;

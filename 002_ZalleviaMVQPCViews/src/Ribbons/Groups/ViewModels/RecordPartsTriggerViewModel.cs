@@ -1,12 +1,8 @@
 using System;
 
 // NativeInterface
-using NativeInterface;
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Bases;
-
-// FluentRibbon
-using Fluent;
 
 using Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders;

@@ -6,7 +6,6 @@ using System.ComponentModel.Composition;
 using System.Threading;
 using System.Windows.Media;
 using Zallevia.MV.Q.PC.Controllers.Devices;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels;
 using NativeInterface.Extensions.Bases;
 using NativeInterface.Extensions.Commands;

@@ -1,6 +1,5 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
-using System.Windows;
 using Zallevia.MV.Q.PC.Controllers.Configurations;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views

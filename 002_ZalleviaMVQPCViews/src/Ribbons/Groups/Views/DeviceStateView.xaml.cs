@@ -1,6 +1,5 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
-using System.Windows;
 using CommonServiceLocator;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels;
 

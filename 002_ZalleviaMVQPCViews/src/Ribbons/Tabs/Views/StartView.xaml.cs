@@ -2,7 +2,6 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Attributes;
 using NativeInterface.Extensions.Contracts.Enums;
 using Prism.Regions;
 using System.ComponentModel.Composition;
-using System.Windows;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Tabs.Views
 {
