@@ -87,7 +87,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                 });
 
                 UpdateTrackableTools();
-            }, default(ExecutableHandleMode));
+            });
 
             Subscribe<ActiveFeatureSelectionChangedEvent>(OnToolAndFeatureSelectionChangedCallback);
             Subscribe<ToolSelectionChangedEvent>(OnToolAndFeatureSelectionChangedCallback);
