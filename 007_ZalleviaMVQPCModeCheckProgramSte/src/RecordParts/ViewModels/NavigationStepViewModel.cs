@@ -81,6 +81,8 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.RecordParts.ViewModels
             RegionAdmin.RegisterViewWithAllRegions<RecordPartsTriggerView>( "^L1RibbonTabGroupsRecordParts$" );
             RegionAdmin.RegisterViewWithAllRegions<RecordPartsStorageLocationView>( "^L1RibbonTabGroupsRecordParts$" );
             RegionAdmin.RegisterViewWithAllRegions<RecordPartsMonitoringModeView>( "^L1RibbonTabGroupsRecordParts$" );
+            RegionAdmin.RegisterViewWithAllRegions<MonitoringBufferView>( "^L1RibbonTabGroupsRecordParts$" );
+            RegionAdmin.RegisterViewWithAllRegions<RecordPartsFilmStripView>( "^L1RibbonTabGroupsRecordParts$" );
         }
 
         #endregion
