@@ -64,6 +64,8 @@ namespace Zallevia.MV.Q.PC
 		protected override void OnStartup(StartupEventArgs e)
 		{
 			base.OnStartup(e);
+			// The tool trackers' templates, looked up by key from the application's resources before anything reads them.
+			Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/src/Components/ToolTracker/Templates/TrackableToolTemplates.xaml", UriKind.Relative) });
 			var catalog = new AggregateCatalog(new AssemblyCatalog(Assembly.GetExecutingAssembly()));
 			foreach (var part in Parts)
 				catalog.Catalogs.Add(new AssemblyCatalog(Assembly.Load(part)));
