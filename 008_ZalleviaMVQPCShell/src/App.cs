@@ -64,8 +64,10 @@ namespace Zallevia.MV.Q.PC
 		protected override void OnStartup(StartupEventArgs e)
 		{
 			base.OnStartup(e);
-			// The tool trackers' templates, looked up by key from the application's resources before anything reads them.
-			Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/src/Components/ToolTracker/Templates/TrackableToolTemplates.xaml", UriKind.Relative) });
+			// The tool trackers' templates, looked up by key from the application's resources before anything reads them,
+			// and the templates of the wizard pages that the shell's wizard windows show.
+			foreach (var templates in new[] { "src/Components/ToolTracker/Templates/TrackableToolTemplates.xaml", "src/Components/WizardAssistant/Views/WizardPageTemplates.xaml", "src/Controls/IO/Views/IoWizardPageTemplates.xaml" })
+				Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/" + templates, UriKind.Relative) });
 			var catalog = new AggregateCatalog(new AssemblyCatalog(Assembly.GetExecutingAssembly()));
 			foreach (var part in Parts)
 				catalog.Catalogs.Add(new AssemblyCatalog(Assembly.Load(part)));

@@ -1,4 +1,3 @@
-using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -21,8 +20,6 @@ namespace Zallevia.MV.Q.PC
 				Owner = this, Title = page.TitleKey, SizeToContent = SizeToContent.WidthAndHeight,
 				WindowStartupLocation = WindowStartupLocation.CenterOwner, DataContext = controller,
 			};
-			foreach (var templates in new[] { "src/Components/WizardAssistant/Views/WizardPageTemplates.xaml", "src/Controls/IO/Views/IoWizardPageTemplates.xaml" })
-				window.Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/" + templates, UriKind.Relative) });
 			var ended = false;
 			var finish = page.NotifyWizardFinish;
 			var cancel = page.NotifyWizardCancel;
