@@ -1,9 +1,8 @@
 namespace Zallevia.MV.Q.PC.Infrastructure.UI.Contracts
 {
     /// <summary>
-    /// The underlying values are 0, 1 and 2 in declaration order for the three trigger sources;
-    /// the other modes follow. AppTrigger, PeriodicTrigger and HmiTrigger name the three sources
-    /// as the trigger views call them.
+    /// The underlying values are 0, 1 and 2 in declaration order. The other members are further
+    /// names of these three, as the trigger views and the trigger service call them.
     /// </summary>
     public enum PartTriggerMode
     {
@@ -11,17 +10,18 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Contracts
         ApplicationPeriodic,
         Device,
 
-        Disabled,
-        Trigger,
-        Periodic,
-        Record,
-        Continuously,
-        Singular,
-        LastingPeriodic,
-        LastingUntilNoPart,
-
         AppTrigger = Application,
         PeriodicTrigger = ApplicationPeriodic,
-        HmiTrigger = Device
+        HmiTrigger = Device,
+
+        Singular = Application,
+        LastingPeriodic = ApplicationPeriodic,
+        LastingUntilNoPart = Device,
+
+        Disabled = Application,
+        Trigger = Application,
+        Record = Application,
+        Periodic = ApplicationPeriodic,
+        Continuously = Device
     }
 }

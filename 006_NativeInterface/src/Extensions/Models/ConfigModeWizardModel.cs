@@ -14,17 +14,20 @@ namespace NativeInterface.Extensions.Models
             RequiresSelectionByUser,
             SelectJobFromDevice,
             CancelConfigMode,
-            ConfigMode,
-            CopyFromActiveDevice,
             CopyFromConfigJob,
-            CopyFromDevice,
-            CopyFromDeviceJob,
             CopyJobsToSd,
-            GetSpecificConfigurationViaWizard,
-            KeepLastJobActive,
-            LoadJobsFromDevice,
-            NewCheckProgramWithHiddenCamera,
-            OpenJob
+            // Further names of the scenarios above: the device's identity is taken over and the
+            // job on the PC is kept; the device's active job is received; the job picked from the
+            // device's list (IndexOfJobOnDevice) is received.
+            CopyFromDevice = ActiveJobFromCcs,
+            ConfigMode = ActiveJobFromCcs,
+            NewCheckProgramWithHiddenCamera = ActiveJobFromCcs,
+            CopyFromActiveDevice = ActiveJobFromDevice,
+            KeepLastJobActive = ActiveJobFromDevice,
+            CopyFromDeviceJob = SelectJobFromDevice,
+            GetSpecificConfigurationViaWizard = SelectJobFromDevice,
+            OpenJob = SelectJobFromDevice,
+            LoadJobsFromDevice = SelectJobFromDevice
         }
 
         /// <summary>

@@ -23,14 +23,14 @@ public partial class OType_DeviceDataIO : NativeInterface.Extensions.Bases.ViewM
     Insert,
     Replace,
     Copy,
-    Remove = 4,
     DoNotDelete = 5,
     eItemAssignTo = 6,
     eItemUnassignAssigned = 7,
     On = 8,
     Off = 9,
-    // Further name of Replace.
-    AssignOrInsert = Replace
+    // Further names of Replace and Delete.
+    AssignOrInsert = Replace,
+    Remove = Delete
   }
 
   /// <summary>

@@ -672,18 +672,20 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
       Line,
       Live,
       Nothing,
-      ExternalContinuousAutoRestart = 6,
-      Idle = 7,
-      Stop = 8,
-      RawImage = 9,
-      LiveImageStream = 10,
-      SingleImage = 11,
-      LiveImage = 12,
-      IestLiveImages = 13,
-      Detailed = 14,
-      TriggeredByMV = 15,
-      StandBy = 16,
-      Free = 17
+      // Modes that the getter never reports; the DeviceSendMode setter ignores them.
+      SingleImage,
+      LiveImage,
+      // Further names of the modes above.
+      RawImage = Images,
+      TriggeredByMV = Images,
+      Detailed = Images,
+      LiveImageStream = Live,
+      IestLiveImages = Live,
+      ExternalContinuousAutoRestart = Live,
+      StandBy = Live,
+      Stop = Nothing,
+      Free = Nothing,
+      Idle = Nothing
     }
 
     /// <summary>

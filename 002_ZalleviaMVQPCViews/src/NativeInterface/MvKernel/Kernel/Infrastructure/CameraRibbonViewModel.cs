@@ -1025,7 +1025,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                 _previousLoggingArrayType = OType_PartSet.ActivePartSet.LoggingPartArrayType;
                 _previousSendMode = PhysicalDevice.ActivePhysicalDevice.DeviceSendMode;
                 // Result logging is turned off for the duration of the calibration.
-                OType_PartSet.ActivePartSet.LoggingPartArrayType = OType_Part.ClassificationType.NotSet;
+                OType_PartSet.ActivePartSet.LoggingPartArrayType = OType_Part.ClassificationType.None;
 
                 // In StandBy the live stream is stopped and the wizard opens only once a send-mode
                 // change event arrives. The subscription is made before the stream is stopped so
