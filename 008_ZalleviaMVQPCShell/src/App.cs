@@ -11,9 +11,11 @@ using NativeInterface.Extensions.Models;
 using NativeInterface.Extensions.Services;
 using Fluent;
 using Prism.Events;
+using Prism.Logging;
 using Prism.Modularity;
 using Prism.Regions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Adapters;
+using Zallevia.MV.Q.PC.Resources.Localization.Controllers;
 
 namespace Zallevia.MV.Q.PC
 {
@@ -32,12 +34,21 @@ namespace Zallevia.MV.Q.PC
 		[STAThread]
 		public static void Main(string[] args)
 		{
-			ReadOptions(args);
+			try
+			{
+				ReadOptions(args);
+			}
+			catch (ArgumentException exception)
+			{
+				// A command line the program does not understand is told to the user, and the program ends.
+				MessageBox.Show(exception.Message, "Zallevia MV Q PC", MessageBoxButton.OK, MessageBoxImage.Error);
+				return;
+			}
 			new App().Run();
 		}
 
 		/// <summary>Fills the start-up options from the command line: --open FILE (or a bare FILE), --monitor ADDRESS,
-		/// --diagnosis-only, --read-only, --reset, --settings FILE.</summary>
+		/// --diagnosis-only, --read-only, --reset.</summary>
 		public static void ReadOptions(string[] args)
 		{
 			var options = Options.Instance;
@@ -48,7 +59,6 @@ namespace Zallevia.MV.Q.PC
 				{
 					case "--open": options.StartUpFileOpen = Next(); break;
 					case "--monitor": options.StartUpMonitorDevice = Next(); break;
-					case "--settings": options.SettingsFile = Next(); break;
 					case "--diagnosis-only": options.DiagnosisOnlyMode = true; break;
 					case "--read-only": options.ReadOnlyMode = true; break;
 					case "--reset": options.ResetToFactoryDefaults = true; break;
@@ -80,9 +90,12 @@ namespace Zallevia.MV.Q.PC
 			batch.AddExportedValue<IRegionManager>(regionManager);
 			batch.AddExportedValue<IRegionBehaviorFactory>(new RegionBehaviorFactory());
 			batch.AddExportedValue<IEventAggregator>(new EventAggregator());
+			batch.AddExportedValue<ILoggerFacade>(new LoggerFacade());
 			batch.AddExportedValue(mappings);
 			Container.Compose(batch);
 			ServiceLocator.SetLocatorProvider(() => serviceLocator);
+			// The program starts in English, one of the three cultures the culture buttons and the help files name.
+			CultureController.Instance.CultureName = "en-GB";
 
 			mappings.RegisterMapping(typeof(Ribbon), Container.GetExportedValue<RibbonRegionAdapter>());
 			mappings.RegisterMapping(typeof(RibbonTabItem), Container.GetExportedValue<RibbonTabItemRegionAdapter>());
@@ -99,6 +112,16 @@ namespace Zallevia.MV.Q.PC
 			shell.Show();
 			// The regions of the shell come to be when it is loaded; the shell's own start waits for that.
 			shell.Dispatcher.BeginInvoke(new Action(shell.Start), DispatcherPriority.ContextIdle);
+		}
+
+		/// <summary>Prism's logging contract, exported as Prism's bootstrapper exports its logger, written through the
+		/// program's logger with the caller that logged.</summary>
+		private class LoggerFacade : ILoggerFacade
+		{
+			public void Log(string message, Category category, Priority priority)
+			{
+				LoggerService.Instance.Log(message, true, category, priority, 1);
+			}
 		}
 	}
 }

@@ -20,8 +20,9 @@ namespace Zallevia.MV.Q.PC
 		public Shell()
 		{
 			InitializeComponent();
-			// The close chores (such as the save prompt) run while the shell, owner of their dialogs, is still open.
-			Closing += (sender, args) => ExecuteOnApplicationCloseService.Instance.Execute(WeakDelegateListExtensions.ExecuteConditions.ApplicationClose);
+			// Every close chore but those registered with None (the save prompt, the device's disconnect, the steps' Dispose)
+			// runs while the shell, owner of their dialogs, is still open.
+			Closing += (sender, args) => ExecuteOnApplicationCloseService.Instance.Execute(WeakDelegateListExtensions.ExecuteConditions.ApplicationAndJobClose);
 		}
 
 		/// <summary>Joins the shell to the program-wide services; called once the shell is shown.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for Fluent.Ribbon's Backstage, written from the project's calls: content that is shown while IsOpen is true.
+// Stand-in for Fluent.Ribbon's Backstage, written from the project's calls: content shown on its background while IsOpen is true.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -13,9 +13,11 @@ namespace Fluent
 
         static Backstage()
         {
-            var presenter = new FrameworkElementFactory(typeof(ContentPresenter));
-            presenter.SetBinding(VisibilityProperty, new Binding(nameof(IsOpen)) { RelativeSource = RelativeSource.TemplatedParent, Converter = new BooleanToVisibilityConverter() });
-            var template = new ControlTemplate(typeof(Backstage)) { VisualTree = presenter };
+            var border = new FrameworkElementFactory(typeof(Border));
+            border.SetBinding(Border.BackgroundProperty, new Binding(nameof(Background)) { RelativeSource = RelativeSource.TemplatedParent });
+            border.SetBinding(VisibilityProperty, new Binding(nameof(IsOpen)) { RelativeSource = RelativeSource.TemplatedParent, Converter = new BooleanToVisibilityConverter() });
+            border.AppendChild(new FrameworkElementFactory(typeof(ContentPresenter)));
+            var template = new ControlTemplate(typeof(Backstage)) { VisualTree = border };
             template.Seal();
             TemplateProperty.OverrideMetadata(typeof(Backstage), new FrameworkPropertyMetadata(template));
         }

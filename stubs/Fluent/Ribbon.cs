@@ -1,5 +1,5 @@
 // Stand-in for Fluent.Ribbon's Ribbon, written from the project's calls: a control holding the tabs, the selected
-// tab and the contextual tab groups, shown as a plain TabControl.
+// tab and the contextual tab groups, shown as a plain TabControl; a focus scope, as the library's ribbon is.
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -7,6 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
+using System.Windows.Input;
 
 namespace Fluent
 {
@@ -24,6 +25,8 @@ namespace Fluent
             var template = new ControlTemplate(typeof(Ribbon)) { VisualTree = tabControl };
             template.Seal();
             TemplateProperty.OverrideMetadata(typeof(Ribbon), new FrameworkPropertyMetadata(template));
+            // A focus scope: the routed commands of its buttons go to the element focused in the window.
+            FocusManager.IsFocusScopeProperty.OverrideMetadata(typeof(Ribbon), new FrameworkPropertyMetadata(true));
         }
 
         public Ribbon()

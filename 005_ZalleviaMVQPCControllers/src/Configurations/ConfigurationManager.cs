@@ -106,8 +106,9 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                 Options.Instance.StartUpFileOpen = null;
                 WaitingAnimationShowAsync(WaitingAnimationClass.LoadingJob);
                 // Loading is delayed by 250 ms so the shell can finish starting before the project
-                // opens; the animation was already started on the line above.
-                DispatchService.DelayedExecute(() => Instance.ProjectLoad(filePath), 250);
+                // opens; the animation was already started on the line above and stops once the
+                // load returns, also when it ends before loading (e.g. the file dialog cancelled).
+                DispatchService.DelayedExecute(() => { Instance.ProjectLoad(filePath); WaitingAnimationHideAsync(WaitingAnimationClass.LoadingJob); }, 250);
             }
             if (!string.IsNullOrWhiteSpace(Options.Instance.StartUpMonitorDevice))
             {

@@ -225,7 +225,7 @@ namespace Zallevia.MV.Q.PC.Controllers.ModificationsManagement
 
       DispatchService.Invoke(delegate
       {
-        if (MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest("MessageBoxDialogSaveChangesBeforeClosing_Text", String.Empty, RequestType.Question, false, "WizardOKButtonKeyYes_Text", "WizardCancelButtonKeyNo_Text", true, null, false)) == ResultType.OK)
+        if (MessageDispatchService.Instance.RequestUserInteraction(new UserInteractionRequest("MessageBoxDialogSaveChangesBeforeClosing_Text", String.Empty, RequestType.Question, false, "WizardOKButtonKeyYes_Text", "WizardCancelButtonKeyNo_Text", true, null, false)) != ResultType.OK)
           return;
       
         ConfigurationManager.Instance.ProjectSave();
