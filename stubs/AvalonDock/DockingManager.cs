@@ -171,6 +171,17 @@ namespace AvalonDock
         private void Restore(XmlElement node, FrameworkElement target, List<ManagedContent> keptAlive)
         {
             FrameworkElement element;
+            string hostRegion = node.GetAttribute("Host");
+            if (hostRegion.Length == 0 && target is ContentControl { Content: ResizingPanel held } && RegionOf(held) == node.GetAttribute("Region"))
+            {
+                // The panel that holds the stored region still holds it, so the layout below it is restored into it.
+                foreach (XmlElement child in ChildElements(node))
+                {
+                    Restore(child, held, keptAlive);
+                }
+                return;
+            }
+
             if (node.Name == "ResizingPanel")
             {
                 Enum.TryParse(node.GetAttribute("Orientation"), out Orientation orientation);
@@ -186,7 +197,6 @@ namespace AvalonDock
                 Detach(element);
             }
 
-            string hostRegion = node.GetAttribute("Host");
             if (hostRegion.Length > 0)
             {
                 AddToRegionAction?.Invoke(hostRegion, target, element);

@@ -17,9 +17,8 @@ namespace Zallevia.MV.Q.PC.Views.Views
         }
 
         /// <summary>
-        /// Keeps the view in its Prism region when deactivated, so the dock pane survives
-        /// navigation.
+        /// False: the placeholder leaves its region once a view activated there deactivates it.
         /// </summary>
-        public bool KeepAlive => true;
+        public bool KeepAlive => false;
     }
 }

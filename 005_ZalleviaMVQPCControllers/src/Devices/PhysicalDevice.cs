@@ -867,7 +867,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             WaitingAnimationShowAsync(WaitingAnimationClass.DeviceActivateConfigMode);
             // The part set is refreshed with the device's cameras before they are matched against
             // the assigned cameras.
-            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(forceRecalculateFeatures: true, processPartsSortOrderModifiedFlag: true, teachPartsSortOrderModifiedFlag: true, testPartsSortOrderModifiedFlag: true, updateOnlyDeserializedParts: false, updateOnlyTestParts: false, operationNameKey: "UndoSwitchToConfigMode_Text", updateOnlyIfPreviousSuppressed: true, isSuppressProhibited: false);
+            OType_PartSet.ActivePartSet?.RequestUpdatePartSetAsync(forceRecalculateFeatures: true, processPartsSortOrderModifiedFlag: true, teachPartsSortOrderModifiedFlag: true, testPartsSortOrderModifiedFlag: true, updateOnlyDeserializedParts: false, updateOnlyTestParts: false, operationNameKey: "UndoSwitchToConfigMode_Text", updateOnlyIfPreviousSuppressed: false, isSuppressProhibited: true);
 
             // Show dialog, so the user can assign cameras.
             var cameraManagementResult = CameraMatcher.MatchCameras(OType_PartSet.ActivePartSet?.AssignedCameras, ActivePhysicalDevice?.SearchCamerasOnDevice(), out var cameraManagementAccessors);

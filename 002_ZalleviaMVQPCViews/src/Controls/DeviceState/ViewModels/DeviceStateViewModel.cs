@@ -618,6 +618,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
             RaisePropertyChanged(nameof(IsSdCardPluggedIn));
             RaisePropertyChanged(nameof(IsSdCardIgnored));
             RaisePropertyChanged(nameof(IsTriggerVisible));
+            EnableConfigModeCommand?.RaiseCanExecuteChanged();
+            InitializeSdCardCommand?.RaiseCanExecuteChanged();
+            CopyJobsFromSdToStorageCommand?.RaiseCanExecuteChanged();
+            CopyJobsFromInternalStorageToSdCardCommand?.RaiseCanExecuteChanged();
+            IgnoreSdCardOnOffCommand?.RaiseCanExecuteChanged();
+            RebootDeviceCommand?.RaiseCanExecuteChanged();
         }
 
         protected override void Dispose(bool isDisposing)

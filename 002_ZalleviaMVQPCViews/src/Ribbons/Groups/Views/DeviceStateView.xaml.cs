@@ -1,7 +1,6 @@
 using Prism.Regions;
 using System.ComponentModel.Composition;
-using CommonServiceLocator;
-using Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels;
+using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -15,12 +14,12 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
     {
         /// <summary>
         /// The group box is named ReduceOrder8DeviceState, and sort hint 170 places it after the
-        /// edit group.
+        /// edit group. It shows the view model of the device status panel.
         /// </summary>
         public DeviceStateView()
         {
             InitializeComponent();
-            DataContext = ServiceLocator.Current.GetInstance<DeviceStateViewModel>();
+            DataContext = RegionAdmin.ViewOfRegion<Controls.DeviceState.Views.DeviceStateView>(RegionNames.DeviceStatus)?.DataContext;
         }
     }
 }
