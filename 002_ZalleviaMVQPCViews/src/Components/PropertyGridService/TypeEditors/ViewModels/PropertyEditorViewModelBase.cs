@@ -61,7 +61,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
     ///     data only, never data from other instances.
     /// </remarks>
     [SuppressMessage("ReSharper", "InconsistentNaming")]
-    public abstract class ToolPropertyEditorViewModelBase<TEditorView, TEditedValue, TAllowedValue, TLimits, TTag> : ViewModelBase
+    public abstract class ToolPropertyEditorViewModelBase<TEditorView, TEditedValue, TAllowedValue, TLimits, TTag> : ViewModelBase, ITypeEditor
         where TEditorView : System.Windows.FrameworkElement, IPropertyEditorView, new()
     {
         #region Members

@@ -22,7 +22,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
 	[Export(typeof(IPropertyEditor<FeatureEditor>))]
 	[PartCreationPolicy(CreationPolicy.NonShared)]
 	public class PropertyFeatureEditorViewModel :
-		PropertyEditorViewModelBase<PropertyFeatureEditorView, OType_ConfigToolFeature, ToolFeatureData, ToolFeatureData>
+		PropertyEditorViewModelBase<PropertyFeatureEditorView, OType_ConfigToolFeature, ToolFeatureData, ToolFeatureData>, IPropertyEditor<FeatureEditor>
 	{
 		
 		/// <summary>

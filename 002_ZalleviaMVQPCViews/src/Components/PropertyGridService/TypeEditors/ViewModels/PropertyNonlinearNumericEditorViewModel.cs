@@ -14,14 +14,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
     [Export(typeof(IPropertyEditor<NonlinearNumericDoubleEditor>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyNonlinearNumericDoubleEditorViewModel :
-        PropertyNonlinearNumericEditorViewModel<double>
+        PropertyNonlinearNumericEditorViewModel<double>, IPropertyEditor<NonlinearNumericDoubleEditor>
     {
     }
 
     [Export(typeof(IPropertyEditor<NonlinearNumericIntEditor>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyNonlinearNumericIntEditorViewModel :
-        PropertyNonlinearNumericEditorViewModel<int>
+        PropertyNonlinearNumericEditorViewModel<int>, IPropertyEditor<NonlinearNumericIntEditor>
     {
     }
 

@@ -19,14 +19,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
     [Export(typeof(IPropertyEditor<NumericDoubleEditor>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyNumericDoubleEditorViewModel :
-        PropertyNumericEditorViewModel<double>
+        PropertyNumericEditorViewModel<double>, IPropertyEditor<NumericDoubleEditor>
     {
     }
 
     [Export(typeof(IPropertyEditor<NumericIntEditor>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyNumericIntEditorViewModel:
-        PropertyNumericEditorViewModel<int>
+        PropertyNumericEditorViewModel<int>, IPropertyEditor<NumericIntEditor>
     {
     }
 

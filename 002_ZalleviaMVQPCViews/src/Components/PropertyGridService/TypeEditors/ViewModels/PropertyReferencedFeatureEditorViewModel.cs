@@ -23,7 +23,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
     [Export(typeof(IPropertyEditor<ReferencedFeatureEditor>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyReferencedFeatureEditorViewModel:
-        PropertyReferencedFeatureEditorViewModelBase<Views.PropertyReferencedFeatureEditorView>
+        PropertyReferencedFeatureEditorViewModelBase<Views.PropertyReferencedFeatureEditorView>, IPropertyEditor<ReferencedFeatureEditor>
     {
         #region Commands     
 
@@ -67,7 +67,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
     [Export(typeof(IPropertyEditor<ReferencedFeatureEditorLight>))]
     [PartCreationPolicy(CreationPolicy.NonShared)]
     public class PropertyReferencedFeatureEditorLightViewModel :
-        PropertyReferencedFeatureEditorViewModelBase<Views.PropertyReferencedFeatureEditorLightView>
+        PropertyReferencedFeatureEditorViewModelBase<Views.PropertyReferencedFeatureEditorLightView>, IPropertyEditor<ReferencedFeatureEditorLight>
     {
     }
 }
