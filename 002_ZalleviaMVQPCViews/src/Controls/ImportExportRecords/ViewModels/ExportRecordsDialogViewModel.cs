@@ -99,9 +99,9 @@ public class ExportRecordsDialogViewModel : WizardPageViewModelBase, IExportReco
     /// </summary>
     public IEnumerable<TargetFileTypes> PossibleFileTypes { get; set; } =
     [
-        TargetFileTypes.Undefined,
-        TargetFileTypes.Csv,
-        TargetFileTypes.ExcelXml,
+        TargetFileTypes.MvRec,
+        TargetFileTypes.Bmp,
+        TargetFileTypes.Jpeg,
     ];
 
     /// <summary>
@@ -168,7 +168,7 @@ public class ExportRecordsDialogViewModel : WizardPageViewModelBase, IExportReco
     /// </summary>
     public TargetFileTypes TargetFileType
     {
-        // Reads as Undefined without a model, which is also the first file type offered.
+        // Reads as Undefined without a model, which is none of the file types offered.
         get => (this.Model as ExportRecordsData)?.TargetFileType ?? TargetFileTypes.Undefined;
         set
         {
