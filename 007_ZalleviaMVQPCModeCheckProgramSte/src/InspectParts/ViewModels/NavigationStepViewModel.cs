@@ -61,7 +61,8 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.InspectParts.ViewModel
             // view model.
             this.SortingDropDown = new SortingPartsViewModel();
 
-            // The sorting group of this step's ribbon tab, placed in its region whenever the tab creates it.
+            // The job and sorting groups of this step's ribbon tab, placed in its region whenever the tab creates it.
+            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.InspectObjectJobView>("^L1RibbonTabGroupsInspectObjects$");
             RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.InspectObjectSortImagesView>("^L1RibbonTabGroupsInspectObjects$");
         }
 

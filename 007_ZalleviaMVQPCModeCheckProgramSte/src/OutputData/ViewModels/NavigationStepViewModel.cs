@@ -17,9 +17,6 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.OutputData.ViewModels
             : base( NavStepContracts.Id.OutputData, NavStepContracts.Type.OtherStep )
         {
             NameKey = "StepExpertOutputData_Text";
-
-            // The group of this step's ribbon tab, placed in its region whenever the tab creates it.
-            RegionAdmin.RegisterViewWithAllRegions<Views.Ribbons.Groups.Views.OutputDataGroupView>( "^L1RibbonTabGroupsOutputData$" );
         }
         #endregion
 

@@ -19,6 +19,7 @@ using Zallevia.MV.Q.PC.Views.Controls.PartsList.Views;
 using Zallevia.MV.Q.PC.Views.Controls.ProcessingTime.Views;
 using Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.Views;
 using Zallevia.MV.Q.PC.Views.Views;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views;
 
 using NativeInterface.Extensions.Commands;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
@@ -134,6 +135,9 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.TestRun.ViewModels
 			"LiveStreamGlyph");
 
 			this.Actions = new ObservableCollection<UiCommand> { recordPartsTriggerCommand };
+
+			// The groups of this step's ribbon tabs, placed in their regions whenever the tabs create them.
+			MonitoringGroups.Register();
 		}
 
 		#endregion public

@@ -20,6 +20,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
 using Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.MonitorDevice.Layout;
+using Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views;
 
 namespace Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.MonitorDevice.ViewModels
 {
@@ -99,6 +100,14 @@ namespace Zallevia.MV.Q.PC.Mode.Diagnosis.Steps.MonitorDevice.ViewModels
         {
             NameKey = "StepExpertMonitorDevice_Text";
             Actions = new ObservableCollection<UiCommand>();
+
+            // The groups of this step's ribbon tabs, placed in their regions whenever the tabs create them.
+            MonitoringGroups.Register();
+            RegionAdmin.RegisterViewWithAllRegions<FileLoggingTriggerView>("^L1RibbonTabGroupsMonitoringFileLogging$");
+            RegionAdmin.RegisterViewWithAllRegions<FileLoggingPathSettingsView>("^L1RibbonTabGroupsMonitoringFileLogging$");
+            RegionAdmin.RegisterViewWithAllRegions<FileLoggingConditionsView>("^L1RibbonTabGroupsMonitoringFileLogging$");
+            RegionAdmin.RegisterViewWithAllRegions<FileLoggingStatisticsView>("^L1RibbonTabGroupsMonitoringFileLogging$");
+            RegionAdmin.RegisterViewWithAllRegions<FileLoggingFilterView>("^L1RibbonTabGroupsMonitoringFileLogging$");
         }
 
         #endregion
