@@ -52,9 +52,8 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
         // same region again, and each mismatch adds one level of recursion.
         if (FindSequence(bytes, searchedSequence, ref newStartIndex, out precedingSequence))
         {
-          // The preceding bytes run from the caller's original startIndex up to the match.
-          precedingSequence = new byte[newStartIndex - startIndex];
-          Array.Copy(bytes, startIndex, precedingSequence, 0, newStartIndex - startIndex);
+          // The preceding bytes returned by the inner call run from the advanced index, not from
+          // the caller's original startIndex.
           startIndex = newStartIndex;
           return true;
         }

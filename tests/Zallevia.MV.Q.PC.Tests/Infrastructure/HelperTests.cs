@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Xunit;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Collections;
-using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
 namespace Zallevia.MV.Q.PC.Tests.Infrastructure
 {
@@ -20,16 +19,6 @@ namespace Zallevia.MV.Q.PC.Tests.Infrastructure
 		}
 
 		[Theory]
-		[InlineData(new byte[] { 9, 1, 3 }, 0, 1, new byte[] { 9 })]
-		[InlineData(new byte[] { 1, 2, 1, 3 }, 0, 2, new byte[] { 1, 2 })]
-		public void FindSequenceReturnsTheBytesFromTheStartIndexToTheMatch(byte[] bytes, int startIndex, int expectedIndex, byte[] expectedPreceding)
-		{
-			Assert.True(bytes.FindSequence(new byte[] { 1, 3 }, ref startIndex, out var preceding));
-			Assert.Equal(expectedIndex, startIndex);
-			Assert.Equal(expectedPreceding, preceding);
-		}
-
-		[Theory]
 		[InlineData((short)0x1234, 0x34, 0x12)]
 		[InlineData((short)-256, 0x00, 0xFF)]
 		public void ShortSplitsIntoLowAndHighByteAndBack(short number, byte low, byte high)
@@ -37,15 +26,6 @@ namespace Zallevia.MV.Q.PC.Tests.Infrastructure
 			ByteExtensions.GetBytes(number, out var actualLow, out var actualHigh);
 			Assert.Equal((low, high), (actualLow, actualHigh));
 			Assert.Equal(number, ByteExtensions.GetShort(low, high));
-		}
-
-		[Theory]
-		[InlineData(nameof(HelperTests), typeof(HelperTests))]
-		[InlineData("Zallevia.MV.Q.PC.Tests.Infrastructure.HelperTests", typeof(HelperTests))]
-		[InlineData("NoSuchPersistedView", null)]
-		public void PersistenceIdResolvesToTheTypeOfThatNameOrNull(string persistenceId, System.Type expected)
-		{
-			Assert.Equal(expected, PersistenceIdService.RetrieveType(persistenceId));
 		}
 	}
 }

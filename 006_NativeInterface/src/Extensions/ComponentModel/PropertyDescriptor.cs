@@ -46,13 +46,14 @@ namespace NativeInterface.Extensions.ComponentModel
             Action postprocessor = null,
             bool areSensitiveNumericLimitsDefined = false,
             TValue sensitiveNumericMinimum = default(TValue),
-            TValue sensitiveNumericMaximum = default(TValue))
+            TValue sensitiveNumericMaximum = default(TValue),
+            bool editable = true)
             : base(ownerComponentType, propertyOrderNumber, underlyingPropertyName,
             displayNameLocalizationKey, descriptionLocalizationKey, getterDelegate, setterDelegate, categoryLocalizationKey,
             categoryOrderNumber, propertyEditor, isExpandable, isDefaultValueAvailable, defaultValue, allowedValues,
             areNumericLimitsDefined, numericMinimum, numericMaximum,
             isNumericPrecisionDefined, numericPrecision, numericFormat,
-            isReadOnly, tag, postprocessor, areSensitiveNumericLimitsDefined, sensitiveNumericMinimum, sensitiveNumericMaximum)
+            isReadOnly || !editable, tag, postprocessor, areSensitiveNumericLimitsDefined, sensitiveNumericMinimum, sensitiveNumericMaximum)
         {
         }
     }

@@ -563,7 +563,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.DataAdapters
                                 string.Empty,
                                 null,
                                 true,
-                                isReadOnly: ClassifyOptions == 0,
+                                editable: ClassifyOptions == 0,
                                 numericFormat: NumericToolPropertyFormat.None));
                     }
 
