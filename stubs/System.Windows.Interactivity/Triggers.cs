@@ -9,22 +9,7 @@ namespace System.Windows.Interactivity
     /// <summary>Something done when a trigger fires; it acts on the trigger's element.</summary>
     public abstract class TriggerAction : AttachableBase
     {
-        public static readonly DependencyProperty IsEnabledProperty =
-            DependencyProperty.Register(nameof(IsEnabled), typeof(bool), typeof(TriggerAction), new FrameworkPropertyMetadata(true));
-
-        public bool IsEnabled
-        {
-            get => (bool)GetValue(IsEnabledProperty);
-            set => SetValue(IsEnabledProperty, value);
-        }
-
-        internal void CallInvoke(object parameter)
-        {
-            if (IsEnabled)
-            {
-                Invoke(parameter);
-            }
-        }
+        internal void CallInvoke(object parameter) => Invoke(parameter);
 
         protected abstract void Invoke(object parameter);
     }
@@ -80,15 +65,6 @@ namespace System.Windows.Interactivity
         private RoutedEvent _routedEvent;
         private Delegate _handler;
         private string _eventName = "Loaded";
-
-        public EventTrigger()
-        {
-        }
-
-        public EventTrigger(string eventName)
-        {
-            _eventName = eventName;
-        }
 
         public string EventName
         {

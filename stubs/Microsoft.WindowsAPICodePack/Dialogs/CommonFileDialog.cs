@@ -34,21 +34,8 @@ namespace Microsoft.WindowsAPICodePack.Dialogs
 
         protected override bool Show()
         {
-            if (!IsFolderPicker)
-            {
-                var fileDialog = new Microsoft.Win32.OpenFileDialog { Multiselect = Multiselect };
-                var fileOwner = ActiveOwner();
-                if ((fileOwner != null && fileOwner.IsLoaded ? fileDialog.ShowDialog(fileOwner) : fileDialog.ShowDialog()) != true)
-                {
-                    return false;
-                }
-
-                FileName = fileDialog.FileName;
-                return true;
-            }
-
-            // Folder picking: a small window with the path and OK/Cancel; OK is offered only for an
-            // existing folder.
+            // Picks a folder (the project sets IsFolderPicker): a small window with the path and
+            // OK/Cancel; OK is offered only for an existing folder.
             var pathBox = new TextBox { Text = FileName, MinWidth = 360, Margin = new Thickness(0, 0, 0, 8) };
             var ok = new Button { Content = "OK", IsDefault = true, MinWidth = 75, Margin = new Thickness(0, 0, 8, 0) };
             var cancel = new Button { Content = "Cancel", IsCancel = true, MinWidth = 75 };

@@ -80,8 +80,6 @@ namespace Prism.Regions
 
     public interface IRegionBehaviorFactory : IEnumerable<string>
     {
-        void AddIfMissing(string behaviorKey, Type behaviorType);
-
         IRegionBehavior CreateFromKey(string key);
     }
 

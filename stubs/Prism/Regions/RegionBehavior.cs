@@ -6,13 +6,14 @@ namespace Prism.Regions
     public abstract class RegionBehavior : IRegionBehavior
     {
         private IRegion _region;
+        private bool _isAttached;
 
         public IRegion Region
         {
             get => _region;
             set
             {
-                if (IsAttached)
+                if (_isAttached)
                 {
                     throw new InvalidOperationException("The region of an attached behavior cannot be changed.");
                 }
@@ -21,8 +22,6 @@ namespace Prism.Regions
             }
         }
 
-        public bool IsAttached { get; private set; }
-
         public void Attach()
         {
             if (_region == null)
@@ -30,7 +29,7 @@ namespace Prism.Regions
                 throw new InvalidOperationException("A region behavior needs its Region before it is attached.");
             }
 
-            IsAttached = true;
+            _isAttached = true;
             OnAttach();
         }
 

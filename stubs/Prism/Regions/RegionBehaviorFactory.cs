@@ -9,20 +9,10 @@ namespace Prism.Regions
 
     public class RegionBehaviorFactory : IRegionBehaviorFactory
     {
-        private readonly Dictionary<string, Type> _behaviorTypes = new Dictionary<string, Type>();
-
-        public RegionBehaviorFactory()
+        private readonly Dictionary<string, Type> _behaviorTypes = new Dictionary<string, Type>
         {
-            AddIfMissing(RegionMemberLifetimeBehavior.BehaviorKey, typeof(RegionMemberLifetimeBehavior));
-        }
-
-        public void AddIfMissing(string behaviorKey, Type behaviorType)
-        {
-            if (!_behaviorTypes.ContainsKey(behaviorKey))
-            {
-                _behaviorTypes.Add(behaviorKey, behaviorType);
-            }
-        }
+            { RegionMemberLifetimeBehavior.BehaviorKey, typeof(RegionMemberLifetimeBehavior) }
+        };
 
         public IRegionBehavior CreateFromKey(string key) => (IRegionBehavior)Activator.CreateInstance(_behaviorTypes[key]);
 

@@ -1,11 +1,10 @@
 // Stand-in for WPFLocalizeExtension (LocalizeDictionary), written from the project's calls.
-using System.ComponentModel;
 using System.Globalization;
 
 namespace WPFLocalizeExtension.Engine
 {
     /// <summary>The process-wide holder of the culture the user interface is shown in.</summary>
-    public sealed class LocalizeDictionary : INotifyPropertyChanged
+    public sealed class LocalizeDictionary
     {
         private CultureInfo _culture = CultureInfo.CurrentUICulture;
 
@@ -15,22 +14,11 @@ namespace WPFLocalizeExtension.Engine
 
         public static LocalizeDictionary Instance { get; } = new LocalizeDictionary();
 
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        /// <summary>The current culture; setting another one notifies the listeners.</summary>
+        /// <summary>The current culture.</summary>
         public CultureInfo Culture
         {
             get => _culture;
-            set
-            {
-                if (Equals(_culture, value))
-                {
-                    return;
-                }
-
-                _culture = value ?? CultureInfo.InvariantCulture;
-                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Culture)));
-            }
+            set => _culture = value ?? CultureInfo.InvariantCulture;
         }
     }
 }

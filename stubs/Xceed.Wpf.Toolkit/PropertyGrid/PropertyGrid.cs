@@ -8,9 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
-using System.Windows.Input;
 using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
-using Xceed.Wpf.Toolkit.PropertyGrid.Commands;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
 
 namespace Xceed.Wpf.Toolkit.PropertyGrid
@@ -255,7 +253,6 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
             nameof(Value), typeof(object), typeof(PropertyItem),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((PropertyItem)d).OnValueChanged(e.NewValue), CoerceValue));
 
-        private readonly DefaultValueAttribute _defaultValue;
         private bool _isReading;
 
         internal PropertyItem(PropertyGrid grid, object instance, PropertyDescriptor descriptor, int level)
@@ -266,7 +263,6 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
             var attributes = descriptor.Attributes.Cast<Attribute>().ToList();
             PropertyOrder = attributes.OfType<PropertyOrderAttribute>().FirstOrDefault()?.Order ?? 0;
             CategoryOrder = attributes.OfType<CategoryOrderAttribute>().FirstOrDefault()?.Order ?? int.MaxValue;
-            _defaultValue = attributes.OfType<DefaultValueAttribute>().FirstOrDefault();
             IsExpandable = attributes.OfType<ExpandableObjectAttribute>().Any();
             Category = descriptor.Category ?? string.Empty;
             DisplayName = descriptor.DisplayName;
@@ -278,10 +274,6 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
             {
                 notifying.PropertyChanged += OnSourcePropertyChanged;
             }
-
-            CommandBindings.Add(new CommandBinding(PropertyItemCommands.ResetValue, (s, e) => ResetValue(), (s, e) => e.CanExecute = CanResetValue));
-            ContextMenu = new ContextMenu();
-            ContextMenu.Items.Add(new MenuItem { Header = "Reset", Command = PropertyItemCommands.ResetValue, CommandTarget = this });
 
             SetRow(ResolveEditor(attributes));
         }
@@ -303,11 +295,6 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
         internal string Category { get; }
 
         internal int CategoryOrder { get; }
-
-        private bool CanResetValue =>
-            !PropertyDescriptor.IsReadOnly &&
-            (PropertyDescriptor.CanResetValue(Instance) || (_defaultValue != null && !Equals(Value, _defaultValue.Value)));
-
         internal override List<PropertyItem> CreateChildItems() => Grid.CreateItems(Value, Level + 1);
 
         internal void Release()
@@ -377,19 +364,6 @@ namespace Xceed.Wpf.Toolkit.PropertyGrid
             if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == PropertyDescriptor.Name)
             {
                 ReadValue();
-            }
-        }
-
-        private void ResetValue()
-        {
-            if (PropertyDescriptor.CanResetValue(Instance))
-            {
-                PropertyDescriptor.ResetValue(Instance);
-                ReadValue();
-            }
-            else if (_defaultValue != null)
-            {
-                Value = _defaultValue.Value;
             }
         }
 

@@ -1,7 +1,6 @@
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using NativeInterface.Extensions.Delegates;
-using Prism.Mvvm;
 
 namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
 {

@@ -17,7 +17,6 @@ using global::Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using global::System.Windows.Controls;
 using global::System.Windows.Data;
 using global::Prism.Commands;
-using global::Prism.Mvvm;
 using global::System.Windows.Controls.Primitives;
 using global::NativeInterface.Extensions.Contracts.ComponentModel;
 using static global::NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors;

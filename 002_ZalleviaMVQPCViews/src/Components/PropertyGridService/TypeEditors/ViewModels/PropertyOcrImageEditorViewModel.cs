@@ -8,7 +8,6 @@ using Xceed.Wpf.Toolkit.PropertyGrid;
 using Xceed.Wpf.Toolkit.PropertyGrid.Editors;
 using Xceed.Wpf.Toolkit.PropertyGrid.Attributes;
 using NativeInterface.Extensions.Models;
-using Xceed.Wpf.Toolkit.PropertyGrid.Commands;
 using NativeInterface.MvKernel.Foundation.Base;
 
 namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.ViewModels
