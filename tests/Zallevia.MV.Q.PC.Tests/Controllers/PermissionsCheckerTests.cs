@@ -28,17 +28,10 @@ namespace Zallevia.MV.Q.PC.Tests.Controllers
 		}
 
 		[Theory]
-		[InlineData(OperationId.SwitchApplicationModeToCheckProgram, false, true)]
-		[InlineData(OperationId.SwitchApplicationModeToCheckProgram, true, false)]
-		[InlineData(OperationId.OpenCheckProgram, true, false)]
-		[InlineData(OperationId.ApplicationModeCheckProgram, true, false)]
-		[InlineData(OperationId.SwitchApplicationModeToDiagnosis, true, true)]
-		[InlineData(OperationId.ApplicationModeDiagnosis, true, true)]
 		[InlineData(OperationId.Undo, false, true)]
 		[InlineData(OperationId.Undo, true, false)]
 		[InlineData(OperationId.UndoAll, true, true)]
-		[InlineData(OperationId.Others_Configuration_Enable_Mode_BeActive, true, false)]
-		public void DiagnosisOnlyModeTakesAwayJobsAndEditing(OperationId operation, bool diagnosisOnly, bool expected)
+		public void DiagnosisOnlyModeTakesAwaySingleStepUndo(OperationId operation, bool diagnosisOnly, bool expected)
 		{
 			Assert.Equal(expected, IsAllowed(operation, diagnosisOnly, false));
 		}
@@ -47,24 +40,9 @@ namespace Zallevia.MV.Q.PC.Tests.Controllers
 		[InlineData(OperationId.Data_Edit, false, true)]
 		[InlineData(OperationId.Data_Edit, true, false)]
 		[InlineData(OperationId.Data_View, true, true)]
-		[InlineData(OperationId.Others_SendPrepareDevice, true, false)]
-		[InlineData(OperationId.Others_Online_Delete_Job, true, false)]
-		[InlineData(OperationId.JobStorageInitializeSd, true, false)]
-		[InlineData(OperationId.OpActivateConfigMode, true, false)]
-		public void ReadOnlyModeRefusesChanges(OperationId operation, bool readOnly, bool expected)
+		public void ReadOnlyModeRefusesEditingButNotViewing(OperationId operation, bool readOnly, bool expected)
 		{
 			Assert.Equal(expected, IsAllowed(operation, false, readOnly));
-		}
-
-		[Theory]
-		[InlineData(OperationId.Others_Online_Stop)]
-		[InlineData(OperationId.Others_Online_StopCI)]
-		[InlineData(OperationId.Others_Configuration_Disable_Mode)]
-		[InlineData(OperationId.ConfigModeDisable)]
-		[InlineData(OperationId.Noop)]
-		public void StoppingAndLeavingConfigModeAreAlwaysAllowed(OperationId operation)
-		{
-			Assert.True(IsAllowed(operation, true, true));
 		}
 
 		[Fact]

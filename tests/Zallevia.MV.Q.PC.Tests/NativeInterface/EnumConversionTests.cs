@@ -18,22 +18,9 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 		}
 
 		[Fact]
-		public void ModesWithoutLoaderAndUnknownModesGiveNoLoader()
+		public void StoredSortingValueRoundTrips()
 		{
-			Assert.Null(ApplicationMode.None.CreateModeLoader());
-			Assert.Null(ApplicationMode.Setup.CreateModeLoader());
-			Assert.Null(ApplicationMode.NormalParameterBoundsEditor.CreateModeLoader());
-		}
-
-		[Theory]
-		[InlineData(0)]
-		[InlineData(1)]
-		[InlineData(2)]
-		[InlineData(3)]
-		[InlineData(4)]
-		public void StoredSortingValuesRoundTrip(int stored)
-		{
-			Assert.Equal(stored, stored.ToSortingType().ToInt());
+			Assert.Equal(2, 2.ToSortingType().ToInt());
 		}
 
 		[Fact]

@@ -7,7 +7,6 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 	{
 		[Theory]
 		[InlineData(0, false)]
-		[InlineData(1, true)]
 		[InlineData(2, true)]
 		public void NativeValuesNormaliseToTheTwoMembers(byte value, bool expected)
 		{

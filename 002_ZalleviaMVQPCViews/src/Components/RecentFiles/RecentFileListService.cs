@@ -33,19 +33,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.RecentFiles
         }
 
         /// <summary>
-        /// Returns the recently used files with the given extension; null stands for project files.
+        /// Returns the recently used files with the given extension (null stands for project files): the
+        /// existing targets of the shortcuts in the Recent folder, newest shortcut first, each target once.
         /// </summary>
         public static IEnumerable<RecentFileInfo> GetRecentFileList(string fileExtension)
         {
-            return GetRecentFileList(fileExtension, Environment.GetFolderPath(Environment.SpecialFolder.Recent), ResolveShortcut);
-        }
-
-        /// <summary>
-        /// Returns the existing targets with the given extension of the shortcuts in the folder, newest
-        /// shortcut first, each target once.
-        /// </summary>
-        public static IEnumerable<RecentFileInfo> GetRecentFileList(string fileExtension, string recentFolder, Func<string, string> resolveShortcut)
-        {
+            var recentFolder = Environment.GetFolderPath(Environment.SpecialFolder.Recent);
             var extension = fileExtension ?? CcsGeneral.ProjectFileExtension;
             var recentFiles = new List<RecentFileInfo>();
             if (string.IsNullOrEmpty(recentFolder) || !Directory.Exists(recentFolder))
@@ -60,7 +53,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.RecentFiles
 
             foreach (var shortcut in shortcuts)
             {
-                var targetPath = resolveShortcut(shortcut.FullName);
+                var targetPath = ResolveShortcut(shortcut.FullName);
                 if (string.IsNullOrEmpty(targetPath)
                     || !string.Equals(Path.GetExtension(targetPath), extension, StringComparison.OrdinalIgnoreCase)
                     || !System.IO.File.Exists(targetPath)
