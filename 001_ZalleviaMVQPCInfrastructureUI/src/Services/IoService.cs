@@ -14,9 +14,9 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
     public static class IoService
     {
         /// <summary>
-        /// Folder of the settings files; below the user's local application data by default.
+        /// Folder of the settings files, below the user's local application data.
         /// </summary>
-        public static string SettingsDirectory { get; set; } = Path.Combine(
+        private static readonly string SettingsDirectory = Path.Combine(
             Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Zallevia", "MV Q PC");
 
         public static bool LoadBinaryData(string containerFilePath, string partName, out byte[] data)
