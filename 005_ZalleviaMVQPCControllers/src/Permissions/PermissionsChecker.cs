@@ -212,7 +212,10 @@ namespace Zallevia.MV.Q.PC.Controllers.Permissions
         case OperationId.CameraAssignmentRecv:
         case OperationId.CameraSettingsRecv:
         case OperationId.JobRecv:
-          // Reading from the device and running it need a connected device only.
+        case OperationId.ToolsShapesEnable:
+        case OperationId.ToolsShapesDisable:
+          // Reading from the device and running it (showing the tools' shapes included) need a
+          // connected device only.
           return PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false;
 
         case OperationId.Others_SendPrepareDevice:
@@ -251,8 +254,6 @@ namespace Zallevia.MV.Q.PC.Controllers.Permissions
         case OperationId.InternalDigitalOutputsDisable:
         case OperationId.ToolsProcessingEnable:
         case OperationId.ToolsProcessingDisable:
-        case OperationId.ToolsShapesEnable:
-        case OperationId.ToolsShapesDisable:
         case OperationId.DigitalDdioProcessingEnable:
         case OperationId.DigitalDdioProcessingDisable:
         case OperationId.EthernetDdioProcessingEnable:
