@@ -1,9 +1,10 @@
 // Stand-in for Fluent.Ribbon's DropDownButton and SplitButton, written from the project's calls: a button that opens
-// its items in a pop-up while IsDropDownOpen is true.
+// its items in a pop-up while IsDropDownOpen is true; the split button's main part runs its Command.
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
+using System.Windows.Input;
 
 namespace Fluent
 {
@@ -20,6 +21,12 @@ namespace Fluent
         {
             var toggle = new FrameworkElementFactory(typeof(ToggleButton), "PART_Button");
             toggle.SetBinding(ContentControl.ContentProperty, new Binding(nameof(Header)) { RelativeSource = RelativeSource.TemplatedParent });
+            TemplateProperty.OverrideMetadata(typeof(DropDownButton), new FrameworkPropertyMetadata(CreateTemplate(typeof(DropDownButton), null, toggle)));
+        }
+
+        /// <summary>The toggle opens the pop-up with the items; a given action part stands before it.</summary>
+        internal static ControlTemplate CreateTemplate(System.Type owner, FrameworkElementFactory action, FrameworkElementFactory toggle)
+        {
             toggle.SetBinding(ToggleButton.IsCheckedProperty, new Binding(nameof(IsDropDownOpen)) { RelativeSource = RelativeSource.TemplatedParent, Mode = BindingMode.TwoWay });
             var border = new FrameworkElementFactory(typeof(Border));
             border.SetValue(Border.BackgroundProperty, SystemColors.MenuBrush);
@@ -31,12 +38,18 @@ namespace Fluent
             popup.SetValue(Popup.PlacementProperty, PlacementMode.Bottom);
             popup.SetBinding(Popup.IsOpenProperty, new Binding(nameof(IsDropDownOpen)) { RelativeSource = RelativeSource.TemplatedParent, Mode = BindingMode.TwoWay });
             popup.AppendChild(border);
-            var grid = new FrameworkElementFactory(typeof(Grid));
-            grid.AppendChild(toggle);
-            grid.AppendChild(popup);
-            var template = new ControlTemplate(typeof(DropDownButton)) { VisualTree = grid };
+            var panel = new FrameworkElementFactory(typeof(StackPanel));
+            panel.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
+            if (action != null)
+            {
+                panel.AppendChild(action);
+            }
+
+            panel.AppendChild(toggle);
+            panel.AppendChild(popup);
+            var template = new ControlTemplate(owner) { VisualTree = panel };
             template.Seal();
-            TemplateProperty.OverrideMetadata(typeof(DropDownButton), new FrameworkPropertyMetadata(template));
+            return template;
         }
 
         public object Header
@@ -54,5 +67,23 @@ namespace Fluent
 
     public class SplitButton : DropDownButton
     {
+        public static readonly DependencyProperty CommandProperty =
+            DependencyProperty.Register(nameof(Command), typeof(ICommand), typeof(SplitButton), new PropertyMetadata(null));
+
+        static SplitButton()
+        {
+            var action = new FrameworkElementFactory(typeof(Button), "PART_ActionButton");
+            action.SetBinding(ContentControl.ContentProperty, new Binding(nameof(Header)) { RelativeSource = RelativeSource.TemplatedParent });
+            action.SetBinding(ButtonBase.CommandProperty, new Binding(nameof(Command)) { RelativeSource = RelativeSource.TemplatedParent });
+            var toggle = new FrameworkElementFactory(typeof(ToggleButton), "PART_Button");
+            toggle.SetValue(ContentControl.ContentProperty, "\u25BE");
+            TemplateProperty.OverrideMetadata(typeof(SplitButton), new FrameworkPropertyMetadata(CreateTemplate(typeof(SplitButton), action, toggle)));
+        }
+
+        public ICommand Command
+        {
+            get => (ICommand)GetValue(CommandProperty);
+            set => SetValue(CommandProperty, value);
+        }
     }
 }
