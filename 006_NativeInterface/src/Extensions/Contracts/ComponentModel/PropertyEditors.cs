@@ -206,7 +206,7 @@ namespace NativeInterface.Extensions.Contracts.ComponentModel
             ColorHueEditor,
             DynamicThresholdEditor,
             Unspecified,
-            Checkbox = CheckBoxEditor,
+            Checkbox = ThreeStateCheckBoxEditor,
             Dropdown = DropDownIntEditor,
             String = TextBoxEditor,
             RangeUpDown = NumericDoubleEditor,
