@@ -789,7 +789,7 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
                                                           AvailableTypes.DropDownIntEditor, isExpandable: false, isDefaultValueAvailable: true, defaultValue: 0, allowedValues: new KeyValuePair<int, string>[] {
                                                                   new KeyValuePair<int, string>(0, "ToolsThresholdFunctionTitle_Text"),
                                                                   new KeyValuePair<int, string>(1, "InfrastructureToolStr37_Text"),
-                                                          }, areNumericLimitsDefined: false, numericMinimum: 0, numericMaximum: 0, isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint, isReadOnly: false, tag: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet), postprocessor: null, areSensitiveNumericLimitsDefined: false, sensitiveNumericMinimum: 0, sensitiveNumericMaximum: 0));
+                                                          }, areNumericLimitsDefined: false, numericMinimum: 0, numericMaximum: 0, isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint, isReadOnly: false, tag: null, postprocessor: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet), areSensitiveNumericLimitsDefined: false, sensitiveNumericMinimum: 0, sensitiveNumericMaximum: 0));
 
 
     // Threshold types 0 and 1 show a function choice with a low/high reference pair. Type 2 shows
@@ -955,12 +955,12 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
                                                                               getterDelegate: () => m_oaFReferences.GetAt(23), setterDelegate: value => { },
                                                                               categoryLocalizationKey: "ToolPropertiesSectionFilter_Text", categoryOrderNumber: 70, propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: false, isDefaultValueAvailable: true,
                                                                               defaultValue: new ReferencedFeatureData(0D), allowedValues: ReferenceableFeaturesDistance, areNumericLimitsDefined: true, numericMinimum: new ReferencedFeatureData(0D), numericMaximum: new ReferencedFeatureData(int.MaxValue), isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint,
-                                                                              tag: () => bValidateFixPropertiesFilter(Infrastructure.OType_PartSet.ActivePartSet)));
+                                                                              postprocessor: () => bValidateFixPropertiesFilter(Infrastructure.OType_PartSet.ActivePartSet)));
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(ownerComponentType: GetType(), propertyOrderNumber: 5, underlyingPropertyName: "FREF_BLOBTOOL_DistanceCheck_MaxValue", displayNameLocalizationKey: "ToolsDistancecheck0MaxTitle0_Text", descriptionLocalizationKey: "ToolsDistancecheck0MaxTitle0_Text",
                                                                               getterDelegate: () => m_oaFReferences.GetAt(24), setterDelegate: value => { },
                                                                               categoryLocalizationKey: "ToolPropertiesSectionFilter_Text", categoryOrderNumber: 70, propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: false, isDefaultValueAvailable: true,
                                                                               defaultValue: new ReferencedFeatureData(5D), allowedValues: ReferenceableFeaturesDistance, areNumericLimitsDefined: true, numericMinimum: new ReferencedFeatureData(0D), numericMaximum: new ReferencedFeatureData(int.MaxValue), isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint,
-                                                                              tag: () => bValidateFixPropertiesFilter(Infrastructure.OType_PartSet.ActivePartSet)));
+                                                                              postprocessor: () => bValidateFixPropertiesFilter(Infrastructure.OType_PartSet.ActivePartSet)));
     }
 
     // Filter slot 1 is always listed, with default 252, which is the first feature in the list.

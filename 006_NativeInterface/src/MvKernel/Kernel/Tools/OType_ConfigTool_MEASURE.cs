@@ -855,7 +855,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
         // Changing the threshold type revalidates fixed thresholds against the active part set;
         // which threshold rows appear below depends on this value.
         descriptorsCollection.Add(new PropertyDescriptor<int>(this.GetType(), 0, "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text", () => m_iThreshold_Type, (value) => m_iThreshold_Type = value, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, defaultValue: (int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, allowedValues: new []{new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC, "InfrastructureToolStr44_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX, "InfrastructureToolStr23_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_BK, "InfrastructureToolStr24_Text"),new KeyValuePair<int, string>((int)ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX_CO, "InfrastructureToolStr25_Text")},
-            tag: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+            postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
         // Dynamic threshold: low threshold is limited to 1..255, while every fixed mode allows 0.
         if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_DYNAMIC)
@@ -879,7 +879,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
                 // reference slots, the range is 0..255.
                 return new ThresholdTuningData(this, GetMeasureLineValuesStart, null, 0, 255, false, 10, 11);
             }, value => { }, "ToolPropertiesSectionThreshold_Text", 50, Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DynamicThresholdEditor, false, true, null, null, true, null, null,
-            tag: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
+            postprocessor: () => bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
         }
         else if (m_iThreshold_Type == (int) ThresholdPropEnumTypes.THRESHOLD_TYPE_USE_FIX)
         {

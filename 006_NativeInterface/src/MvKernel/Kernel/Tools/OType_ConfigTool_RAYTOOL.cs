@@ -1371,9 +1371,9 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           ));
       }
 
-      // Each measure subcategory is added as a hidden, read-only holder whose Children carry the
-      // visible settings. orderingIndex on the holder orders the groups; on a child it orders
-      // entries inside its group.
+      // Each measure subcategory is added as a read-only, expandable holder with an empty editor
+      // whose Children carry the visible settings. propertyOrderNumber on the holder orders the
+      // groups; on a child it orders entries inside its group.
       var startPointSubCategory = new ConfigToolSubCategory(subCategoryId: OType_ConfigTool.SubCategoryMeasureStartPointId);
 
       descriptorsCollection.Add(
@@ -1398,7 +1398,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isNumericPrecisionDefined: false,
           numericPrecision: 0,
           numericFormat: NumericToolPropertyFormat.FixedPoint,
-          isReadOnly: false,
+          isReadOnly: true,
           tag: null,
           postprocessor: null,
           areSensitiveNumericLimitsDefined: false,
@@ -1530,7 +1530,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isNumericPrecisionDefined: false,
           numericPrecision: 0,
           numericFormat: NumericToolPropertyFormat.FixedPoint,
-          isReadOnly: false,
+          isReadOnly: true,
           tag: null,
           postprocessor: null,
           areSensitiveNumericLimitsDefined: false,
@@ -1659,7 +1659,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isNumericPrecisionDefined: false,
           numericPrecision: 0,
           numericFormat: NumericToolPropertyFormat.FixedPoint,
-          isReadOnly: false,
+          isReadOnly: true,
           tag: null,
           postprocessor: null,
           areSensitiveNumericLimitsDefined: false,
@@ -1752,7 +1752,7 @@ namespace NativeInterface.MvKernel.Kernel.Tools
           isNumericPrecisionDefined: false,
           numericPrecision: 0,
           numericFormat: NumericToolPropertyFormat.FixedPoint,
-          isReadOnly: false,
+          isReadOnly: true,
           tag: null,
           postprocessor: null,
           areSensitiveNumericLimitsDefined: false,

@@ -712,7 +712,7 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
     PropertyDescriptor<int> threshold = new PropertyDescriptor<int>(GetType(), 0, "m_iThreshold_Type", "ToolsThresholdTypeTitle_Text", "ToolsThresholdTypeTitle_Text",
         () => m_iThreshold_Type, (value) => { m_iThreshold_Type = value; },
        "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.DropDownIntEditor, false, true, 0,
-       tag: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet));
+       postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet));
     // Versions above 2 add the RELATIVE threshold type. Older versions offer ABSOLUTE only.
     if (bVersion > 2)
     {
