@@ -23,6 +23,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
         {
             return Enum.GetValues(_type)
                 .Cast<object>()
+                .Distinct()
                 .Where(e => (int)e >= 0)
                 .Select(e => new { Value = e, DisplayName = e.ToString().Replace("InitializeFor_", "") });
         }
