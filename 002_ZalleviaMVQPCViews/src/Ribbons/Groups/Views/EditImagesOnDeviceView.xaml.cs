@@ -1,7 +1,6 @@
 using System.ComponentModel.Composition;
 using Fluent;
 using Prism.Regions;
-using Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels;
 
 namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
 {
@@ -16,7 +15,6 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.Views
         public EditImagesOnDeviceView()
         {
             InitializeComponent();
-            DataContext = new EditImagesOnDeviceViewModel();
         }
     }
 }
