@@ -1,13 +1,10 @@
 // Stand-in for AvalonDock 1.x's DockingManager (region-aware fork), written from the project's calls: a content
 // control that writes the layout below it (resizing panels and dockable contents, with the regions they sit in and
-// host) to XML and rebuilds it through the application's region callbacks; it also keeps the floating windows.
+// host) to XML and rebuilds it through the application's region callbacks. No content floats here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -17,9 +14,6 @@ namespace AvalonDock
 {
     public class DockingManager : ContentControl
     {
-        private readonly List<FloatingWindow> _floatingWindows = new List<FloatingWindow>();
-        private readonly List<ManagedContent> _closedKeptAlive = new List<ManagedContent>();
-
         /// <summary>Activates a view in a region: (region name, region target, view).</summary>
         public Action<string, FrameworkElement, FrameworkElement> ActivateInRegionAction { get; set; }
 
@@ -38,21 +32,15 @@ namespace AvalonDock
         /// <summary>Gives a restored container its region name.</summary>
         public Action<IRegionContainer, string> RegionRegistrationAction { get; set; }
 
-        /// <summary>Receives the layout of each floating window that closes.</summary>
+        /// <summary>Receives the layout of a floating window that closes; never called, as no content floats here.</summary>
         public Action<byte[]> StoreFloatingWindowAction { get; set; }
 
-        /// <summary>The contents docked below this manager and those in its floating windows.</summary>
-        public IEnumerable<DockableContent> DockableContents
-            => Descendants(this).OfType<DockableContent>()
-                                .Concat(_floatingWindows.Select(window => window.Content).OfType<DockableContent>())
-                                .ToList();
+        /// <summary>The contents docked below this manager.</summary>
+        public IEnumerable<DockableContent> DockableContents => Descendants(this).OfType<DockableContent>().ToList();
 
+        /// <summary>No content floats here, so there is no window to close.</summary>
         public void CloseAllFloatingWindows()
         {
-            foreach (var window in _floatingWindows.ToList())
-            {
-                window.Close();
-            }
         }
 
         public void SaveLayoutRegionAware(XmlWriter writer)
@@ -64,7 +52,7 @@ namespace AvalonDock
 
         public void RestoreLayoutRegionAware(XmlDocument layout)
         {
-            var keptAlive = DockableContents.Where(content => IsKeepAlive?.Invoke(content) ?? true).Cast<ManagedContent>().Concat(_closedKeptAlive).ToList();
+            var keptAlive = DockableContents.Where(content => IsKeepAlive?.Invoke(content) ?? true).Cast<ManagedContent>().ToList();
             CleanUpAction?.Invoke();
             foreach (XmlElement node in ChildElements(layout.DocumentElement))
             {
@@ -72,68 +60,9 @@ namespace AvalonDock
             }
         }
 
+        /// <summary>No content floats here, so no floating window layout is ever stored to restore.</summary>
         public void RestoreFloatingWindow(byte[] serializedWindow)
         {
-            var layout = new XmlDocument();
-            using (var stream = new MemoryStream(serializedWindow, false))
-            {
-                layout.Load(stream);
-            }
-            var node = layout.DocumentElement;
-            var contentNode = ChildElements(node).FirstOrDefault();
-            var content = contentNode == null ? null : ResolveContent(contentNode.GetAttribute("Name"), _closedKeptAlive);
-            if (content == null)
-            {
-                return;
-            }
-            Detach(content);
-            var window = new FloatingWindow(this)
-            {
-                Content = content,
-                ContentTitle = node.GetAttribute("Title"),
-                Owner = Window.GetWindow(this),
-                WindowStartupLocation = WindowStartupLocation.Manual,
-                Left = Number(node, "Left"),
-                Top = Number(node, "Top"),
-                Width = Number(node, "Width"),
-                Height = Number(node, "Height")
-            };
-            _floatingWindows.Add(window);
-            window.Show();
-        }
-
-        internal void OnFloatingWindowClosing(FloatingWindow window)
-        {
-            _floatingWindows.Remove(window);
-            if (!(window.Content is ManagedContent content))
-            {
-                return;
-            }
-            window.Content = null;
-            // A content that is kept alive waits to be taken up again by a later restore.
-            if (IsKeepAlive?.Invoke(content) ?? true)
-            {
-                _closedKeptAlive.Add(content);
-            }
-
-            var settings = new XmlWriterSettings { Encoding = new UTF8Encoding(false) };
-            using (var stream = new MemoryStream())
-            {
-                using (var writer = XmlWriter.Create(stream, settings))
-                {
-                    writer.WriteStartElement("FloatingWindow");
-                    writer.WriteAttributeString("Title", window.ContentTitle ?? "");
-                    writer.WriteAttributeString("Left", window.Left.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteAttributeString("Top", window.Top.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteAttributeString("Width", window.ActualWidth.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteAttributeString("Height", window.ActualHeight.ToString(CultureInfo.InvariantCulture));
-                    writer.WriteStartElement("DockableContent");
-                    writer.WriteAttributeString("Name", content.PersistName);
-                    writer.WriteEndElement();
-                    writer.WriteEndElement();
-                }
-                StoreFloatingWindowAction?.Invoke(stream.ToArray());
-            }
         }
 
         private void WriteChildren(XmlWriter writer, DependencyObject parent, string hostRegion)
@@ -233,7 +162,6 @@ namespace AvalonDock
             DeserializationCallback?.Invoke(this, args);
             var content = args.Content ?? keptAlive.FirstOrDefault(candidate => candidate.PersistName == name);
             keptAlive.Remove(content);
-            _closedKeptAlive.Remove(content);
             return content;
         }
 
@@ -300,8 +228,5 @@ namespace AvalonDock
 
         private static IEnumerable<XmlElement> ChildElements(XmlNode node)
             => node?.ChildNodes.OfType<XmlElement>() ?? Enumerable.Empty<XmlElement>();
-
-        private static double Number(XmlElement node, string name)
-            => double.TryParse(node.GetAttribute(name), NumberStyles.Float, CultureInfo.InvariantCulture, out double value) ? value : double.NaN;
     }
 }

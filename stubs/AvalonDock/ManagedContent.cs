@@ -1,5 +1,5 @@
 // Stand-in for AvalonDock 1.x's ManagedContent and DockableContent, written from the project's calls: the contents
-// that the docking manager lays out, saves and floats.
+// that the docking manager lays out and saves.
 using System.Windows.Controls;
 
 namespace AvalonDock
