@@ -115,8 +115,6 @@ namespace NativeInterface.Extensions.ComponentModel
         ///    Further types and names of the types above.
         /// </summary>
         Undefined,
-        Csv,
-        ExcelXml,
         Native = MvRec,
         Bitmap = Bmp
     }

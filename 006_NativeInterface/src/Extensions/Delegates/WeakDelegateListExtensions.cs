@@ -319,12 +319,7 @@ namespace NativeInterface.Extensions.Delegates
             /// <summary>
             /// The delegate is not executed on closing.
             /// </summary>
-            None,
-
-            /// <summary>
-            /// The delegate is executed only when its subject has just become active.
-            /// </summary>
-            OnlyWhenJustBecameActive
+            None
         }
 
     }

@@ -84,8 +84,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
             _signalizeNewLiveImageAction = signalizeNewLiveImageAction;
             SignalStartActionList = signalStartActionList ?? new();
             SignalStopActionList = signalStopActionList ?? new();
-            // Throttles and filters state change callbacks before they reach
-            // OnDeviceStateChangedCallback.
+            // Gathers state change callbacks: OnDeviceStateChangedCallback runs once no further
+            // change has come for 15 ms.
             _updateDeviceStateHandle = new(
                 targetAction: OnDeviceStateChangedCallback,
                 mode: ExecutableHandleMode.Information_This_|

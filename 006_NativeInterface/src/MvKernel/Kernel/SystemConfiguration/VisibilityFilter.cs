@@ -22,10 +22,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
     /// <summary>
     /// The ulong base lets this literal fit; an int-based enum could not hold it.
     /// </summary>
-    ShowAll = 0xFFFFFFFFFFFFFFFF,
-    // Further names of ShowAll.
-    All = ShowAll,
-    VF_ALL = ShowAll
+    ShowAll = 0xFFFFFFFFFFFFFFFF
   }
 #pragma warning restore CS0618
 }
