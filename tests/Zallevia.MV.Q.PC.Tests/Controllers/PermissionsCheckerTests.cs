@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using NativeInterface.Extensions.Contracts.Interfaces;
 using NativeInterface.Extensions.Models;
 using Xunit;
@@ -46,9 +48,21 @@ namespace Zallevia.MV.Q.PC.Tests.Controllers
 		}
 
 		[Fact]
-		public void FirmwareUpdateIsRefused()
+		public void FirmwareUpdateIsRefusedAsAListedOperation()
 		{
-			Assert.False(IsAllowed(OperationId.Firmware_Update, false, false));
+			// An unlisted operation is refused too, but its refusal is logged as an error.
+			var log = new StringWriter();
+			var listener = new TextWriterTraceListener(log);
+			Trace.Listeners.Add(listener);
+			try
+			{
+				Assert.False(IsAllowed(OperationId.Firmware_Update, false, false));
+			}
+			finally
+			{
+				Trace.Listeners.Remove(listener);
+			}
+			Assert.DoesNotContain(nameof(OperationId.Firmware_Update), log.ToString());
 		}
 	}
 }

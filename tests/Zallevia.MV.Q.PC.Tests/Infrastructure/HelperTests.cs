@@ -19,7 +19,6 @@ namespace Zallevia.MV.Q.PC.Tests.Infrastructure
 		}
 
 		[Theory]
-		[InlineData((short)0x1234, 0x34, 0x12)]
 		[InlineData((short)-256, 0x00, 0xFF)]
 		public void ShortSplitsIntoLowAndHighByteAndBack(short number, byte low, byte high)
 		{

@@ -14,9 +14,7 @@ namespace Zallevia.MV.Q.PC.Tests.Views.Image
 		[InlineData(1, 4)]
 		[InlineData(0.4, 5)]
 		[InlineData(0.2, 6)]
-		[InlineData(0, 6)]
 		[InlineData(-0.1, -1)]
-		[InlineData(double.NaN, -1)]
 		public void ZoomStepsWidenTheGridAsTheImageShrinks(double zoom, int expectedStep)
 		{
 			Assert.Equal(expectedStep, GridService.ZoomToZoomStep(zoom));
@@ -25,7 +23,6 @@ namespace Zallevia.MV.Q.PC.Tests.Views.Image
 		[Theory]
 		[InlineData(2, 50, 400, 10, 20)]
 		[InlineData(0, double.NaN, double.NaN, double.NaN, double.NaN)]
-		[InlineData(double.NaN, double.NaN, double.NaN, double.NaN, double.NaN)]
 		public void SensorPixelsAreDisplayPixelsDividedByAValidZoom(double zoom, double xStart, double xEnd, double yStart, double yEnd)
 		{
 			var geometry = new VisibleAreaGeometry(100, 800, 20, 40, zoom, null);

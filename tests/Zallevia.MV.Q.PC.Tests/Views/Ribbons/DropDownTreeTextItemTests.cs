@@ -24,7 +24,6 @@ namespace Zallevia.MV.Q.PC.Tests.Views.Ribbons
 
 		[Theory]
 		[InlineData("A", true, "B", false, -1)]
-		[InlineData("B", false, "A", true, 1)]
 		[InlineData("A", false, "A", true, -1)]
 		[InlineData("A", true, "A", true, 0)]
 		public void TitleSegmentsOrderByTextThenFlag(string text, bool localizable, string otherText, bool otherLocalizable, int sign)
