@@ -50,7 +50,7 @@ namespace Zallevia.MV.Q.PC
 			WaitingOverlay.Visibility = shown == null ? Visibility.Collapsed : Visibility.Visible;
 			if (shown == null)
 				return;
-			WaitingText.Text = LocalizedTextConverter.Translate(shown.Message, null) ?? shown.Message;
+			WaitingText.Text = LocalizedTextConverter.Translate(shown.Message, "_Name") ?? shown.Message;
 			WaitingProgress.Visibility = shown.IsPercentageAvailable ? Visibility.Visible : Visibility.Collapsed;
 			WaitingProgress.Value = shown.Percentage;
 		}
