@@ -40,6 +40,14 @@ namespace Zallevia.MV.Q.PC.Views
                     return "ExportRecordsDialogFormatBmp_Text";
                 case TargetFileTypes.Jpeg:
                     return "ExportRecordsDialogFormatJpeg_Text";
+                case OType_PartLogger.PossibleActionsWhenFull.RequestUser:
+                    return "CheckKonPartbufferhandlingRequest_Text";
+                case OType_PartLogger.PossibleActionsWhenFull.DeleteNew:
+                    return "CheckKonPartbufferhandlingDelete_Text";
+                case OType_PartLogger.PossibleActionsWhenFull.IncreaseBuffer:
+                    return "CheckKonPartbufferhandlingAdd_Text";
+                case OType_PartLogger.PossibleActionsWhenFull.DeleteOld:
+                    return "CheckKonPartbufferhandlingDeleteinbuffer_Text";
                 default:
                     return null;
             }
