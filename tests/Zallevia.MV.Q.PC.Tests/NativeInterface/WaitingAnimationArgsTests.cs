@@ -1,5 +1,6 @@
 using NativeInterface.Extensions.Contracts.Events;
 using Xunit;
+using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 
 namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 {
@@ -8,7 +9,9 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 		[Fact]
 		public void LoadingAJobShowsTheLoadingText()
 		{
-			Assert.Equal("WaitingAnimationLoading_Text", new WaitingAnimationArgs(WaitingAnimationClass.LoadingJob).Message);
+			var message = new WaitingAnimationArgs(WaitingAnimationClass.LoadingJob).Message;
+			Assert.Equal("WaitingAnimationLoading_Text", message);
+			Assert.Equal("Loading...", LocalizedConverter.Convert(null, message, "_Name"));
 		}
 	}
 }

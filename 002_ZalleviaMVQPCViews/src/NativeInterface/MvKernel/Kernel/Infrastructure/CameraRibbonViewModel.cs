@@ -1085,7 +1085,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
             MessageDispatchService.Instance?.RequestUserInteraction(
                 new UserInteractionRequest(
                     "CalibrationWizardUnsuccessfulCalibration_Text",
-                    "CalibrationWizardUnsuccessfulCalibration_Text",
+                    LocalizedTextConverter.Translate("CalibrationWizardUnsuccessfulCalibration_Text", "_Desc"),
                     NativeInterface.MvKernel.Foundation.Base.RequestType.Ok,
                     true,
                     "CommandOk_Text",
