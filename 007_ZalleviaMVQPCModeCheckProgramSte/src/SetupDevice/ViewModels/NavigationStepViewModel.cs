@@ -19,6 +19,7 @@ using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using NativeInterface.Extensions.Services;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Steps.DefaultLayout;
+using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.Views;
 using Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.Views;
 using Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views;
@@ -88,6 +89,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupDevice.ViewModels
                         // so the dialog shows even if the user turned it off at first startup.
                         IMessageBoxFirstStartupDialog firstStartDialog = ServiceLocator.Current.GetInstance<IMessageBoxFirstStartupDialog>();
                         firstStartDialog.TitleKey = "MessageBoxHeaderInformation_Text";
+                        firstStartDialog.MessageText = LocalizedTextConverter.Translate("MessageBoxHeaderInformation_Text", "_Desc");
                         firstStartDialog.RequestType = RequestType.OK;
                         firstStartDialog.IgnoreDoNotShowMessageAgain();
                         EventService.Aggregator.GetEvent<UserNotificationEvent>().Publish(firstStartDialog);
