@@ -66,7 +66,6 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
             CLASS_LIVE = Live,
             Regular = Live,
             LiveWith2D3D = Live,
-            Mechanics = Live,
             Transport = Live,
             eClassificationReject = Live,
             Proc_Target = Process,
@@ -80,6 +79,8 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
             KinematicProcessPart = Process,
             ProcessTask = Process,
             eClassificationBadPosition = Process,
+            // No part array is called Mechanics: it has a bit of its own, shared with none of the five values.
+            Mechanics = 0x10,
             // The teach data quality decisions "good" and "bad" as the native rule stores them.
             eClassificationGood = 10,
             eClassificationBad = 11
