@@ -1,4 +1,5 @@
 using System.Windows;
+using Zallevia.MV.Q.PC.Resources.Localization.Converters;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Contracts;
 using Fluent;
 
@@ -8,9 +9,10 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions.Ribbon
   public class ContextualRibbonTabItem: RibbonTabItem, IContextualRibbonTab
   {
     /// <summary>
-    /// Text key a ribbon tab uses to tie itself to a context group; null means none.
+    /// Text key a ribbon tab uses to tie itself to a context group; null means none. Its "_Name" text becomes the
+    /// tab's header; a bound header stays bound.
     /// </summary>
-    public static readonly DependencyProperty ContextGroupKeyProperty = DependencyProperty.Register(nameof(ContextGroupKey), typeof(string), typeof(ContextualRibbonTabItem), new PropertyMetadata(null));
+    public static readonly DependencyProperty ContextGroupKeyProperty = DependencyProperty.Register(nameof(ContextGroupKey), typeof(string), typeof(ContextualRibbonTabItem), new PropertyMetadata(null, (d, e) => d.SetCurrentValue(HeaderProperty, LocalizedTextConverter.Translate((string) e.NewValue, "_Name"))));
 
     public string ContextGroupKey
     {

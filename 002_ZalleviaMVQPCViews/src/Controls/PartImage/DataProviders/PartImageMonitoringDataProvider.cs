@@ -103,8 +103,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             }
         }
         /// <summary>
-        /// Created lazily; disposal of any monitoring provider disposes and clears this shared
-        /// static list.
+        /// Created lazily and kept, so its listeners hear every later monitoring provider.
         /// </summary>
         public static WeakDelegateList<Action> TriggerViewModelChangedHandlers => _triggerViewModelChangedHandlers ?? (_triggerViewModelChangedHandlers = new WeakDelegateList<Action>());
 
@@ -171,9 +170,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                     _partsTriggerViewModel?.Dispose();
                     _partsTriggerViewModel = null;
 
-                    _triggerViewModelChangedHandlers?.Dispose();
-                    _triggerViewModelChangedHandlers = null;
-
                     _updateImageFromActivePartHandle?.Dispose();
                     _updateImageFromActivePartHandle = null;
                 });
@@ -184,7 +180,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             _partImageViewModel = null;
             _partsTriggerService = null;
             _partsTriggerViewModel = null;
-            _triggerViewModelChangedHandlers = null;
             _updateImageFromActivePartHandle = null;
 
             // Base disposal runs last, after the provider's own resources are released.

@@ -46,8 +46,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
         private static readonly Guid _recordNumberSettingGuid = new Guid("8E4C0099-75A3-43C0-B2FC-485BE887" + "0006");
 
         /// <summary>
-        /// Static and shared by all instances, so disposing any one provider nulls it for every
-        /// listener; the getter then lazily creates a fresh, empty list.
+        /// Static and shared by all instances; created on first use and kept, so its listeners hear
+        /// every later provider.
         /// </summary>
         private static WeakDelegateList<Action> _triggerViewModelChangedHandlers;
 
@@ -184,9 +184,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                     _partsTriggerViewModel?.Dispose();
                     _partsTriggerViewModel = null;
 
-                    _triggerViewModelChangedHandlers?.Dispose();
-                    _triggerViewModelChangedHandlers = null;
-
                     _updateImageFromActivePartHandle?.Dispose();
                     _updateImageFromActivePartHandle = null;
                 });
@@ -198,7 +195,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             _partImageViewModel = null;
             _partsTriggerService = null;
             _partsTriggerViewModel = null;
-            _triggerViewModelChangedHandlers = null;
             _updateImageFromActivePartHandle = null;
 
             base.Dispose(isDisposing);
