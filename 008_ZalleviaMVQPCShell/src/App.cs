@@ -75,7 +75,7 @@ namespace Zallevia.MV.Q.PC
 		{
 			base.OnStartup(e);
 			// The tool trackers' templates, looked up by key from the application's resources before anything reads them,
-			// and the templates of the wizard pages that the shell's wizard windows show.
+			// the templates of the wizard pages that the shell's wizard windows show, and the key header template of the views' columns.
 			foreach (var templates in new[] { "src/Components/ToolTracker/Templates/TrackableToolTemplates.xaml", "src/Components/WizardAssistant/Views/WizardPageTemplates.xaml", "src/Controls/IO/Views/IoWizardPageTemplates.xaml" })
 				Resources.MergedDictionaries.Add(new ResourceDictionary { Source = new Uri("/Zallevia.MV.Q.PC.Views;component/" + templates, UriKind.Relative) });
 			var catalog = new AggregateCatalog(new AssemblyCatalog(Assembly.GetExecutingAssembly()));
