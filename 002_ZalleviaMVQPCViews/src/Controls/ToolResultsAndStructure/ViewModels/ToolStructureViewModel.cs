@@ -758,7 +758,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 return;
             }
 
-            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, out var testAccess);
+            DragAndDropDataService.Instance.PreviewFromDataObject<IEnumerable<AFolderBrowserEntity>>(dataObject: args.Data, out var testAccess);
             var noAccess = testAccess == null;
 
             var keyCtrlDown = args.KeyStates == DragDropKeyStates.ControlKey;
@@ -1631,7 +1631,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 }
             }
 
-            DragAndDropDataService.Instance.PreviewFromDataObject<AFolderBrowserEntity>(dataObject: args.Data, out var testAccess);
+            DragAndDropDataService.Instance.PreviewFromDataObject<IEnumerable<AFolderBrowserEntity>>(dataObject: args.Data, out var testAccess);
             var keyAltIsNotDown = (args.AllowedEffects & DragDropEffects.Move) == DragDropEffects.Move;
             return !isStateControlKey && keyAltIsNotDown
                        ? DragDropEffects.Move
