@@ -53,40 +53,40 @@ namespace NativeInterface.Extensions.Contracts.Enums
         /// <summary>
         ///    level views must reach to stay, inactive, when the step changes
         /// </summary>
-        InactiveTemporary = StepBound,
+        InactiveTemporary = ModeBound,
 
         /// <summary>
-        ///    view kept while its step is left and deactivated when the mode changes
+        ///    view of its step, removed when the step is left
         /// </summary>
-        DeactivateLast = ModeBound,
+        DeactivateLast = StepBound,
 
         /// <summary>
-        ///    view kept together with the context of its step
+        ///    view kept together with the context of its step, removed when the step is left
         /// </summary>
-        KeepAliveContext = ModeBound,
+        KeepAliveContext = StepBound,
 
         /// <summary>
-        ///    view kept as long as its view model is loaded
+        ///    view kept while its step is loaded, removed when the step is left
         /// </summary>
-        KeepAliveOnlyForCurrentlyLoadedViewModel = ModeBound,
+        KeepAliveOnlyForCurrentlyLoadedViewModel = StepBound,
 
         /// <summary>
-        ///    single view kept over step changes
+        ///    single view of its step, removed when the step is left
         /// </summary>
-        One = ModeBound,
+        One = StepBound,
 
         /// <summary>
-        ///    view kept until the mode's release cycle switches
+        ///    view released when its step is left
         /// </summary>
-        ReleaseCycleSwitch = ModeBound,
+        ReleaseCycleSwitch = StepBound,
 
         /// <summary>
-        ///    root view of its step, kept over step changes
+        ///    root view of its step, removed when the step is left
         /// </summary>
-        Root = ModeBound,
+        Root = StepBound,
 
         /// <summary>
-        ///    detached view, kept over step changes
+        ///    detached view of its step, removed when the step is left
         /// </summary>
         Detached = StepBound,
 
