@@ -158,9 +158,11 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
             DispatchService.BeginInvoke(() =>
             {
                 // Without an active camera there is nothing to bind to, so the tab is removed from
-                // the ribbon.
+                // the ribbon, after its groups and its group region, as on leaving the step.
                 if (OType_PartSet.ActivePartSet?.ActiveCamera == null)
                 {
+                    RegionAdmin.RemoveAllViews("L1RibbonTabGroupsSetupImage");
+                    RegionAdmin.Regions.Remove("L1RibbonTabGroupsSetupImage");
                     RegionAdmin.DetachFromRegion(regionName: RegionAdmin.RegionName.L0ShellRibbonTabs, viewTypeToRemove: typeof(SetupImageSensorView));
                     return;
                 }
