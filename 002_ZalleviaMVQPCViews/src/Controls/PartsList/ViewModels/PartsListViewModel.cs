@@ -1972,9 +1972,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
             }
 
             var eventPublisher = EventService.Aggregator.GetEvent<PartPropertyChangedEvent>();
-            // The event takes its classification from the part last under the mouse, not from the
-            // edited row.
-            eventPublisher.Publish( new PartPropertyChangedEventArgs( _cachedLastPartUnderCursor.Classification ) );
+            // The event takes its classification from the part last under the mouse, or from the
+            // edited row while the mouse has not been over a row.
+            eventPublisher.Publish( new PartPropertyChangedEventArgs( ( _cachedLastPartUnderCursor ?? part ).Classification ) );
         }
 
         private void OnDataGridPreviewMouseUpCallback( MouseEventArgs mouseEventArgs )
