@@ -358,7 +358,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
             RaisePropertyChangedDispatched(nameof(AreExternalActionsAllowed));
 
-            // uint.MaxValue acts as "nothing selected", so the next mouse press on any entry
+            // uint.MaxValue acts as "nothing selected", so the next click on any entry
             // reloads its value and limits.
             _selectedEntryId = uint.MaxValue;
             if (_treeView != default)
@@ -462,7 +462,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
             }
 
             uint entryId = sCEntry.GetSCEntryID();
-            // Pressing the entry that is already selected keeps any value being edited instead of
+            // Clicking the entry that is already selected keeps any value being edited instead of
             // reloading it from the device.
             if (entryId == _selectedEntryId)
             {
@@ -472,6 +472,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
             _selectedEntryId = entryId;
             _selectedEntry = sCEntry;
             _scEntryCache = new WeakReference<OType_SCEntry>(sCEntry);
+            RaisePropertyChanged(nameof(AreExternalActionsAllowed));
 
             // Non-numeric entries still become selected and cached for actions, but they leave the
             // numeric fields untouched.

@@ -23,7 +23,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.Views
             {
                 EntriesTreeView.Loaded += (sender, args) => treeViewModel.TreeViewLoadedCommand?.Execute(args);
                 EntriesTreeView.KeyDown += (sender, args) => treeViewModel.KeyDownCommand?.Execute(args);
-                EntriesTreeView.PreviewMouseDown += (sender, args) => treeViewModel.PreviewMouseDownCommand?.Execute(args);
+                EntriesTreeView.PreviewMouseUp += (sender, args) => treeViewModel.PreviewMouseDownCommand?.Execute(args);
             }
         }
 

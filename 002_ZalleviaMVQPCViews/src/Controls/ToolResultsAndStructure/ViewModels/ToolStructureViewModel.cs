@@ -1633,7 +1633,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
             DragAndDropDataService.Instance.PreviewFromDataObject<IEnumerable<AFolderBrowserEntity>>(dataObject: args.Data, out var testAccess);
             var keyAltIsNotDown = (args.AllowedEffects & DragDropEffects.Move) == DragDropEffects.Move;
-            return !isStateControlKey && keyAltIsNotDown
+            return testAccess == null && !isStateControlKey && keyAltIsNotDown
                        ? DragDropEffects.Move
                        : DragDropEffects.Copy;
         }
