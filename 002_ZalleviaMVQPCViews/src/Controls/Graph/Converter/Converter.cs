@@ -185,7 +185,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Converter
         {
           // With no buckets at all, every point is counted into a single bucket 0.
           if (bucketIndex == 0)
-            keyValues.Add(0, 1);
+            keyValues[0] = keyValues.ContainsKey(0) ? keyValues[0] + 1 : 1;
           else
             keyValues[bucketIndex - 1]++;
         }

@@ -44,7 +44,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.Panels
 
         public static readonly DependencyProperty AxisYMinimumProperty =
             DependencyProperty.Register("AxisYMinimum", typeof (double),
-                typeof (DataPointPanel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsRender));
+                typeof (DataPointPanel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsArrange));
 
         public double AxisYMinimum
         {
@@ -55,7 +55,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.Panels
 
         public static readonly DependencyProperty AxisYMaximumProperty =
             DependencyProperty.Register("AxisYMaximum", typeof (double),
-                typeof (DataPointPanel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsRender));
+                typeof (DataPointPanel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsArrange));
 
         public double AxisYMaximum
         {

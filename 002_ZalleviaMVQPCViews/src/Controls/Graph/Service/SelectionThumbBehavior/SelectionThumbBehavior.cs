@@ -62,7 +62,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.SelectionThumbBehavior
         //Nested class that holds behavior
         public class DragDeltaCommandBehavior : CommandBehaviorBase<Thumb>
         {
-            private readonly System.Windows.Documents.AdornerLayer _adornerLayer;
+            private System.Windows.Documents.AdornerLayer _adornerLayer;
             private readonly SelectionAdorner _selectionAdorner;
             private Point _selectionOriginPoint;
 
@@ -76,9 +76,6 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.SelectionThumbBehavior
                 thumb.DragCompleted += ThumbDragCompleted;
 
                 _selectionAdorner = new SelectionAdorner(thumb);
-                // The adorner layer is looked up once here, so the thumb is expected to be in the
-                // visual tree with an adorner layer above it when the behavior is created.
-                _adornerLayer = System.Windows.Documents.AdornerLayer.GetAdornerLayer(thumb);
             }
 
             //When Thumb dragging starts, show and draw begining of selection rectangle
@@ -91,6 +88,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.SelectionThumbBehavior
 
                 _selectionOriginPoint = new Point(offset + e.HorizontalOffset, offset + e.VerticalOffset);
                 _selectionAdorner.UpdateSelectionRectangle(_selectionOriginPoint, _selectionOriginPoint);
+                _adornerLayer = System.Windows.Documents.AdornerLayer.GetAdornerLayer(thumb);
                 _adornerLayer.Add(_selectionAdorner);
             }
 
