@@ -672,6 +672,13 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
                 return;
             }
 
+            if (parentListView.Items.Count == 0)
+            {
+                this.DragDropTooltipCoordinates = new Thickness(args.GetPosition(parentListView).X + 20, args.GetPosition(parentListView).Y + 20, 0, 0);
+                SetDragOverToolTip(effects: args.Effects);
+                return;
+            }
+
             int statementIndex = InsertMode == InsertMode.AfterCurrent ? 1 : 0;
             var currentListViewItem = VisualTreeHelper.HitTest(parentListView, point: new Point(30, 30)).VisualHit.FindParent<ListViewItem>();
             double cursorPositionPx;
