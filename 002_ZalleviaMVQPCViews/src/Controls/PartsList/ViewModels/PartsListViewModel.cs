@@ -1718,7 +1718,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
             }
 
             // Tab, Return and Escape end a text edit: Return and Tab write the text to the source,
-            // while Escape undoes all changes and writes nothing.
+            // while Escape undoes the text box changes, each undo step writing back to the source.
             if ( keyEventArgs.Key == Key.Tab || keyEventArgs.Key == Key.Escape || keyEventArgs.Key == Key.Return )
             {
                 if ( textBox != null )
