@@ -10,13 +10,17 @@ namespace Xceed.Wpf.Toolkit
 {
     /// <summary>
     /// A number in a text box with up/down buttons (RepeatButtons holding Paths, in a Grid); Value is
-    /// kept within Minimum and Maximum when those are set.
+    /// kept within Minimum and Maximum when those are set. Typed values and steps are clamped before
+    /// they become Value, so a binding on Value gets the clamped value. A button press focuses the
+    /// text box before the step.
     /// </summary>
     public abstract class CommonNumericUpDown<T> : Control where T : struct, IComparable<T>
     {
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(
             nameof(Value), typeof(T?), typeof(CommonNumericUpDown<T>),
-            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, null, (d, v) => ((CommonNumericUpDown<T>)d).Clamp((T?)v)));
+            new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
+                (d, e) => (((CommonNumericUpDown<T>)d).GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateTarget(),
+                (d, v) => ((CommonNumericUpDown<T>)d).Clamp((T?)v)));
 
         public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register(
             nameof(Minimum), typeof(T?), typeof(CommonNumericUpDown<T>), new FrameworkPropertyMetadata(null, OnLimitChanged));
@@ -30,7 +34,7 @@ namespace Xceed.Wpf.Toolkit
         private const string TemplateXaml =
             "<ControlTemplate xmlns='http://schemas.microsoft.com/winfx/2006/xaml/presentation' xmlns:x='http://schemas.microsoft.com/winfx/2006/xaml'>" +
             "<Grid><Grid.ColumnDefinitions><ColumnDefinition/><ColumnDefinition Width='Auto'/></Grid.ColumnDefinitions>" +
-            "<TextBox x:Name='PART_TextBox' VerticalContentAlignment='Center' Text='{Binding Value, RelativeSource={RelativeSource TemplatedParent}, Mode=TwoWay, UpdateSourceTrigger=LostFocus}'/>" +
+            "<TextBox x:Name='PART_TextBox' VerticalContentAlignment='Center' Text='{Binding TypedValue, RelativeSource={RelativeSource TemplatedParent}, Mode=TwoWay, UpdateSourceTrigger=LostFocus}'/>" +
             "<Grid Grid.Column='1'><Grid.RowDefinitions><RowDefinition/><RowDefinition/></Grid.RowDefinitions>" +
             "<RepeatButton x:Name='PART_Up' Focusable='False' Padding='3,0'><Path Data='M0,4 L4,0 8,4Z' Fill='{DynamicResource {x:Static SystemColors.ControlTextBrushKey}}'/></RepeatButton>" +
             "<RepeatButton x:Name='PART_Down' Grid.Row='1' Focusable='False' Padding='3,0'><Path Data='M0,0 L8,0 4,4Z' Fill='{DynamicResource {x:Static SystemColors.ControlTextBrushKey}}'/></RepeatButton>" +
@@ -49,6 +53,16 @@ namespace Xceed.Wpf.Toolkit
         {
             get => (T?)GetValue(ValueProperty);
             set => SetValue(ValueProperty, value);
+        }
+
+        /// <summary>
+        /// The text box's value: Value, set clamped. The text box re-reads it after each update and
+        /// on each change of Value (ValueProperty's callback), so it shows the clamped value.
+        /// </summary>
+        public T? TypedValue
+        {
+            get => Value;
+            set => Value = Clamp(value);
         }
 
         public T? Minimum
@@ -98,7 +112,7 @@ namespace Xceed.Wpf.Toolkit
         {
             if (Value.HasValue)
             {
-                Value = Step(Value.Value, steps);
+                Value = Clamp(Step(Value.Value, steps));
             }
             else
             {
@@ -110,6 +124,9 @@ namespace Xceed.Wpf.Toolkit
         {
             if (e.OriginalSource is RepeatButton button)
             {
+                // Focus moves into the field first, so the press starts an edit as a click into
+                // the text box does.
+                (GetTemplateChild("PART_TextBox") as TextBox)?.Focus();
                 Spin(button.Name == "PART_Up" ? 1 : -1);
                 e.Handled = true;
             }
