@@ -1,5 +1,6 @@
 // Stand-in for Xceed.Wpf.Toolkit (IntegerUpDown, DoubleUpDown), written from the project's calls.
 using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -14,12 +15,12 @@ namespace Xceed.Wpf.Toolkit
     /// they become Value, so a binding on Value gets the clamped value. A button press focuses the
     /// text box before the step.
     /// </summary>
-    public abstract class CommonNumericUpDown<T> : Control where T : struct, IComparable<T>
+    public abstract class CommonNumericUpDown<T> : Control, INotifyPropertyChanged where T : struct, IComparable<T>
     {
         public static readonly DependencyProperty ValueProperty = DependencyProperty.Register(
             nameof(Value), typeof(T?), typeof(CommonNumericUpDown<T>),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault,
-                (d, e) => (((CommonNumericUpDown<T>)d).GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateTarget(),
+                (d, e) => ((CommonNumericUpDown<T>)d).RaiseTypedValueChanged(),
                 (d, v) => ((CommonNumericUpDown<T>)d).Clamp((T?)v)));
 
         public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register(
@@ -55,15 +56,23 @@ namespace Xceed.Wpf.Toolkit
             set => SetValue(ValueProperty, value);
         }
 
+        public event PropertyChangedEventHandler PropertyChanged;
+
         /// <summary>
-        /// The text box's value: Value, set clamped. The text box re-reads it after each update and
-        /// on each change of Value (ValueProperty's callback), so it shows the clamped value.
+        /// The text box's value: Value, set clamped. It is raised after each set and on each change
+        /// of Value (ValueProperty's callback), so the text box shows the clamped value.
         /// </summary>
         public T? TypedValue
         {
             get => Value;
-            set => Value = Clamp(value);
+            set
+            {
+                Value = Clamp(value);
+                RaiseTypedValueChanged();
+            }
         }
+
+        private void RaiseTypedValueChanged() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(TypedValue)));
 
         public T? Minimum
         {

@@ -437,6 +437,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
             // unchanged writes nothing.
             _numericValueLastWritten = VariantConvertToDecimal(variantValue);
             NumericValue = _numericValueLastWritten.Value;
+            NumericMaximum = limitMax;
+            NumericMinimum = limitMin;
         }
 
         private void OnEditEntryFinishedCallback(RoutedEventArgs args)
