@@ -1,6 +1,7 @@
 // Stand-in for Xceed.Wpf.Toolkit (IntegerUpDown, DoubleUpDown), written from the project's calls.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -12,7 +13,8 @@ namespace Xceed.Wpf.Toolkit
     /// <summary>
     /// A number in a text box with up/down buttons (RepeatButtons holding Paths, in a Grid); Value is
     /// kept within Minimum and Maximum when those are set. Typed values and steps are clamped before
-    /// they become Value, so a binding on Value gets the clamped value. A button press focuses the
+    /// they become Value, so a binding on Value gets the clamped value. Value follows a typed number
+    /// as it is typed; the text stays as typed until focus leaves. A button press focuses the
     /// text box before the step.
     /// </summary>
     public abstract class CommonNumericUpDown<T> : Control, INotifyPropertyChanged where T : struct, IComparable<T>
@@ -43,10 +45,13 @@ namespace Xceed.Wpf.Toolkit
 
         private static readonly Lazy<ControlTemplate> SharedTemplate = new Lazy<ControlTemplate>(() => (ControlTemplate)XamlReader.Parse(TemplateXaml));
 
+        private bool _typing;
+
         protected CommonNumericUpDown()
         {
             Template = SharedTemplate.Value;
             AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(OnButtonClick));
+            AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(OnTextChanged));
             PreviewKeyDown += OnPreviewKeyDown;
         }
 
@@ -60,7 +65,8 @@ namespace Xceed.Wpf.Toolkit
 
         /// <summary>
         /// The text box's value: Value, set clamped. It is raised after each set and on each change
-        /// of Value (ValueProperty's callback), so the text box shows the clamped value.
+        /// of Value (ValueProperty's callback) but one made from typed text, so the text box shows
+        /// the clamped value and keeps the text (and caret) as typed.
         /// </summary>
         public T? TypedValue
         {
@@ -72,7 +78,7 @@ namespace Xceed.Wpf.Toolkit
             }
         }
 
-        private void RaiseTypedValueChanged() => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(TypedValue)));
+        private void RaiseTypedValueChanged() => (_typing ? null : PropertyChanged)?.Invoke(this, new PropertyChangedEventArgs(nameof(TypedValue)));
 
         public T? Minimum
         {
@@ -94,6 +100,9 @@ namespace Xceed.Wpf.Toolkit
 
         /// <summary>The value moved by Increment, steps times (negative steps go down).</summary>
         protected abstract T Step(T value, int steps);
+
+        /// <summary>Reads text as the text box's binding converts it to T.</summary>
+        protected abstract bool TryParse(string text, IFormatProvider culture, out T value);
 
         private static void OnLimitChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) => d.CoerceValue(ValueProperty);
 
@@ -141,6 +150,25 @@ namespace Xceed.Wpf.Toolkit
             }
         }
 
+        private void OnTextChanged(object sender, TextChangedEventArgs e)
+        {
+            // A number being typed becomes Value at once, read in the culture of the text box's
+            // binding; other text (empty, "-") leaves Value.
+            if (GetTemplateChild("PART_TextBox") is TextBox box && e.OriginalSource == box && box.IsKeyboardFocused
+                && TryParse(box.Text, box.Language.GetSpecificCulture(), out T typed))
+            {
+                _typing = true;
+                try
+                {
+                    Value = Clamp(typed);
+                }
+                finally
+                {
+                    _typing = false;
+                }
+            }
+        }
+
         private void OnPreviewKeyDown(object sender, KeyEventArgs e)
         {
             if (e.Key == Key.Up || e.Key == Key.Down)
@@ -165,6 +193,8 @@ namespace Xceed.Wpf.Toolkit
             var result = (long)value + (long)Increment * steps;
             return (int)Math.Max(int.MinValue, Math.Min(int.MaxValue, result));
         }
+
+        protected override bool TryParse(string text, IFormatProvider culture, out int value) => int.TryParse(text, NumberStyles.Integer, culture, out value);
     }
 
     public class DoubleUpDown : CommonNumericUpDown<double>
@@ -175,5 +205,7 @@ namespace Xceed.Wpf.Toolkit
         }
 
         protected override double Step(double value, int steps) => value + Increment * steps;
+
+        protected override bool TryParse(string text, IFormatProvider culture, out double value) => double.TryParse(text, NumberStyles.Float, culture, out value);
     }
 }
