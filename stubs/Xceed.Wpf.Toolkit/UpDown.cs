@@ -143,8 +143,9 @@ namespace Xceed.Wpf.Toolkit
             if (e.OriginalSource is RepeatButton button)
             {
                 // Focus moves into the field first, so the press starts an edit as a click into
-                // the text box does.
+                // the text box does; typed text is then taken as the Up/Down keys take it.
                 (GetTemplateChild("PART_TextBox") as TextBox)?.Focus();
+                (GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
                 Spin(button.Name == "PART_Up" ? 1 : -1);
                 e.Handled = true;
             }
@@ -206,6 +207,6 @@ namespace Xceed.Wpf.Toolkit
 
         protected override double Step(double value, int steps) => value + Increment * steps;
 
-        protected override bool TryParse(string text, IFormatProvider culture, out double value) => double.TryParse(text, NumberStyles.Float, culture, out value);
+        protected override bool TryParse(string text, IFormatProvider culture, out double value) => double.TryParse(text, NumberStyles.Float | NumberStyles.AllowThousands, culture, out value);
     }
 }

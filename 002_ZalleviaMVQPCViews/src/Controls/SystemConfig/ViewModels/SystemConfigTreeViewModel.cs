@@ -443,7 +443,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
         private void OnEditEntryFinishedCallback(RoutedEventArgs args)
         {
-            OType_SCEntry sCEntry = (args.Source as FrameworkElement).FindParent<ZalleviaTreeViewItem>()?.DataContext as OType_SCEntry;
+            // The field's text box is the original source of its LostFocus and of keys typed into
+            // it; the tree's KeyDown reports the tree itself as Source.
+            OType_SCEntry sCEntry = (args.OriginalSource as TextBox).FindParent<ZalleviaTreeViewItem>()?.DataContext as OType_SCEntry;
             if (sCEntry == default)
             {
                 return;
