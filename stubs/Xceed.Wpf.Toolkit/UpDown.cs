@@ -128,6 +128,8 @@ namespace Xceed.Wpf.Toolkit
 
         private void Spin(int steps)
         {
+            // Typed text is taken first, so the step starts from what the user sees.
+            (GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
             if (Value.HasValue)
             {
                 Value = Clamp(Step(Value.Value, steps));
@@ -143,9 +145,8 @@ namespace Xceed.Wpf.Toolkit
             if (e.OriginalSource is RepeatButton button)
             {
                 // Focus moves into the field first, so the press starts an edit as a click into
-                // the text box does; typed text is then taken as the Up/Down keys take it.
+                // the text box does.
                 (GetTemplateChild("PART_TextBox") as TextBox)?.Focus();
-                (GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
                 Spin(button.Name == "PART_Up" ? 1 : -1);
                 e.Handled = true;
             }
@@ -174,8 +175,6 @@ namespace Xceed.Wpf.Toolkit
         {
             if (e.Key == Key.Up || e.Key == Key.Down)
             {
-                // Typed text is taken first, so the step starts from what the user sees.
-                (GetTemplateChild("PART_TextBox") as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource();
                 Spin(e.Key == Key.Up ? 1 : -1);
                 e.Handled = true;
             }
