@@ -75,10 +75,9 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.ConsoleHelpers
 			// below.
 			if (isDisposing)
 			{
-				// Runs synchronously on the UI dispatcher. With no current Application, nothing is
-				// restored in this block.
-				Application.Current?.Dispatcher?.Invoke(
-					new Action(() => {
+				// Runs synchronously on the UI dispatcher. With no current Application, it runs
+				// directly on the calling thread.
+				Action restore = new Action(() => {
 						// reset console define to the system console
 						if (_consoleStdOut != null)
 						{
@@ -100,7 +99,13 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.ConsoleHelpers
 						// writes to it then forwards nothing.
 						_redirectStdErr?.Dispose();
 						_redirectStdErr = null;
-					}));
+					});
+
+				var dispatcher = Application.Current?.Dispatcher;
+				if (dispatcher != null)
+					dispatcher.Invoke(restore);
+				else
+					restore();
 			}
 
 			// References are cleared on both the disposing and finalizer paths.
