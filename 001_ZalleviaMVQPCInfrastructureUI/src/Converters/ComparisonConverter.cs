@@ -60,6 +60,13 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
                 // unconverted.
                 convertedComparand = System.Convert.ChangeType(_comparand, valueType);
             }
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                // The comparand has no value of this type. It stays unconverted for Equal and
+                // NotEqual; any ordering operator counts as not met.
+                if (_operator != ComparisonOperators.Equal && _operator != ComparisonOperators.NotEqual)
+                    return ReturnHelper(false);
+            }
             catch (InvalidCastException)
             {
                 // Can't convert. Maybe derived value type?
