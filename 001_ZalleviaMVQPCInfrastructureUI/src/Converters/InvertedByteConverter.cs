@@ -34,11 +34,11 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
         }
 
         /// <summary>
-        /// Expects a bool and returns its negation. A non-bool value throws.
+        /// Expects a bool and returns its negation as a byte. A non-bool value throws.
         /// </summary>
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return !(bool)value;
+            return System.Convert.ToByte(!(bool)value);
         }
     }
 }
