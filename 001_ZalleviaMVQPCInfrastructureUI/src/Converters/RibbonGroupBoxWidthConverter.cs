@@ -37,7 +37,11 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
             }
 
             // The first value is read through its string form with the current culture.
-            var date = double.Parse(values[0].ToString());
+            double date;
+            if (values[0] == null || !double.TryParse(values[0].ToString(), out date))
+            {
+                return _defaultWidth;
+            }
             var date1 = values[1] as ContextualRibbonTabItem;
 
             if (date1 == null)
