@@ -47,13 +47,14 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
         }
 
         // no need to check the remaining values in the sequence, we have found one subsequence that does not fit...
-        int newStartIndex = startIndex + 1;
-        // The retry starts one byte after startIndex, not after firstIndex, so it may search the
-        // same region again, and each mismatch adds one level of recursion.
+        int newStartIndex = firstIndex + 1;
+        // The retry starts one byte after firstIndex, so bytes already scanned are not searched
+        // again, and each mismatch adds one level of recursion.
         if (FindSequence(bytes, searchedSequence, ref newStartIndex, out precedingSequence))
         {
-          // The preceding bytes returned by the inner call run from the advanced index, not from
-          // the caller's original startIndex.
+          // The preceding bytes are rebuilt from the caller's original startIndex up to the match.
+          precedingSequence = new byte[newStartIndex - startIndex];
+          Array.Copy(bytes, startIndex, precedingSequence, 0, newStartIndex - startIndex);
           startIndex = newStartIndex;
           return true;
         }
