@@ -106,7 +106,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
     
     /// <summary>
     /// Snapshots the element at its current RenderSize, so an element not yet laid out has size 0
-    /// and gives an empty bitmap.
+    /// and gives null.
     /// </summary>
     private static RenderTargetBitmap RenderTargetBitmapFromUiElement (UIElement source, double scale = 1d)
     {
@@ -121,6 +121,11 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
       var width = source.RenderSize.Width;
 
       var scaledHeight = height * scale;
+
+      if ((int) (width * scale) <= 0 || (int) scaledHeight <= 0)
+      {
+        return null;
+      }
 
       // Pixel size is truncated from RenderSize times scale at 96 DPI, e.g. 200.7 x 100 at scale
       // 1.5 gives 301 x 150.
