@@ -467,16 +467,15 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
       // if it is not generated, but not error either, it should be in process: NotStarted or GeneratingContainers
       // so define the event handling, once it is fired, we invoke the action...
       EventHandler handler = null;
-      // The action runs on every status change, including GeneratingContainers and Error; the
-      // handler is only detached once containers are generated.
+      // The action runs only once containers are generated; the handler is detached at that
+      // point.
       handler = (sender, args) =>
       {
         if (sender is ItemContainerGenerator generator && (generator.Status == GeneratorStatus.ContainersGenerated))
         {
           generator.StatusChanged -= handler;
+          action();
         }
-
-        action();
       };
 
       // queue for invokation when the Containers are generated
@@ -602,7 +601,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
         }
 
         // but can only work on it if the current item itself has been generated too (also depenting on the user's requirement about generation) 
-        if ((tree == null) || (verifyItemContainerGeneratorStatus && ((tree.ItemContainerGenerator == null) || (tree.ItemContainerGenerator.Status != GeneratorStatus.ContainersGenerated))))
+        if ((tree == null) || (verifyItemContainerGeneratorStatus && (!expandedOnly.HasValue || (tree.IsExpanded == expandedOnly.Value)) && ((tree.ItemContainerGenerator == null) || (tree.ItemContainerGenerator.Status != GeneratorStatus.ContainersGenerated))))
         {
           list = null;
           someNotGenerated = true;
