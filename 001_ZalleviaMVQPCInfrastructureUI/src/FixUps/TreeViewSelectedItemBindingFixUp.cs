@@ -55,18 +55,18 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FixUps
             UpdateSelectedItemForTreeView(treeView);
         }
 
-        public static double GetSelectedItem(TreeView treeView)
+        public static object GetSelectedItem(TreeView treeView)
         {
             if (treeView == null)
             {
                 LoggerService.Instance.LogDebug(new ArgumentNullException(nameof(treeView)));
-                return 0.0d;
+                return null;
             }
 
-            return (double)treeView.GetValue(SelectedItemProperty);
+            return treeView.GetValue(SelectedItemProperty);
         }
 
-        public static void SetSelectedItem(TreeView treeView, double actualWidth)
+        public static void SetSelectedItem(TreeView treeView, object actualWidth)
         {
             if (treeView == null)
             {
