@@ -487,8 +487,12 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser
                 });
             }
 
-            // The watcher reference is dropped here without calling Dispose on it.
-            // DisableFileSystemMonitoring is the path that stops and disposes the watcher.
+            // DisableFileSystemMonitoring stops and disposes the watcher before the references are dropped.
+            if (isDisposing)
+            {
+                DisableFileSystemMonitoring(shouldProcessRecursively: false);
+            }
+
             _weakEventHandlers = null;
             _childrenFolders = null;
             _childrenFiles = null;
@@ -787,7 +791,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FolderBrowser
                     if (!File.Exists(Path.Combine(path, _xmlDescriptionFile)))
                     {
                         // Auto-create an invisible "entity.xml" file if it doesn't exist
-                        CreateDetachedFolder(path);
+                        CreateDetachedFolder(path)?.Dispose();
                     }
                 }
 
