@@ -8,6 +8,7 @@ namespace IWshRuntimeLibrary
     [global::System.Reflection.DefaultMemberAttribute("FullName")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("F935DC23-1CF0-11D0-ADB9-00C04FD58A0B")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWshShortcut
     {
         
