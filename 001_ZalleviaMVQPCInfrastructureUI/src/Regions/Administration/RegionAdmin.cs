@@ -500,13 +500,13 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
 
 	        // The view is added only if neither the same instance nor any view with this id is
 	        // already present. A different instance of the same type is silently skipped unless
-	        // duplicates are allowed; even so, it is still activated below.
+	        // duplicates are allowed; a skipped view is not activated either.
 	        if (!targetRegion.Views.Contains(attachedView) && targetRegion.GetView(viewId) == null)
 	        {
 		        targetRegion.Add(attachedView, viewId);
 	        }
 
-	        if (shouldActivate)
+	        if (shouldActivate && targetRegion.Views.Contains(attachedView))
 	        {
 		        targetRegion.Activate(attachedView);
 	        }
@@ -558,9 +558,8 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
 	        }
 
 	        IRegion region           = _regionManager.Regions[regionName];
-	        // The query runs lazily over region.Views while detaching removes from it. Changing to
-	        // a materialized copy would alter this enumeration behaviour.
-	        var viewsList             = (from regionView in region.Views where regionView.GetType() == viewTypeToRemove select regionView);
+	        // The query is materialized into a copy, because detaching removes from region.Views.
+	        var viewsList             = (from regionView in region.Views where regionView.GetType() == viewTypeToRemove select regionView).ToList();
 	        foreach (object view in viewsList)
 	        {
                 DoDetachViewFromRegion(view, region);
@@ -942,9 +941,9 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Administration
 			    return;
 		    }
 
-		    // region.Views is enumerated while DoDetachViewFromRegion removes from it; this
-		    // depends on the enumeration Prism returns.
-		    foreach (object view in region.Views)
+		    // A copy of region.Views is enumerated, because DoDetachViewFromRegion removes from
+		    // it.
+		    foreach (object view in region.Views.ToList())
 		    {
 			    if (view == null)
 			    {
