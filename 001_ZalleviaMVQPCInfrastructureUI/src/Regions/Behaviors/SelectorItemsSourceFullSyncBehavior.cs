@@ -216,6 +216,18 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Behaviors
                     }
                 }
 
+                // A reset carries no old items, so drop every region view the control no longer holds.
+                if (eventArgs.Action == NotifyCollectionChangedAction.Reset && this._hostControl != null)
+                {
+                    foreach (var view in this.Region.Views.Cast<object>().ToList())
+                    {
+                        if (!this._hostControl.Items.Contains(view))
+                        {
+                            this.Region.Remove(view);
+                        }
+                    }
+                }
+
                 // 5.11.1.3.  Add new items to property 'Views' of 'Region'.
                 if (eventArgs.NewItems != null)
                 {
