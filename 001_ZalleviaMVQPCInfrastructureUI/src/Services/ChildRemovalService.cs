@@ -77,8 +77,13 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
             var parentContentControl = parentFrameworkElement as ContentControl;
             if (parentContentControl != null)
             {
-                // Setting Content to null releases the logical link even if Content was bound or
-                // set to something else.
+                // Content is cleared only when it holds the child; a child held elsewhere, such as
+                // a header, is reported as not detached.
+                if (!Equals(parentContentControl.Content, child))
+                {
+                    return false;
+                }
+
                 parentContentControl.Content = null;
 
                 return !Equals(parentContentControl.Content, child);
