@@ -61,7 +61,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval
 
 		public int Index { get; private set; }
 
-		public string Label => Value.ToString();
+		public string Label => Value?.ToString();
 
 		/// <summary>
 		/// Reads the flag without changing it: the compare-exchange only swaps in 1 when the flag
