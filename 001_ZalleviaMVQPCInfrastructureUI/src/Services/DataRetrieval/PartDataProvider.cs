@@ -133,21 +133,22 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services.DataRetrieval
                         // The lambdas capture this part object rather than the index, so the entry
                         // keeps pointing at the same part even if the array is later reordered.
                         var part = _context.PartArray.GetAt(_currentIndex);
+                        var context = _context;
                         _cachedCurrent
                             = new PartDataEntry<TValue>(_currentIndex,
-                                isActiveArgument => _context.IsActiveAction(part, isActiveArgument),
-                                () => _context.IsActiveFunc(part),
-                                () => _context.IsAvailableFunc(part),
-                                () => _context.IsIgnoredFunc(part),
-                                () => _context.IsQualityGoodFunc(part),
-                                isSelectionArgument => _context.IsSelectedAction(part, isSelectionArgument),
-                                () => _context.IsSelectedFunc(part),
-                                () => _context.IsValidFunc(part),
-                                () => _context.OrientationFunc(part),
-                                () => _context.TypeFunc(part),
-                                () => _context.ValueFunc(part),
-                                _context.DefaultValue,
-                                () => _context.NativeIndex(part));
+                                isActiveArgument => context.IsActiveAction(part, isActiveArgument),
+                                () => context.IsActiveFunc(part),
+                                () => context.IsAvailableFunc(part),
+                                () => context.IsIgnoredFunc(part),
+                                () => context.IsQualityGoodFunc(part),
+                                isSelectionArgument => context.IsSelectedAction(part, isSelectionArgument),
+                                () => context.IsSelectedFunc(part),
+                                () => context.IsValidFunc(part),
+                                () => context.OrientationFunc(part),
+                                () => context.TypeFunc(part),
+                                () => context.ValueFunc(part),
+                                context.DefaultValue,
+                                () => context.NativeIndex(part));
                     }
                     return _cachedCurrent;
                 }
