@@ -101,9 +101,10 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Services
                 return;
             }
 
-            // A null argument fails the "is" test, so a subscriber is skipped whenever either
-            // argument is null.
-            if (!(arguments[1] is TEventArg1) || !(arguments[2] is TEventArg2))
+            // A null argument fails the "is" test, so null is accepted separately and passed
+            // through as it is in sync mode.
+            if ((arguments[1] != null && !(arguments[1] is TEventArg1)) ||
+                (arguments[2] != null && !(arguments[2] is TEventArg2)))
             {
                 return;
             }
