@@ -94,6 +94,8 @@ namespace Zallevia.MV.Q.PC.Views.Behaviors
             if (bindingExpression?.ParentBinding is not null)
                 multiBinding.Bindings.Add(bindingExpression.ParentBinding);
 
+            AssociatedObject.SetBinding(UIElement.IsEnabledProperty, multiBinding);
+
             InitializeAvailabilityAndToolTip();
         }
 
