@@ -218,12 +218,13 @@ namespace Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels
 			// The selection is remembered by position, not by instance, because a rebuilt list
 			// holds new camera objects. For example, index 1 of [A, B, C] becomes index 1 of the
 			// new list. A camera not in the list gives -1, and no list gives 0.
+			bool wasCacheEmpty = this.AvailableCamerasCache == null;
 			int previousSelectedIndex = this.AvailableCameras?.IndexOf(this.ActiveCamera) ?? 0;
 			// Read before the cache is touched, since reading AvailableCameras above may itself
 			// fill the cache.
 			IList<IDeviceCamera> actualCameras = actualCamerasGetter.Invoke();
 
-			IList<IDeviceCamera> cachedCameras = this.AvailableCamerasCache?.Where(camera => camera != null).ToList();
+			IList<IDeviceCamera> cachedCameras = wasCacheEmpty ? null : this.AvailableCamerasCache?.Where(camera => camera != null).ToList();
 			if (actualCameras != null && cachedCameras != null)
 			{
 				// Lists of different length are unequal; equal lengths are compared item by item
@@ -266,8 +267,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.CameraSelector.ViewModels
 			else
 			{
 				// A null on either side drops the cache, so the next read of AvailableCameras
-				// rebuilds it lazily. No AvailableCameras change is raised here.
+				// rebuilds it lazily. The AvailableCameras change is raised so the view reads it again.
 				AvailableCamerasCache = null;
+				RaisePropertyChanged(nameof(AvailableCameras));
+				RaisePropertyChanged(nameof(this.AvailableCamerasCount));
 			}
 
 			// An index of -1 or past the end of the new list leaves the selection as it is and
