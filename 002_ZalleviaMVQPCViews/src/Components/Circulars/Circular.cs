@@ -657,6 +657,7 @@ public sealed class Circular : Control
             }
             else
             {
+                _innerRadiusLogical = 0d;
                 _innerRadiusDrawn = 0d;
                 // A plain circle has no inner edge; the drawn inner radius is zero, so the Inner*
                 // points all collapse onto the origin.
@@ -1032,6 +1033,7 @@ public sealed class Circular : Control
 
         circular._areMeasuresCached = false;
         circular.DrawShape();
+        circular.Rotate();
     }
 
     private static void OnPathFigureValueChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -1044,6 +1046,7 @@ public sealed class Circular : Control
         // Properties that change only the figure shape, such as sweep, rotation angle or edge-line
         // rules, reuse the cached measurements.
         circular.DrawShape();
+        circular.Rotate();
     }
 
     private static bool OnStrokePropertyValidate(object value)
