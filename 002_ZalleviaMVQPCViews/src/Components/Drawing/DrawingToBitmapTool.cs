@@ -444,7 +444,7 @@ public class DrawingToBitmapTool : ViewModelBase
                             *((int*)&@base[index]) = 0x00_00_00_00;
                         }
 
-                    _bitmapToEdit.AddDirtyRect(new(areaFromX, areaFromY, areaToX - areaFromX, areaToY - areaFromY));
+                    _bitmapToEdit.AddDirtyRect(new(areaFromX, areaFromY, areaToX - areaFromX + 1, areaToY - areaFromY + 1));
                     _bitmapToEdit.Unlock();
                 }
                 break;
