@@ -34,7 +34,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.DynamicThresholdTuning
 
 
         public static readonly DependencyProperty DataPointsProperty = DependencyProperty.Register(
-            "DataPoints", typeof(int[]), typeof(DynamicThresholdTuningPlot), new PropertyMetadata(null));
+            "DataPoints", typeof(int[]), typeof(DynamicThresholdTuningPlot),
+            new PropertyMetadata(null, DataPointsChangedCallback));
         
         public static readonly DependencyProperty StartColorProperty = DependencyProperty.Register(
             "StartColor", typeof(Color), typeof(DynamicThresholdTuningPlot), new PropertyMetadata(default(Color)));
@@ -154,6 +155,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.DynamicThresholdTuning
             plot.SetActualThumbPosition();
         }
 
+        private static void DataPointsChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            if (!(d is DynamicThresholdTuningPlot plot) || plot._xAxisValuesRect == null) return;
+            plot._xAxisValuesRect.Fill = plot.CreateGradientForXAxisValues();
+        }
+
         private void OnBoundaryThumbDragDeltaCallback(object sender, DragDeltaEventArgs dragDeltaEventArgs)
         {
             // Converts the drag's pixel movement into level units with the sign flipped, because
@@ -168,6 +175,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.DynamicThresholdTuning
             // Maximum, the result is Minimum.
             _boundaryCache = Math.Min(Maximum, _boundaryCache);
             _boundaryCache = Math.Max(Minimum, _boundaryCache);
+            SetValue(DisplayingBoundaryProperty, _boundaryCache);
 
             // The gradient is rebuilt from _boundaryCache, so the highlighted stretches follow the
             // drag before anything is committed.
@@ -224,6 +232,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.DynamicThresholdTuning
             _boundaryThumb.Width = _plotContainer.ActualWidth - Canvas.GetLeft(_boundaryThumb);
             _xAxisLine.X2 = _plotContainer.ActualWidth - Canvas.GetLeft(_xAxisLine);
             _yAxisLine.Y2 = _plotContainer.ActualHeight - Canvas.GetBottom(_yAxisLine);
+            if (!_boundaryThumb.IsDragging) SetActualThumbPosition();
             _plotContainer.UpdateLayout();
             _plot.UpdateLayout();
         }
@@ -330,6 +339,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.DynamicThresholdTuning
             // Resynchronises the cache with the committed value, discarding any uncommitted drag
             // offset.
             _boundaryCache = Boundary;
+            SetValue(DisplayingBoundaryProperty, _boundaryCache);
             // Uses the x-axis bottom and half its thickness, while the drag handler uses the
             // y-axis bottom, so the thumb can jump slightly when a drag ends.
             Canvas.SetTop(_boundaryThumb,
