@@ -238,6 +238,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.Histogram
 
         private void OnRightThumbDragDeltaCallback(Object sender, ThumbDragDelta dragDeltaEventArgs)
         {
+            if (DataPoints == null)
+                return;
+
             // Converts the pixel delta into whole bins. The plot width (container width minus the
             // Y axis offset and thickness) divided by DataPoints.Length gives pixels per bin. For
             // example, 512 px over 256 bins is 2 px per bin, so a 5 px delta becomes 2.5 and
@@ -270,6 +273,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.Histogram
 
         private void OnLeftThumbDragDeltaCallback(Object sender, ThumbDragDelta dragDeltaEventArgs)
         {
+            if (DataPoints == null)
+                return;
+
             _leftBoundaryCache += (Int32)Math.Round(dragDeltaEventArgs.HorizontalChange /
                  (_histogramContainer.ActualWidth - (Double)Canvas.GetLeft(_yAxisLine) - _yAxisLine.ActualWidth) * DataPoints.Length, MidpointRounding.AwayFromZero);
 
