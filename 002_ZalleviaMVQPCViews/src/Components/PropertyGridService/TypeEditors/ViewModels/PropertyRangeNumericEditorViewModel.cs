@@ -261,6 +261,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
                 {
                     GetDataFromPropertyDescriptor();
                     RaisePropertyChangedAll();
+                    _wasCancelPressed = false;
                     return;
                 }
                 // Editor has been closed which means the user either pressed cancel or "x"
@@ -268,8 +269,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
                 if (_wasCancelPressed)
                 {
                     GetDataFromPropertyDescriptor();
-                    // The flag is reset only here, so a cancelled close never suppresses
-                    // write-through for later edits.
+                    // The flag is reset here and on an unedited close, so a cancelled close never
+                    // suppresses write-through for later edits.
                     _wasCancelPressed = false;
                 }
                 else
