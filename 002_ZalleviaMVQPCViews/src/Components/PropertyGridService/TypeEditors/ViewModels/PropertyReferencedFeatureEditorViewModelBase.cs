@@ -743,7 +743,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
       }
 
       // Map this instance into a static array of all referenceable features
-      var mapLength = PropertyDescriptor.AllowedValues.Length;
+      var mapLength = PropertyDescriptor.AllowedValues?.Length ?? 0;
       for (var i = 0; i < mapLength; i++)
       {
         // An Id that appears more than once keeps the index of its last occurrence.
@@ -870,8 +870,11 @@ namespace Zallevia.MV.Q.PC.Views.Components.PropertyGridService.TypeEditors.View
 
       // Value to set = boundary minus offset
       PropertyDescriptor.Value.m_dConstValue = tuple.Item2 - offset;
+      _valueConstantOffset = null;
 
       RaisePropertyChanged(nameof(Preview));
+      RaisePropertyChanged(nameof(ValueConstantOffset));
+      RaisePropertyChanged(nameof(IsModifiedConstantOffset));
     }
 
     /// <summary>
