@@ -85,13 +85,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.Sliders
         }
 
         /// <summary>
-        /// A NonlinearValue change is routed into OnValueChanged so the thumb position is
+        /// A NonlinearValue change sets Value so the thumb position is
         /// recomputed from it.
         /// </summary>
         private static void NonlinearValueChanged(DependencyObject target, DependencyPropertyChangedEventArgs e)
         {
             var slider = target as NonlinearSlider;
-            slider?.OnValueChanged((double) e.OldValue, (double) e.NewValue);
+            if (slider?.SliderFunction != null)
+                slider.Value = slider.SliderFunction.SolveInverse((double) e.NewValue);
         }
 
         protected enum FunctionType
@@ -466,19 +467,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.Sliders
             if (SliderFunction == null)
                 return;
 
-            // if only completely new values of minimum and maximum are passed to the slider than oldValue = newValue and the slider only changes the nonlinear values
-            if (Math.Abs(this.Value - newValue) < double.Epsilon)
-            {
-                NonlinearValue = SliderFunction.SolveForward(Value);
-                return;
-            }
+            // The curved value follows the thumb position before the value-changed event, so
+            // handlers see the new NonlinearValue. A NonlinearValue change moves the thumb
+            // through NonlinearValueChanged, and that Value change comes back here.
+            NonlinearValue = SliderFunction.SolveForward(Value);
 
             base.OnValueChanged(oldValue, newValue); // x - linear
-
-            // Re-derives the position from NonlinearValue, so a NonlinearValue change moves the
-            // thumb. That Value change comes back with Value equal to newValue and stops at the
-            // branch above.
-            Value = SliderFunction.SolveInverse(NonlinearValue);
         }
 
         protected override void OnThumbDragDelta(DragDeltaEventArgs e)
