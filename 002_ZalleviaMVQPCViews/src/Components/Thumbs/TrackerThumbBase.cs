@@ -86,6 +86,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.Thumbs
 
     private void Shutdown()
     {
+      bool wasActive = State == ThumbState.Active;
       State = ThumbState.Sleeping;
 
       if (Equals(Mouse.Captured, this))
@@ -94,7 +95,11 @@ namespace Zallevia.MV.Q.PC.Views.Components.Thumbs
       }
 
       // Gives focus back to whatever held it when the drag started.
-      Keyboard.Focus(_previousFocus);
+      if (wasActive)
+      {
+        Keyboard.Focus(_previousFocus);
+        _previousFocus = null;
+      }
       Focusable = false;
 
       UpdateCursor();
