@@ -1545,7 +1545,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
                 {
                     // Refresh the cached rotated center so that it includes the rotation delta.
                     _rotatedCenterCoordinates = ComputeRotatedCenter();
-                    _initialCenterAngle       = ComputeInitialCenterAngle( _rotatedCenterCoordinates, _draggingStartCoordinates.Value );
+                    if ( _draggingStartCoordinates != null )
+                        _initialCenterAngle   = ComputeInitialCenterAngle( _rotatedCenterCoordinates, _draggingStartCoordinates.Value );
                     RaisePropertyChanged( nameof(RotationAnglePreview) );
                     RaisePropertyChanged( nameof(CenterPreview) );
                 }
