@@ -59,11 +59,17 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
                     if (SensorWidth - Center.X - Size.X / 2 - _sizeDelta.X < 0) {
                         _sizeDelta.X = SensorWidth - Center.X - Size.X / 2;
                     }
+                    if (centerDeltaTranslationMode == CenterDeltaTranslationMode.ResetXandY && Center.X - Size.X / 2 - _sizeDelta.X / 2 < 0) {
+                        _sizeDelta.X = 2 * (Center.X - Size.X / 2);
+                    }
                 }
 
                 if (isInvertedDirectionX) {
                     if (Center.X - Size.X / 2 - _sizeDelta.X < 0) {
                         _sizeDelta.X = Center.X - Size.X / 2;
+                    }
+                    if (centerDeltaTranslationMode == CenterDeltaTranslationMode.ResetXandY && SensorWidth - Center.X - Size.X / 2 - _sizeDelta.X / 2 < 0) {
+                        _sizeDelta.X = 2 * (SensorWidth - Center.X - Size.X / 2);
                     }
                 }
             }
@@ -93,11 +99,17 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
                     if (SensorHeight - Center.Y - Size.Y / 2 - _sizeDelta.Y < 0) {
                         _sizeDelta.Y = SensorHeight - Center.Y - Size.Y / 2;
                     }
+                    if (centerDeltaTranslationMode == CenterDeltaTranslationMode.ResetXandY && Center.Y - Size.Y / 2 - _sizeDelta.Y / 2 < 0) {
+                        _sizeDelta.Y = 2 * (Center.Y - Size.Y / 2);
+                    }
                 }
 
                 if (!isInvertedDirectionY) {
                     if (Center.Y - Size.Y / 2 - _sizeDelta.Y < 0) {
                         _sizeDelta.Y = Center.Y - Size.Y / 2;
+                    }
+                    if (centerDeltaTranslationMode == CenterDeltaTranslationMode.ResetXandY && SensorHeight - Center.Y - Size.Y / 2 - _sizeDelta.Y / 2 < 0) {
+                        _sizeDelta.Y = 2 * (SensorHeight - Center.Y - Size.Y / 2);
                     }
                 }
             }
@@ -419,8 +431,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
             }
             // Each key press moves the center by one sensor unit. Up is +Y because Y points upward
             // here.
-            this._centerDelta.X += direction;
-            this._centerDelta.Y += delta;
+            TranslateCenterDisplacement(this._centerDelta.X + direction, this._centerDelta.Y + delta, out var resultingDeltaX, out var resultingDeltaY);
+            this._centerDelta.X = resultingDeltaX;
+            this._centerDelta.Y = resultingDeltaY;
 
             RaisePreviewChangedNotifications();        
         }
