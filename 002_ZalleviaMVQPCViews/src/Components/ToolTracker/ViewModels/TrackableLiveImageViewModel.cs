@@ -375,6 +375,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
         /// </summary>
         private void CameraSettingsRead(int assignedCameraIndex) {
             DispatchService.BeginInvoke(() => {
+                if (IsDisposed) {
+                    return;
+                }
+
                 if (!PermissionsChecker.Instance.IsAllowed(OperationId.PartialPreviewRead)) {
                     return;
                 }
@@ -387,7 +391,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels {
                     return;
                 }
 
-                this._readCameraSettingsHandle.RequestExecute();
+                this._readCameraSettingsHandle?.RequestExecute();
             });
         }
 
