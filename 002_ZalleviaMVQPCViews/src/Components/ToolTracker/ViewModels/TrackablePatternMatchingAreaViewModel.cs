@@ -583,6 +583,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
                     {
                         _centerDelta.X = 0;
                         _centerDelta.Y = 0;
+                        // The center stays, so both edges move; the size is limited by the nearer border on each axis.
+                        _sizeDelta.X = Math.Min(_sizeDelta.X, 2 * Math.Min(SourceImageRight - Center.X, Center.X - SourceImageOffsetX) - Size.X);
+                        _sizeDelta.Y = Math.Min(_sizeDelta.Y, 2 * Math.Min(SourceImageTop - Center.Y, Center.Y - SourceImageOffsetY) - Size.Y);
                     }
                     break;
 
@@ -813,8 +816,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
         }
 
         /// <summary>
-        /// Mouse angle minus the starting angle, both taken around the image origin, because the
-        /// drag start uses (0, 0) as the center. NaN means no usable start or no mouse position,
+        /// Mouse angle minus the starting angle, both taken around the region center. NaN means no
+        /// usable start or no mouse position,
         /// and callers then leave the turn delta unchanged.
         /// </summary>
         private Double ComputeAngleDeltaToCenter(RoutedEventArgs eventArgs)
@@ -824,9 +827,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
             var mousePosition = ComputeMousePosition(eventArgs);
             if (!mousePosition.HasValue) { return Double.NaN; }
 
-            var relativeX = mousePosition.Value.X;
+            var relativeX = mousePosition.Value.X - Center.X;
 
-            return Math.Atan2(mousePosition.Value.Y, relativeX) - _initialCenterAngle;
+            return Math.Atan2(mousePosition.Value.Y - Center.Y, relativeX) - _initialCenterAngle;
         }
 
         /// <summary>
@@ -1197,7 +1200,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
 
                 if (_draggingStartCoordinates.HasValue)
                 {
-                    _initialCenterAngle = ComputeInitialCenterAngle(new Point(0, 0), _draggingStartCoordinates.Value);
+                    _initialCenterAngle = ComputeInitialCenterAngle(new Point(Center.X, Center.Y), _draggingStartCoordinates.Value);
                 }
             }
 
@@ -1265,10 +1268,12 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
             double rotatedXDirection = yDirection * cos - xDirection * sin;
             double rotatedYDirection = yDirection * sin + xDirection * cos;
 
-            // Key steps add up without clamping to the image, unlike mouse moves, which pass
-            // through TranslateCenterDisplacement.
-            _centerDelta.X += rotatedXDirection;
-            _centerDelta.Y += rotatedYDirection;
+            // Key steps add up and, like mouse moves, pass through TranslateCenterDisplacement.
+            if (TranslateCenterDisplacement(_centerDelta.X + rotatedXDirection, _centerDelta.Y + rotatedYDirection, out Double clampedDeltaX, out Double clampedDeltaY))
+            {
+                _centerDelta.X = clampedDeltaX;
+                _centerDelta.Y = clampedDeltaY;
+            }
 
             RaisePreviewChangedNotifications();
         }
