@@ -921,9 +921,9 @@ namespace Zallevia.MV.Q.PC.Views.Components.ToolTracker.ViewModels
                 _isKeyboardMove = true;
             }
 
-            // Each key step is a unit vector rotated by a fixed 1°, independent of the template's
-            // turn angle. Right adds about (0.9998, 0.0175) and Up adds about (-0.0175, 0.9998).
-            double degree = 1 * (System.Math.PI / 180);
+            // Each key step is a unit vector rotated by the template's turn angle, so it follows
+            // the template axes. With a turn of 0°, Right adds (1, 0) and Up adds (0, 1).
+            double degree = TurnAngle * (System.Math.PI / 180);
 
             double sinusTurnAngle = System.Math.Sin(degree);
             double cosinusTurnAngle = System.Math.Cos(degree);
