@@ -489,10 +489,10 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 				if(_workerThread != null && _workerThread.IsAlive)
 				{
 					_isWorkerExitRequestedEvent.Set();
-					_isStartRequestPending = false;
 				}
 			}
 
+			_isStartRequestPending = false;
 			_workerThread = null;
 			IsRecordingImage = false;
 			IsExecuting = false;
@@ -654,7 +654,13 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services
 			// ReSharper disable once RedundantBoolCompare
 			if(PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished != true)
 			{
-				DispatchService.BeginInvoke(Stop);
+				DispatchService.BeginInvoke(() =>
+				{
+					// A start still waiting for the connection is kept across a disconnect.
+					bool isStartRequestPending = _isStartRequestPending;
+					Stop();
+					_isStartRequestPending = isStartRequestPending;
+				});
 				return;
 			}
 
