@@ -299,8 +299,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 
                 if (this._receivedImagesCountWhileRecording < _maxReceivedLiveImageNumberBeforeRecorded &&
                     liveImage != null &&
-                    Math.Abs(this.Camera.GetSensorWidth() - liveImage.GetImage_Width()) > 1.0 &&
-                    Math.Abs(this.Camera.GetSensorHeight() - liveImage.GetImage_Height()) > 1.0)
+                    (Math.Abs(this.Camera.GetSensorWidth() - liveImage.GetImage_Width()) > 1.0 ||
+                     Math.Abs(this.Camera.GetSensorHeight() - liveImage.GetImage_Height()) > 1.0))
                 {
                     return;
                 }
