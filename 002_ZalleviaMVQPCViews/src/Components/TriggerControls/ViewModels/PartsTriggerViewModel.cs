@@ -1488,6 +1488,7 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.ViewModels
 
             // Listen for the external event part logged to restore the active trigger mode.
             // Stop existing trace once done.
+            _subscriptionTokenNewPartReceivedEvent?.Dispose();
             _subscriptionTokenNewPartReceivedEvent = EventService.Aggregator.GetEvent<NewPartReceivedEvent>().Subscribe(HandleExternalRequestNewPartReceivedEvent);
             IsExecutingTrigger = true;
         }
