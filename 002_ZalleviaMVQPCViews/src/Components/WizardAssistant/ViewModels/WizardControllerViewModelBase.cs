@@ -667,6 +667,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels
             // NOTE: This might be the Finish or OK button type wizard... or it might be a DataEntry wizard or something else
             if (activePage.IsFinishOverride)
             {
+                var previousExitCode = activePage.ExitCodeOverride;
+
                 // A stored page exit code wins only when it is enabled and defined; otherwise
                 // Success is recorded on both the page and the controller.
                 if (activePage.IsPageExitCodeEnabledOverride && activePage.ExitCodeOverride != WizardExitCode.Undefined)
@@ -680,11 +682,6 @@ namespace Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels
                     activePage.ExitCodeOverride = ExitCode = WizardExitCode.Success;
                 }
 
-                if (activePage.IsPersistenceEnabled)
-                {
-                    StorePage(activePage);
-                }
-
                 // Finalize picked navigation
                 activePage.IsActive = false;
 
@@ -694,7 +691,14 @@ namespace Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels
                 if (!activePage.ProcessFinish())
                 {
                     ExitCode = WizardExitCode.Undefined;
+                    activePage.ExitCodeOverride = previousExitCode;
+                    activePage.IsActive = true;
                     return false;
+                }
+
+                if (activePage.IsPersistenceEnabled)
+                {
+                    StorePage(activePage);
                 }
 
                 CleanUpPage(activePage);
