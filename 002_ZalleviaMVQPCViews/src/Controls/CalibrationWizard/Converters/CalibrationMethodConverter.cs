@@ -48,8 +48,13 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CalibrationWizard.Converters
 		/// <returns>returns the converted value</returns>
 		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
 		{
-			// The checked state in value is not read; the parameter's number is written back, or 0
+			// Only a checked state writes back; the parameter's number is written back, or 0
 			// when it does not parse.
+			if (!(value is bool isChecked) || !isChecked)
+			{
+				return Binding.DoNothing;
+			}
+
 			return int.TryParse(parameter.ToString(), out int discriminator)
 				? discriminator
 				: 0;
