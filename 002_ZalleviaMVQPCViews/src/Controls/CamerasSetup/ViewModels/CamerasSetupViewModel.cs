@@ -737,11 +737,14 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 
             // Copy and replace the camera infoItem data of the last selection with the new user selection.
             OType_Device_Camera newCamera;
+            OType_Device_Camera_InfoItem previousCameraInfo = null;
 
             // Same camera type: the existing camera object keeps its identity and only its info
             // data is overwritten; any other type needs a newly created camera.
             if (infoItem != null && infoItem.IsEqualType(camera?.CameraInfo) && camera != null)
             {
+                previousCameraInfo = InstanceManager.New<OType_Device_Camera_InfoItem>();
+                camera.CameraInfo.CopyTo(previousCameraInfo);
                 infoItem.CopyTo(camera.CameraInfo);
                 newCamera = camera;
             }
@@ -760,6 +763,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 
             if (!prepareSuccessful)
             {
+                if (previousCameraInfo != null)
+                {
+                    previousCameraInfo.CopyTo(camera.CameraInfo);
+                    previousCameraInfo.Dispose();
+                }
+
                 var multipleBreakingChanges = "";
 
                 if (breakingChanges != null && breakingChanges.Count > 0)
@@ -804,6 +813,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
                     RequestType.Important));
             }
 
+            previousCameraInfo?.Dispose();
             OType_PartSet.ActivePartSet?.AssignCameras(tempList);
         }
 
@@ -1048,16 +1058,19 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 
                     foreach (var cameraInformation in cameraSource)
                     {
-                        // Disposing every item also disposes detected items that share their info
-                        // item with _detectedCamerasCache, so the cache must be refilled before it
-                        // is listed again.
-                        cameraInformation?.CameraInfoItem?.Dispose();
+                        // Detected items share their info item with _detectedCamerasCache, which
+                        // owns and disposes them, so only the other items are disposed here.
+                        if (cameraInformation?.Group != CameraGroups.Detected)
+                        {
+                            cameraInformation?.CameraInfoItem?.Dispose();
+                        }
                     }
 
                     cameraSource.Clear();
                 }
 
                 // Add the detected cameras into the combo box dropdown
+                lock (_detectedCamerasLock)
                 if (DetectedCameras != null)
                 {
                     foreach (var infoItem in DetectedCameras)
@@ -1190,6 +1203,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
             {
                 // The lock is held during matching because the lists may be rebuilt on other
                 // threads while the match reads the current state.
+                lock (_detectedCamerasLock)
                 CameraMatcher.MatchCameras(AssignedCameras, DetectedCameras, out matchesList);
             }
 
@@ -1263,6 +1277,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.CamerasSetup.ViewModels
 
                     // With no detected cameras the lists are not sorted again and no grouping is
                     // added.
+                    lock (_detectedCamerasLock)
                     if (DetectedCameras != null)
                     {
                         foreach (var infoItem in DetectedCameras)
