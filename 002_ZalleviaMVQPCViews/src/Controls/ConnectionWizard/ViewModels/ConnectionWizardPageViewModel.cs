@@ -175,7 +175,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ConnectionWizard.ViewModels
 			{
 				// Reads IpV4Address, which is null when Model is not DeviceConnectionData or the
 				// page is disposed.
-				return IpAddressV4ValidationRule.ValidateIpV4Address(IpV4Address.ToString(), out _);
+				return IpAddressV4ValidationRule.ValidateIpV4Address(IpV4Address, out _);
 			}
 		}
 		public override bool IsFinishOverride { get { return true; } }
