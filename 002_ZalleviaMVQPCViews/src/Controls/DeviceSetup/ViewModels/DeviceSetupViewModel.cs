@@ -547,20 +547,26 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceSetup.ViewModels
         {
             if (IsDeviceTypeReadFromDevice)
             {
-                // The setter clears the read-from-device flag because the value is no longer
-                // ReadFromDevice.
+                // The read-from-device flag is cleared here, because the setter returns early
+                // when the getter already yields the emulated value.
+                IsDeviceTypeReadFromDevice = false;
+                RaisePropertyChanged(nameof(IsDeviceTypeReadFromDevice));
                 SelectedDeviceType = EmulatedDevice.ActiveEmulatedDevice?.DeviceType
                                      ?? (int)DeviceType.AirSupplyTerminalStandardType;
             }
 
             if (IsFirmwareVersionReadFromDevice)
             {
+                IsFirmwareVersionReadFromDevice = false;
+                RaisePropertyChanged(nameof(IsFirmwareVersionReadFromDevice));
                 SelectedFirmwareVersion = EmulatedDevice.ActiveEmulatedDevice?.FirmwareType
                                           ?? (int)FirmwareVersion.Version1_0;
             }
 
             if (IsAddInReadFromDevice)
             {
+                IsAddInReadFromDevice = false;
+                RaisePropertyChanged(nameof(IsAddInReadFromDevice));
                 SelectedAddIn = EmulatedDevice.ActiveEmulatedDevice?.FirmwareAddInType
                                 ?? (int)FirmwareAddInType.NoAddIn;
             }
