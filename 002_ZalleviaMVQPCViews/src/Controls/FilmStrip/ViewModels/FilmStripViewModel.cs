@@ -1806,6 +1806,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
                 return;
             }
 
+            int selectedCount;
+            using (DisplayingPartsArray?.Lock())
+            {
+                selectedCount = DisplayingPartsArray?.Count(selectedPart => selectedPart.IsSelected) ?? 0;
+            }
+
             var isModifierKeyPressed = Keyboard.IsKeyDown(Key.LeftCtrl) ||
                                        Keyboard.IsKeyDown(Key.RightCtrl) ||
                                        Keyboard.IsKeyDown(Key.LeftShift) ||
@@ -1817,7 +1823,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
             if (isModifierKeyPressed ||
                 (part.IsSelected &&
                  DisplayingPartsArray != null &&
-                 (DisplayingPartsArray?.Count(selectedPart => selectedPart.IsSelected) ?? 0) > 1))
+                 selectedCount > 1))
             {
                 mouseButtonEventArgs.Handled = true;
                 _isNeedActionsOnButtonUp = true;
@@ -1834,9 +1840,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
 
             // A plain press without modifiers selects only the pressed part and makes it active
             // straight away.
-            foreach (var displayedPart in DisplayingPartsArray)
+            using (DisplayingPartsArray?.Lock())
             {
-                displayedPart.IsSelected = false;
+                foreach (var displayedPart in DisplayingPartsArray)
+                {
+                    displayedPart.IsSelected = false;
+                }
             }
 
             part.IsSelected = true;
@@ -1915,6 +1924,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FilmStrip.ViewModels
             // The type is first set to the default value to force a real change, because the
             // setter returns early for an unchanged value.
             DisplayingArrayType = default(OType_Part.ClassificationType);
+            RefrainUpdatingActivePartArrayTypeOnce = true;
             DisplayingArrayType = DisplayingPartsArray?.Classification ?? default(OType_Part.ClassificationType);
         }
 
