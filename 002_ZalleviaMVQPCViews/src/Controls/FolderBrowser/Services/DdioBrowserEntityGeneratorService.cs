@@ -76,6 +76,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 
 				var currentFolder = folder;
 
+				var groupFolders = new Dictionary<string, DdioBrowserEntity>();
+
 				var ddioTypeIds = OType_PartSet.ActivePartSet?.RegularDdioTypeIds;
 
 				if (ddioTypeIds is not { Length: > 0 })
@@ -113,11 +115,16 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 						// whatever folder the previous pass used.
 						currentFolder = Path.Combine(folder, digitalFolderLocalized);
 
-						var digitalFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsDigital_Text", string.Empty, string.Empty, "DeviceDataIoProtocolDigital_Icon", false);
+						var digitalFolder = groupFolders.TryGetValue(currentFolder, out var knownDigitalFolder) ? knownDigitalFolder : DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsDigital_Text", string.Empty, string.Empty, "DeviceDataIoProtocolDigital_Icon", false);
 
 						if (digitalFolder is not default(DdioBrowserEntity))
 						{
-							browserEntities.Peek().ChildrenFolders.Add(digitalFolder);
+							if (knownDigitalFolder is default(DdioBrowserEntity))
+							{
+								browserEntities.Peek().ChildrenFolders.Add(digitalFolder);
+								groupFolders[currentFolder] = digitalFolder;
+							}
+
 							browserEntities.Push(digitalFolder);
 						}
 
@@ -139,11 +146,16 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.Services
 
 						currentFolder = Path.Combine(folder, ethernetFolderLocalized);
 
-						var ethernetFolder = DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsEthernet_Text", string.Empty, string.Empty, "DeviceDataIoProtocolEthernet_Icon", false);
+						var ethernetFolder = groupFolders.TryGetValue(currentFolder, out var knownEthernetFolder) ? knownEthernetFolder : DdioBrowserEntity.Create(currentFolder, "DeviceDataIoProtocolsEthernet_Text", string.Empty, string.Empty, "DeviceDataIoProtocolEthernet_Icon", false);
 
 						if (ethernetFolder is not default(DdioBrowserEntity))
 						{
-							browserEntities.Peek().ChildrenFolders.Add(ethernetFolder);
+							if (knownEthernetFolder is default(DdioBrowserEntity))
+							{
+								browserEntities.Peek().ChildrenFolders.Add(ethernetFolder);
+								groupFolders[currentFolder] = ethernetFolder;
+							}
+
 							browserEntities.Push(ethernetFolder);
 						}
 
