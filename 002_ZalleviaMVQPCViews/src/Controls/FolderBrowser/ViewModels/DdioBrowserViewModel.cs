@@ -107,16 +107,17 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 
         long ddioCount = ddios.GetCount();
 
-        // Nothing is written when no items remain; this return also guards the trim below on an
-        // empty builder.
+        // Nothing is written when no items remain.
         if (ddios.GetCount() <= 0)
         {
           return;
         }
 
-        // Drops the trailing ", "; this assumes at least one item had a non-blank type, or the
-        // builder is too short and Remove throws.
-        ddioTypeCollectionSb.Remove(ddioTypeCollectionSb.Length - ", ".Length, ", ".Length);
+        // Drops the trailing ", " when at least one item had a non-blank type.
+        if (ddioTypeCollectionSb.Length >= ", ".Length)
+        {
+          ddioTypeCollectionSb.Remove(ddioTypeCollectionSb.Length - ", ".Length, ", ".Length);
+        }
 
         OType_DeviceDataIO ddio0 = ddios.GetAt(0);
 
