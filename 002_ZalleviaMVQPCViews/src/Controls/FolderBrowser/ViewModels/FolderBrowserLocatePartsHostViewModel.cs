@@ -58,6 +58,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 
 			this.DisposalTimeStamp = DateTime.Now;
 
+			var folderBrowser = this.FolderBrowser;
+
 			if (isDisposing)
 			{
 				// The property is cleared on the dispatcher so bound views see the change on the
@@ -65,7 +67,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 				DispatchService.Invoke(() => { this.FolderBrowser = default; });
 			}
 
-			this.FolderBrowser?.Dispose();
+			folderBrowser?.Dispose();
 			base.Dispose(isDisposing);
 		}
 
