@@ -787,7 +787,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 		{
 			Boolean isApplicable = ClipboardService.Instance.ContainsFiles() || ClipboardService.Instance.ContainsData<TPersistentContainer, TContainerItem>();
 			// Paste is allowed only into a writable selected folder.
-			Boolean isTargetWriteable = !SelectedFolderEntity.IsReadOnly;
+			Boolean isTargetWriteable = SelectedFolderEntity != null && !SelectedFolderEntity.IsReadOnly;
 			eventArgs.CanExecute = isApplicable && isTargetWriteable;
 		}
 
@@ -985,11 +985,15 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
 			{
 				foreach (AFolderBrowserEntity folderBrowserEntity1 in cweBoundFolderBrowserEntities)
 				{
-					folderBrowserEntity1.EnableFileSystemMonitoring(true);
+					folderBrowserEntity1.DisableFileSystemMonitoring(true);
 				}
 			}
 
 			FileSystemService.Instance.TransferPaths(cweBoundFolderBrowserEntities.Select(aFolderBrowserEntity => aFolderBrowserEntity.FullPath), folderBrowserEntity.FullPath, isForceMove);
+			if (isForceMove)
+			{
+				FolderBrowserEntityBase.EnableFileSystemMonitoring(cweBoundFolderBrowserEntities, true);
+			}
 		}
 
 		private static Boolean IsDragOverReadOnlyFolder(RoutedEventArgs dragEventArgs, out AFolderBrowserEntity currentFolderEntity)
