@@ -23,9 +23,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Converter
                 return null;
             }
 
-            // The direct cast throws if the flag is not a boxed bool, for example when WPF
-            // supplies DependencyProperty.UnsetValue.
-            var isActive = (bool)values[1];
+            // A flag that is not a boxed bool, for example when WPF
+            // supplies DependencyProperty.UnsetValue, gives no brush.
+            var isActive = values[1] is bool && (bool)values[1];
             if (isActive)
             {
                 return values[0] as Brush;
