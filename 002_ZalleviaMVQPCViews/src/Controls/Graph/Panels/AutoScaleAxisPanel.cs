@@ -228,8 +228,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Panels
             double currentXpos = 0;
 
             // Only the first MajorTicksNumber children are arranged; extra children keep their
-            // previous arrangement, and a MajorTicksNumber above Children.Count throws.
-            for (int child = 0; child < MajorTicksNumber; child++)
+            // previous arrangement, and a MajorTicksNumber above Children.Count stops at the last child.
+            for (int child = 0; child < Math.Min(MajorTicksNumber, Children.Count); child++)
             {
                 var currentElement = Children[child];
 
