@@ -188,8 +188,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Panels
 
 			using (var context = geometry.Open())
 			{
-				context.BeginFigure(new Point(ScrollPosition, 1), false, false);
-				context.LineTo(new Point(ScrollPosition + ActualWidth, 1), true, false);
+				context.BeginFigure(new Point(-_trans.X, 1), false, false);
+				context.LineTo(new Point(-_trans.X + ActualWidth, 1), true, false);
 
 				for (var i = 0; i < InternalChildren.Count; ++i)
 				{
@@ -273,10 +273,10 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Panels
 			// The first visible index rounds up, so a partly scrolled-out item is not shown; at
 			// offset 31 with spacing 15, the first index is 3.
 			_firstVisibleIndex = 
-				(int) Math.Ceiling(ScrollPosition/ItemsSpacing);
+				(int) Math.Ceiling(-_trans.X/ItemsSpacing);
 
 			_lastVisibleIndex = 
-				Math.Min(_firstVisibleIndex + (int)((_viewport - _firstVisibleIndex * ItemsSpacing + ScrollPosition)/ItemsSpacing) + 1, _itemsCount);
+				Math.Min(_firstVisibleIndex + (int)((_viewport - _firstVisibleIndex * ItemsSpacing - _trans.X)/ItemsSpacing) + 1, _itemsCount);
 						
 			InvalidateReality();
 
