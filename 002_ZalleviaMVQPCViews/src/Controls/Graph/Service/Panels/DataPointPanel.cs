@@ -403,6 +403,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.Panels
             // The content is shifted left by the offset rather than being re-laid out at new
             // positions.
             _trans.X = -offset;
+            SetCurrentValue(ScrollPositionProperty, offset);
             InvalidateMeasure(); // Invalidate layout so that it will rerun layout
         }
 
