@@ -146,13 +146,21 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
             }
             else if (firstValue == ValueTypes.Int)
             {
-                // Unlike the double branch there is no empty check, so a group with no valid
-                // entries makes Min throw.
+                // As in the double branch, a group with no valid entries gets no bar.
+                if (!collection.Any(x => x.IsValid))
+                {
+                    return;
+                }
+
                 minimum = collection.Where(x => x.IsValid).Select(x => (Int32)x.Value).Min();
                 maximum = collection.Where(x => x.IsValid).Select(x => (Int32)x.Value).Max();
             }
             else if (firstValue == ValueTypes.Uint)
             {
+                if (!collection.Any(x => x.IsValid))
+                {
+                    return;
+                }
                 minimum = collection.Where(x => x.IsValid).Select(x => (UInt32)x.Value).Min();
                 maximum = collection.Where(x => x.IsValid).Select(x => (UInt32)x.Value).Max();
             }
