@@ -844,6 +844,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
                     if (_typeFilter == null)
                     {
                         ClearFilter();
+                        _orientationFilter = null;
                     }
                     else
                     {
@@ -1115,6 +1116,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
                     if (_orientationFilter == null)
                     {
                         ClearFilter();
+                        _typeFilter = null;
                     }
                     else
                     {
@@ -1572,7 +1574,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.ViewModels
             // ReSharper disable once SuggestVarOrType_Elsewhere
             TreeViewItem topLevelItem = CreateItem("ProcessingTimeViewTitle_Text", null, true);
 
-            if (Kernel.Infrastructure.OType_PartSet.ActivePartSet?.ActivePart != null)
+            if (Kernel.Infrastructure.OType_PartSet.ActivePartSet?.ActivePart?.m_oaProcessingTimes != null)
             {
                 foreach (OType_ProcessingTime time in Kernel.Infrastructure.OType_PartSet.ActivePartSet?.ActivePart?.m_oaProcessingTimes)
                 {
