@@ -111,7 +111,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
                 dropItemsCount--;
             }
 
-            return OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - Items.Count - dropItemsCount >= 0;
+            var items = Items;
+
+            return items != null && OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - items.Count - dropItemsCount >= 0;
         }
 
         protected override void DeleteItem(OType_DeviceDataIOItem itemToDelete)
