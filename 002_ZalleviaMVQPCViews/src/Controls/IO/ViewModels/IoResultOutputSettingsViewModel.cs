@@ -49,6 +49,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
         private long _interlockedDisposedTimestamp;
 
         private OType_DeviceDataIO_ResultOutput.FormatterInitializationType _selectedPreset = 0;
+        private OType_DeviceDataIO_ResultOutput.FormatterInitializationType _previousPreset = 0;
 
         /// <summary>
         /// Comparing with _true and swapping in _true is an atomic read that never changes the
@@ -100,6 +101,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
             set
             {
                 if (_selectedPreset == value) return;
+                _previousPreset = _selectedPreset;
                 _selectedPreset = value;
                 LoadSelectedPreset();
                 AutoRaisePropertyChanged();
@@ -764,7 +766,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 
             // The dialog offers a remember-choice box, so later calls may return the stored answer
             // without asking.
-            if (result == ResultType.Cancel) return;
+            if (result == ResultType.Cancel)
+            {
+                _selectedPreset = _previousPreset;
+                return;
+            }
 
             DeviceDataIo.PreInitializeFormatters(_selectedPreset);
             // The preset can change the group size, and UpdateData does not raise GroupSize.
