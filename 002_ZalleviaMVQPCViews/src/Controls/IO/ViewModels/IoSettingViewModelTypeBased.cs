@@ -1165,9 +1165,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 
         private void SelectCategory(Boolean selectAllCategories)
         {
-            // When SelectedSourceCategory is null, ContainsKey throws. This is reached through the
+            // When SelectedSourceCategory is null, nothing is selected. This is reached through the
             // getter only when the default category is null.
-            if ( !selectAllCategories && SourceItemDictionary?.ContainsKey ( SelectedSourceCategory ) != true )
+            if ( !selectAllCategories && (SelectedSourceCategory == null || SourceItemDictionary?.ContainsKey ( SelectedSourceCategory ) != true) )
                 return;
 
             IEnumerable<String> categories = selectAllCategories
