@@ -108,9 +108,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.IO.ViewModels
 			set
 			{
 				if (!DisposalGuard()) { return; }
-				// When DeviceDataIo is null this check does not return, so the assignment below is
+				// When DeviceDataIo is null this check returns, so the assignment below is never
 				// reached with a null instance.
-				if (DeviceDataIo != null && DeviceDataIo.m_eXMLOutputFormat == value) { return; }
+				if (DeviceDataIo == null || DeviceDataIo.m_eXMLOutputFormat == value) { return; }
 				DeviceDataIo.m_eXMLOutputFormat = value;
 				AutoRaisePropertyChanged();
 				// Every real format change is published as an active configuration change; setting
