@@ -90,7 +90,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.LineData.Service.Converter
             var min = values[1] as int?;
             var max = values[2] as int?;
 
-            if (null == grayLineBytes)
+            if (null == grayLineBytes || grayLineBytes.Length < 1)
             {
                 return null;
             }
