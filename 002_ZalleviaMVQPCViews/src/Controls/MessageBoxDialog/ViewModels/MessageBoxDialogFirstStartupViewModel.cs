@@ -94,7 +94,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.MessageBoxDialog.ViewModels {
         }
 
         protected override void OnPageActivatedOverride() {
-            base.OnPageDeactivatedOverride();
+            base.OnPageActivatedOverride();
             // After a delay of 15, step-over is switched on through the setter, which runs the
             // update action.
             DispatchService.DelayedExecute(() => IsStepOverEnabledOverride= true,15);
