@@ -171,7 +171,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.NavigationAssistant.ViewModels
             // choice after both steps confirm.
             selector.SelectedIndex = _activeStepIndex;
             // A negative index means nothing was selected, so there is no target step.
-            if (userSelectedIndex < 0) { return; }
+            if (userSelectedIndex < 0 || userSelectedIndex >= NavigationSteps.Count) { return; }
 
             LoggerService.Instance.LogDebug();
 
