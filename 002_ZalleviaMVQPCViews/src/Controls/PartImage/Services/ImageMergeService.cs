@@ -128,9 +128,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
             {
                 bitmapMerged.Lock();
                 bitmapColors.Lock();
-                // Only the merged bitmap is filled with 255; the color bitmap keeps whatever it
-                // held before or its new zeroed content.
-                OType_Image.MemSet(bitmapMerged.BackBuffer, (uint) (xMax * yMax * bytesRequired), 255);
+                // The merged bitmap is filled with 255; the color bitmap is cleared to zero.
+                OType_Image.MemSet(bitmapMerged.BackBuffer, (uint) (bitmapMerged.BackBufferStride * yMax), 255);
+                OType_Image.MemSet(bitmapColors.BackBuffer, (uint) (bitmapColors.BackBufferStride * yMax), 0);
                 for (var i = 0; i < images.Count; i++)
                 {
                     var image = images[i]; // at leat one image has to be valid

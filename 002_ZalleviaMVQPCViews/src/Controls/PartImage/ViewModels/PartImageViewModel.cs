@@ -1903,8 +1903,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
             ImageSource imageSource;
             ImageSource colorData;
             Int32Rect imageGeometry;
-            // The merge gets the current image and colour data, so new render images are combined
-            // with what is already shown.
+            // The merge gets the current image and colour data so their bitmaps can be reused; their
+            // old content is cleared before the new render images are written.
             if (!ImageMergeService.MergeImages(_image, _colorData, extractor.RenderImages, out imageSource, out colorData, out imageGeometry))
             {
                 IsModalTextVisible = true;
