@@ -1989,8 +1989,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
             }
             else if (Equals(format, PixelFormats.BlackWhite))
             {
-                // Only the lowest bit of the first byte is tested here.
-                if ((pixel & 0x01) == 0x01)
+                // Only the most significant bit of the first byte is tested here.
+                if ((pixel & 0x80) == 0x80)
                     red = green = blue = 255;
                 else
                     red = green = blue = 0;
