@@ -253,7 +253,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ProgramManager.ViewModels
             Subscribe<ActionRequestEditJobPropertiesEvent, OType_PartSet>(EditPartSetProperties);
 
             // Device jobs are loaded once at construction so the device list is filled before the
-            // first state change event arrives. This line assumes an active device already exists.
+            // first state change event arrives. With no active device there is nothing to reload.
             HandleDeviceStateChanged();
         }
 
@@ -292,6 +292,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ProgramManager.ViewModels
             // PC data
             if (jobsOnPc.Count > 0)
             {
+                if (PhysicalDevice.ActivePhysicalDevice == null)
+                {
+                    return;
+                }
+
                 var streamList = new List<OByteStream_Memory>();
 
                 jobsOnPc.ForEach(x =>
@@ -526,7 +531,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ProgramManager.ViewModels
 
         private void HandleDeviceStateChanged()
         {
-            PhysicalDevice.ActivePhysicalDevice.ReloadJobs();
+            PhysicalDevice.ActivePhysicalDevice?.ReloadJobs();
 
             HandleDeviceJobsCollectionChanged();
         }
