@@ -680,12 +680,14 @@ namespace Zallevia.MV.Q.PC.Views.Controls.SystemConfig.ViewModels
 
                     NumericMaximum = NumericConvertToDecimal(variantValue: initData.m_oLimitValue_Max);
 
-                    if ((iType == (Int32)OType_Variant.TYPE.T_Int) || (iType == (Int32)OType_Variant.TYPE.T_UInt))
+                    if ((iType != (Int32)OType_Variant.TYPE.T_Int) && (iType != (Int32)OType_Variant.TYPE.T_UInt) &&
+                        (iType != (Int32)OType_Variant.TYPE.T_UInt32) && (iType != (Int32)OType_Variant.TYPE.T_Int32) &&
+                        (iType != (Int32)OType_Variant.TYPE.T_UInt64) && (iType != (Int32)OType_Variant.TYPE.T_Int64))
                     {
                         NumericFrequency = 1M;
                         NumericPrecision = 0;
 
-                        // For T_Int and T_UInt the step and precision come from the span between
+                        // For floating-point types the step and precision come from the span between
                         // the limits. The defaults of 1 and 0 set just above apply only if the
                         // span turns out to be zero.
                         var magnitude = (Double)Math.Abs(value: NumericMaximum - NumericMinimum);
