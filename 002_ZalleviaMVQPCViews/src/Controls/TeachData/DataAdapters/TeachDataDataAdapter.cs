@@ -190,6 +190,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.DataAdapters
                     // A dropdown value of 0 or less is stored as 9. The getter reads 9 back as 0,
                     // so choosing the first dropdown entry round-trips.
                     vector.m_bVector_Valid_Type = value > 0 ? (byte)value : (byte)9;
+                    return;
                 }
 
                 var classificationRange = OType_PartSet.ActivePartSet?.ActiveConfigToolFeature?.m_oaClassificationRanges
@@ -288,6 +289,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.DataAdapters
 
                     vector.m_strFeature_Value = value;
                     AutoRaisePropertyChanged(nameof(StringValue));
+                    return;
                 }
 
                 var classificationRange = OType_PartSet.ActivePartSet?.ActiveConfigToolFeature?.m_oaClassificationRanges
