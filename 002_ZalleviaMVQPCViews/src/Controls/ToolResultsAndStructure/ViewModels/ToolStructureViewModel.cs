@@ -857,7 +857,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
                     var dest = overTool.ChildConfigToolArray;
                     OType_ConfigToolArray tempTools;
-                    if (dest == null)
+                    if (dest == null || dest.GetCount() == 0 || InsertMode != InsertMode.AfterCurrent)
                     {
                         tempTools = actuallyMovedTools.AsNativeList<OType_ConfigToolArray, OType_ConfigTool>();
                         if (InsertMode == InsertMode.ToToolIXRun && activePartSet.ContainsAllTools(tempTools))
@@ -1608,10 +1608,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.ToolResultsAndStructure.ViewModels
 
                 var cascadeForbiddenHash = new HashSet<OType_ConfigTool>();
                 var tool = overTool;
-                while (overTool?.ParentTool != null)
+                var ancestor = overTool;
+                while (ancestor?.ParentTool != null)
                 {
-                    cascadeForbiddenHash.Add(item: overTool.ParentTool);
-                    overTool = overTool.ParentTool;
+                    cascadeForbiddenHash.Add(item: ancestor.ParentTool);
+                    ancestor = ancestor.ParentTool;
                 }
                 foreach (var value in cascadeForbiddenHash)
                 {
