@@ -660,7 +660,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 
             #endregion
 
-            LightingActivateLightingOnDeviceSubGroupHeader = LightingActivateLightingOnDeviceSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnCameraHeadSubGroupHeader_Text", "_Shrt");
+            LightingActivateLightingOnDeviceSubGroupHeader = LightingActivateLightingOnDeviceSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnDeviceSubGroupHeader_Text", "_Shrt");
             
             LightingActivateLightingOnDeviceToggleCommand = new UiToggleCommand(GetIsLightingOnDeviceStarted, SetIsLightingOnDeviceStarted, "StepExpertSetupImageCommandLightingOnDeviceActivate_Text", "StepExpertSetupImageCommandLightingOnDeviceActivate_Icon");
             LightingActivateLightingOnDeviceToggleButtonHeader = LocalizedTextConverter.Translate(LightingActivateLightingOnDeviceToggleCommand.NameLocalizationKey, "_Shrt");
@@ -674,7 +674,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
             ActiveLightingOnDeviceToggleButton = LightingOnDeviceOutput1ToggleCommand;
             AllowedLightingOnDeviceToggleCommands = new List<UiToggleCommand>() { LightingOnDeviceOutput1ToggleCommand, LightingOnDeviceOutput2ToggleCommand, LightingOnDeviceOutput3ToggleCommand };
 
-            LightingActivateLightingOnCameraHeadSubGroupHeader = LightingActivateLightingOnCameraHeadSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnDeviceSubGroupHeader_Text", "_Shrt");
+            LightingActivateLightingOnCameraHeadSubGroupHeader = LightingActivateLightingOnCameraHeadSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnCameraHeadSubGroupHeader_Text", "_Shrt");
             LightingActivateLightingOnCameraHeadToggleCommand = new UiToggleCommand(GetIsLightingOnCameraHeadStarted, SetIsLightingOnCameraHeadStarted, "StepExpertSetupImageCommandLightingOnCameraHeadActivate_Text", "StepExpertSetupImageCommandLightingOnCameraHeadActivate_Icon");
             LightingActivateLightingOnCameraHeadToggleButtonHeader = LocalizedTextConverter.Translate(LightingActivateLightingOnCameraHeadToggleCommand.NameLocalizationKey, "_Shrt");
 
@@ -1195,8 +1195,8 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
         {
             LightingActivateLightingOnDeviceToggleButtonHeader = LocalizedTextConverter.Translate(LightingActivateLightingOnDeviceToggleCommand?.NameLocalizationKey, "_Shrt");
             LightingActivateLightingOnCameraHeadToggleButtonHeader = LocalizedTextConverter.Translate(LightingActivateLightingOnCameraHeadToggleCommand?.NameLocalizationKey, "_Shrt");
-            LightingActivateLightingOnCameraHeadSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnDeviceSubGroupHeader_Text", "_Shrt");
-            LightingActivateLightingOnDeviceSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnCameraHeadSubGroupHeader_Text", "_Shrt");
+            LightingActivateLightingOnCameraHeadSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnCameraHeadSubGroupHeader_Text", "_Shrt");
+            LightingActivateLightingOnDeviceSubGroupHeader = LocalizedTextConverter.Translate("StepExpertSetupImageCommandLightingOnDeviceSubGroupHeader_Text", "_Shrt");
         }
 
         private void TranslateCameraHeadHeader(ILocalizable newOutputCommand)
