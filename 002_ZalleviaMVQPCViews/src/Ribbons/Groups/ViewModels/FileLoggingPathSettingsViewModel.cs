@@ -59,7 +59,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             {
                 // The path can be edited only while the logger is inactive. With no active part
                 // set it can be edited.
-                return !(OType_PartSet.ActivePartSet?.PartFileLogger.IsActive ?? false);
+                return !(OType_PartSet.ActivePartSet?.PartFileLogger?.IsActive ?? false);
             }
         }
 
