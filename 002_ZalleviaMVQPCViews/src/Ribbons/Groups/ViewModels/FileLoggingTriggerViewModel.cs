@@ -55,7 +55,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             {
                 // Logging is allowed only when the path is not empty and the active device is
                 // connected. With no device it is not allowed.
-                return !String.IsNullOrEmpty(OType_PartSet.ActivePartSet?.PartFileLogger.FilePath) && (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false);
+                return !String.IsNullOrEmpty(OType_PartSet.ActivePartSet?.PartFileLogger?.FilePath) && (PhysicalDevice.ActivePhysicalDevice?.IsConnectionEstablished ?? false);
             }
         }
 
