@@ -66,6 +66,12 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
 
         private Boolean _isServiceWebViewerActive;
 
+        private Boolean _isServiceTelnetStreamingActive;
+
+        private Boolean _isServiceTelnetGeneralActive;
+
+        private Boolean _isServiceCanActive;
+
         #endregion
 
         #region Properties
@@ -204,19 +210,43 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             set
             {
                 // The first assignment, made from the constructor, finds the field null and simply
-                // takes the value. The Equals check below then returns at once. So the initial
+                // takes the value, then returns at once. So the initial
                 // active button is recorded without any start or stop call and without a change
                 // notification.
                 if (_activeProfinetToggleButton == null)
                 {
                     _activeProfinetToggleButton = value;
+                    return;
                 }
 
-                // Reassigning the button that is already active does nothing. The same holds for
-                // assigning null while the field is already null, which is why the later null
-                // assignment in Dispose returns here.
+                // Reassigning the button that is already active starts or stops its service to
+                // match its State. Assigning null while the field is already null returns in the
+                // block above, which is where the later null assignment in Dispose returns.
                 if (Equals(value, _activeProfinetToggleButton))
                 {
+                    if (value.NameLocalizationKey == ServiceProfinetOn1GeneralCommand.NameLocalizationKey)
+                    {
+                        if (value.State)
+                        {
+                            StartServiceProfinetGeneralCommand();
+                        }
+                        else
+                        {
+                            StopServiceProfinetGeneralCommand();
+                        }
+                    }
+                    else if (value.NameLocalizationKey == ServiceProfinetOn2S7Command.NameLocalizationKey)
+                    {
+                        if (value.State)
+                        {
+                            StartServiceProfinetS7Command();
+                        }
+                        else
+                        {
+                            StopServiceProfinetS7Command();
+                        }
+                    }
+
                     return;
                 }
 
@@ -496,7 +526,7 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
             {
                 // The stored state before the assignment decides the action. A stored true stops
                 // the service and a stored false starts it, and then the incoming value is stored.
-                // The four toggle commands bound to this property all share this one flag.
+                // Only the EtherNet/IP toggle command is bound to this property.
                 if (_isServiceEtherNetIpActive)
                 {
                     StopServiceEtherNetIpCommand();
@@ -680,22 +710,22 @@ namespace Zallevia.MV.Q.PC.Views.Ribbons.Groups.ViewModels
                 (Brush)null);
 
             ServiceTelnetStreamingToggleCommand = new UiToggleCommand(
-                () => IsServiceEtherNetIpActive,
-                value => IsServiceEtherNetIpActive = value,
+                () => _isServiceTelnetStreamingActive,
+                value => _isServiceTelnetStreamingActive = value,
                 "StepExpertSetupDeviceCommandServiceTelnetStreamingActivate_Text",
                 "StepExpertSetupDeviceCommandServiceTelnetStreamingActivate_Icon",
                 (Brush)null);
 
             ServiceTelnetGeneralToggleCommand = new UiToggleCommand(
-                () => IsServiceEtherNetIpActive,
-                value => IsServiceEtherNetIpActive = value,
+                () => _isServiceTelnetGeneralActive,
+                value => _isServiceTelnetGeneralActive = value,
                 "StepExpertSetupDeviceCommandServiceTelnetGeneralActivate_Text",
                 "StepExpertSetupDeviceCommandServiceTelnetGeneralActivate_Icon",
                 (Brush)null);
 
             ServiceCanToggleCommand = new UiToggleCommand(
-                () => IsServiceEtherNetIpActive,
-                value => IsServiceEtherNetIpActive = value,
+                () => _isServiceCanActive,
+                value => _isServiceCanActive = value,
                 "StepExpertSetupDeviceCommandServiceCANActivate_Text",
                 "StepExpertSetupDeviceCommandServiceCANActivate_Icon",
                 (Brush)null);
