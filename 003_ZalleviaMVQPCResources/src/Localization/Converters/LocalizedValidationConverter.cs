@@ -55,8 +55,7 @@ namespace Zallevia.MV.Q.PC.Resources.Localization.Converters
 				// Untranslatable messages are logged and skipped, so the result may hold fewer
 				// lines than there are errors.
 				if (String.IsNullOrWhiteSpace(translatedValue) ||
-					String.Compare(translatedValue, LocalizedConverter.fallbackResult, StringComparison.Ordinal) == 0 ||
-					!Uri.IsWellFormedUriString(translatedValue, UriKind.RelativeOrAbsolute))
+					String.Compare(translatedValue, LocalizedConverter.fallbackResult, StringComparison.Ordinal) == 0)
 				{
 					InternalLoggerService.Instance.Throw(new Exception("Could not convert the provided key to a meaningful resource."));
 					continue;
