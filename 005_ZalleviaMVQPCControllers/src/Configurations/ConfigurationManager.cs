@@ -315,9 +315,8 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
                     return;
                 }
 
-                // The removed id is still a key and may be the one picked; the setter then sees an
-                // unchanged value and leaves it active until the finally block removes it.
-                ActiveConfigurationId = _configurations.Keys.FirstOrDefault();
+                // The removed id is still a key, so it is skipped when picking the next active id.
+                ActiveConfigurationId = _configurations.Keys.FirstOrDefault(id => id != configurationId);
             }
             finally
             {
@@ -670,7 +669,10 @@ namespace Zallevia.MV.Q.PC.Controllers.Configurations
             // The check uses the operation of the mode being opened, falling back to opening a
             // check program when no loader is found.
             if (!PermissionsChecker.Instance.IsAllowed(applicationModeLoader?.Mode.ToOperationId() ?? OperationId.OpenCheckProgram))
+            {
+                doOnceAborted?.Invoke();
                 return;
+            }
 
             if (!DisposalGuard())
             {
