@@ -233,12 +233,12 @@ namespace NativeInterface.Extensions.Bases
             SubscriptionToken subscriptionToken = null;
             try
             {
-                var result = _handlerTokens.TryRemove(eventHandler, out subscriptionToken);
+                var result = _handlerTokens?.TryRemove(eventHandler, out subscriptionToken) == true;
                 if (subscriptionToken == null) return false;
                 Delegate removed;
                 _subscriptionTokens?.TryRemove(subscriptionToken, out removed);
-                // This line has no null guard, so it can throw when called after disposal.
-                _anonymousHandlerReferences.TryRemove(subscriptionToken, out _);
+                // The maps are null after disposal, hence the null-conditional access.
+                _anonymousHandlerReferences?.TryRemove(subscriptionToken, out _);
                 return result;
             }
             finally
