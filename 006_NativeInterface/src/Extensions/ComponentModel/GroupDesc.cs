@@ -65,19 +65,18 @@ namespace NativeInterface.Extensions.ComponentModel
             // HierarchyLevel here is still 0, because Hierarchy is filled afterwards.
             LeafToolDesc = new LeafTool(instance, "ToolInToolGlyph", tool.ToolSymbolKey, tool.ToolNameLocalizationKey, tool.ToolNameNonLocalizable, xRunIconState, xRunIconState, true, true, HierarchyLevel, isGlobalFeature);
 
-            if (previousGroupDesc.Tool == null)
+            if (previousGroupDesc.Tool != null)
             {
-                return;
-            }
-            // Copies at most hierarchyLevel ancestors from the previous group. When going deeper,
-            // the previous leaf becomes the new parent.
-            for (var i = 0; i < hierarchyLevel && i < previousGroupDesc.Hierarchy.Count; i++)
-            {
-                Hierarchy.Add(previousGroupDesc.Hierarchy[i]);
-            }
-            if (hierarchyLevel > previousGroupDesc.Hierarchy.Count)
-            {
-                Hierarchy.Add(new LeafTool(previousGroupDesc.LeafToolDesc));
+                // Copies at most hierarchyLevel ancestors from the previous group. When going deeper,
+                // the previous leaf becomes the new parent.
+                for (var i = 0; i < hierarchyLevel && i < previousGroupDesc.Hierarchy.Count; i++)
+                {
+                    Hierarchy.Add(previousGroupDesc.Hierarchy[i]);
+                }
+                if (hierarchyLevel > previousGroupDesc.Hierarchy.Count)
+                {
+                    Hierarchy.Add(new LeafTool(previousGroupDesc.LeafToolDesc));
+                }
             }
 
             // PRQA S 3392 6 # reference used for proper garbage collection
