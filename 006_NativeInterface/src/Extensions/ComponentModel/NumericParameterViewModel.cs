@@ -420,6 +420,10 @@ namespace NativeInterface.Extensions.ComponentModel
             // device.
             _isNumericValueInitialized = false;
 
+            NumericFrequency = GetAdjustedNumericFrequency();
+            _unitLocalization = LocalizedTextConverter.Translate(UnitLocalizationKey, "_Shrt");
+            NumericFormat = GetNumericFormat(NumericPrecision);
+
             RaisePropertyChanged("NumericMinimum");
             RaisePropertyChanged("NumericMaximum");
             RaisePropertyChanged("NumericFormat");
