@@ -668,9 +668,15 @@ namespace NativeInterface.Extensions.ComponentModel
             // throws here.
             var value = _getterDelegate();
 
-            // The getter's result is compared by Equals against the default of type TLimits; when
-            // the two types differ, the result depends on that type's Equals.
-            return ! value.Equals(_defaultValue);
+            // The getter's result is compared by Equals against the default of type TLimits; a
+            // primitive default of another primitive type is first converted to TValue.
+            Object defaultValue = _defaultValue;
+            if (defaultValue != null && ! _valueType.IsAssignableFrom(_limitsType) && _valueType.IsPrimitive && _limitsType.IsPrimitive)
+            {
+                defaultValue = Convert.ChangeType(defaultValue, _valueType);
+            }
+
+            return ! Object.Equals(value, defaultValue);
         }
 
         /// <summary>
