@@ -37,7 +37,7 @@ namespace NativeInterface.Extensions.Contracts.Converters
                     return (int)NativeLanguageCode.English;
                 
                 case "zh":
-                    return (int)NativeLanguageCode.English;
+                    return (int)NativeLanguageCode.Chinese;
             }
 
             // Any language not matched above falls back to the English code.
