@@ -203,8 +203,8 @@ namespace NativeInterface.Extensions.Delegates
         #region Fields
 
         /// <summary>
-        /// Only the target object is held weakly; the method is held strongly, and a static method
-        /// never expires.
+        /// Only the target object is held weakly; the method is held strongly, and an unbound static
+        /// method never expires.
         /// </summary>
         private WeakReference _targetObject;
         private MethodInfo _targetMethod;
@@ -226,8 +226,8 @@ namespace NativeInterface.Extensions.Delegates
                 if (_targetMethod == null)
                     return null;
 
-                // Static methods need no target object and always resolve.
-                if (_targetMethod.IsStatic)
+                // Unbound static methods need no target object and always resolve.
+                if (_targetMethod.IsStatic && _targetObject == null)
                     return Delegate.CreateDelegate(typeof(TDelegate), _targetMethod) as TDelegate;
 
                 var target = _targetObject?.Target;
@@ -318,7 +318,7 @@ namespace NativeInterface.Extensions.Delegates
             {
                 // Only the delegate's first method and target are kept; the rest of a multicast
                 // invocation list is dropped.
-                _targetObject = new WeakReference(sourceDelegateAsDelegate.Target);
+                _targetObject = sourceDelegateAsDelegate.Target == null ? null : new WeakReference(sourceDelegateAsDelegate.Target);
                 _targetMethod = sourceDelegateAsDelegate.Method;
             }
         }
