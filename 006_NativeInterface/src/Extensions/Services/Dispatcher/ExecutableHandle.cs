@@ -288,9 +288,12 @@ namespace NativeInterface.Extensions.Services.Dispatcher
                 return;
 
             // alter payload according to the aggregation function
-            Payload = _payloadAggregationFunc == null
-                        ? payload
-                        : _payloadAggregationFunc(Payload, payload);
+            lock (_payloadSync)
+            {
+                Payload = _payloadAggregationFunc == null
+                            ? payload
+                            : _payloadAggregationFunc(Payload, payload);
+            }
 
             // Each mode keeps its own rules through the _isExecuting, _isRerunRequested and
             // _isWaitingForIdleCpu flags and the _lastExecution time.
@@ -392,8 +395,8 @@ namespace NativeInterface.Extensions.Services.Dispatcher
                             if (delayExecution > now)
                             {
                                 _isRerunRequested = true;
-                                // _lastExecution is not advanced here; in this mode it changes
-                                // only outside ProcessExecuteFinish's idle-time branch.
+                                // _lastExecution is not advanced here; in this mode
+                                // ProcessExecuteFinish refreshes it when a run ends.
                                 _timer?.Change(delayExecution - now, Timeout.InfiniteTimeSpan);
                                 break;
                             }
@@ -484,8 +487,12 @@ namespace NativeInterface.Extensions.Services.Dispatcher
 
             // The payload is taken and cleared before dispatch, so requests made during the run
             // aggregate into a fresh payload.
-            var payload = Payload;
-            Payload = default(TPayload);
+            TPayload payload;
+            lock (_payloadSync)
+            {
+                payload = Payload;
+                Payload = default(TPayload);
+            }
 
             // execution request
             if (_isUiThreadAffine)
@@ -511,17 +518,17 @@ namespace NativeInterface.Extensions.Services.Dispatcher
         }
 
         /// <summary>
-        /// Clears the run state and schedules any rerun. The two blocks are not exclusive:
-        /// Aggregate and Delay run both, each other mode runs one.
+        /// Clears the run state and schedules any rerun. The two blocks are exclusive:
+        /// each mode runs exactly one.
         /// </summary>
         private void ProcessExecuteFinish()
         {
             if (IsDisposed)
                 return;
 
-            // DelayWithIdleTime reruns at once on a background task; _lastExecution is not
+            // Aggregate reruns at once on a background task; _lastExecution is not
             // touched.
-            if (_mode != ExecutableHandleMode.DelayWithIdleCpu)
+            if (_mode == ExecutableHandleMode.Aggregate)
             {
                 lock (_flagsSync)
                 {
@@ -539,7 +546,7 @@ namespace NativeInterface.Extensions.Services.Dispatcher
 
             // DelayWithIdleCpu and the others rerun through the timer after _time ms and refresh
             // _lastExecution.
-            if (_mode != ExecutableHandleMode.DelayWithIdleTime)
+            if (_mode != ExecutableHandleMode.Aggregate)
             {
                 lock (_flagsSync)
                 {
