@@ -88,7 +88,7 @@ namespace NativeInterface.Extensions.Services.Dispatcher
                 {
                     return task.Wait(timeoutInMs);
                 }
-                catch (TaskCanceledException)
+                catch (AggregateException ex) when (ex.InnerException is TaskCanceledException)
                 {
                     // A canceled task reports as not completed instead of throwing.
                     return false;
