@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.ComponentModel.Composition;
 using System.Threading;
 using System.Threading.Tasks;
@@ -38,6 +39,12 @@ namespace NativeInterface.Extensions.Services
             // address without blocking other addresses.
             lock (weakReference)
             {
+                // The sweep may have removed this entry before the lock was taken; start over with a tracked one.
+                if (!_hashedProxies.TryGetValue(pointerAddress, out WeakReference current) || !ReferenceEquals(current, weakReference))
+                {
+                    return Manage(instancePointer, isLifecycleManaged, factory, deallocator, pointerResolver);
+                }
+
                 TType type = weakReference.Target as TType;
                 // A proxy is rebuilt when it was collected, reports address 0, or was
                 // custom-disposed; otherwise the live proxy is reused.
@@ -93,15 +100,18 @@ namespace NativeInterface.Extensions.Services
             {
                 foreach (var item in _hashedProxies)
                 {
-                    object target = item.Value?.Target;
-                    // Entries whose target was collected or custom-disposed are removed; live,
-                    // undisposed proxies are kept.
-                    if (target != null && (target as ICustomDisposable)?.IsCustomDisposed != true)
+                    lock (item.Value ?? new object())
                     {
-                        continue;
-                    }
+                        object target = item.Value?.Target;
+                        // Entries whose target was collected or custom-disposed are removed; live,
+                        // undisposed proxies are kept.
+                        if (target != null && (target as ICustomDisposable)?.IsCustomDisposed != true)
+                        {
+                            continue;
+                        }
 
-                    _hashedProxies.TryRemove(item.Key, out _);
+                        ((ICollection<KeyValuePair<Int64, WeakReference>>)_hashedProxies).Remove(item);
+                    }
                 }
 
                 Thread.Sleep(10000);
