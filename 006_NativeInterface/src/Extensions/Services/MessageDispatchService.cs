@@ -250,8 +250,8 @@ namespace NativeInterface.Extensions.Services
                 // compared by numeric order.
                 if (VerbosityLevel > userInteractionRequest.RequestType)
                 {
-                    // Returning here leaves the visible flag set, so it is not cleared on this
-                    // path.
+                    // Clear the visible flag before returning so later requests can be shown.
+                    IsInteractionRequestVisible = false;
                     result = ResultType.Filtered;
                     return;
                 }
@@ -305,6 +305,10 @@ namespace NativeInterface.Extensions.Services
                     // PushFrame runs a nested message loop until a finish or cancel handler sets
                     // Continue to false, so other UI work can re-enter here meanwhile.
                     System.Windows.Threading.Dispatcher.PushFrame(uiThreadFrame);
+                }
+                else
+                {
+                    result = ResultType.Success;
                 }
             });
 
