@@ -270,10 +270,9 @@ namespace NativeInterface.Extensions.Services
                 _logger.Throw(new ArgumentException("Invalid Expression. Expression should consist of a method call or construction call only."));
                 return null;
             }
-            // For instance calls, the method is looked up by name on the receiver's static type so
-            // a redeclared method wins; GetMethod by name alone throws AmbiguousMatchException
-            // when that type has overloads of the name.
-            var methodInfo = methodCallExpression.Object != null ? methodCallExpression.Object.Type.GetMethod(methodCallExpression.Method.Name) : null;
+            // For instance calls, the method is looked up by name and parameter types on the
+            // receiver's static type so a redeclared method wins among overloads of the name.
+            var methodInfo = methodCallExpression.Object != null ? methodCallExpression.Object.Type.GetMethod(methodCallExpression.Method.Name, Array.ConvertAll(methodCallExpression.Method.GetParameters(), p => p.ParameterType)) : null;
             return methodInfo ?? methodCallExpression.Method;
         }
 
