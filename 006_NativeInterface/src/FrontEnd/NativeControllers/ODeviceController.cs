@@ -1473,7 +1473,7 @@ NativeInterfaceFrontEndNativeControllersPINVOKE.delete_ODeviceController(swigCPt
 				_defaultMaxCountJobsOnDevice,
 				_defaultMaxCountTypesOnDevice,
 				_defaultMaxCountOrientationsOnDevice,
-				OType_DeviceInfo.iGetNum_Features(deviceType, firmwareVersion));
+				OType_DeviceInfo.iGetNum_Features(deviceType, effectiveFirmwareVersion));
 
 			if (!deviceInfoIsInitialized) {
 				return null;
