@@ -125,7 +125,7 @@ public class DeviceCommandID : global::System.IDisposable, global::NativeInterfa
   public override int GetHashCode() {
     // The hash is the low 32 bits of the address, which fits the handle-only equality below. Every
     // disposed proxy has a zero handle and hashes to 0.
-    return swigCPtr.Handle.ToInt32();
+    return unchecked((int)swigCPtr.Handle.ToInt64());
   }
 
   internal static readonly global::System.Action<global::System.IntPtr> Deallocator = Deallocate;
