@@ -132,7 +132,7 @@ public class UserInteractionRequestNative : global::System.IDisposable, global::
     // The hash is the low 32 bits of the native address, which fits equality by handle alone.
     // After Dispose the handle is zero, so every disposed proxy hashes to 0 and equals every other
     // disposed proxy.
-    return swigCPtr.Handle.ToInt32();
+    return unchecked((int)swigCPtr.Handle.ToInt64());
   }
 
   internal static readonly global::System.Action<global::System.IntPtr> Deallocator = Deallocate;
