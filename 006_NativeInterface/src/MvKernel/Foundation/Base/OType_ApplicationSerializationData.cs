@@ -112,7 +112,7 @@ global::NativeInterface.MvKernel.Foundation.Base.OType_ApplicationSerializationD
   {
       // The hash comes from the handle, matching the handle-based Equals. A disposed proxy hashes
       // as 0.
-      return this.swigCPtr.Handle.ToInt32();
+      return this.swigCPtr.Handle.GetHashCode();
   }
 
   /// <summary>
