@@ -632,7 +632,7 @@ public partial class OType_Device_Camera_InfoItem : ViewModelBaseCustomDisposabl
     // When the current name is null, the check falls through and the new name is always written.
     if (m_cameraUserAssignedComment?.Equals(newName) ?? false) { return; }
     m_cameraUserAssignedComment = newName;
-    AutoRaisePropertyChanged(nameof(SetUserAssignedName));
+    AutoRaisePropertyChanged(nameof(UserAssignedName));
     RaisePropertyChanged(nameof(HasUserAssignedName));
     RaisePropertyChanged(nameof(CameraNameFull));
     RaisePropertyChanged(nameof(CameraNameShort));
