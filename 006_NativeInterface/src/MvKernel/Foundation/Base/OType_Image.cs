@@ -904,6 +904,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
         _previewCaches[Preview.Large] = value = MessageBitmapPreviewLargeLoading;
         AutoRaisePropertyChanged();
 
+        var previewCaches = _previewCaches;
         DispatchService.RunTask(() =>
                                 {
                                   // The task overwrites the placeholder and raises the change
@@ -911,7 +912,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
                                   // thread read the finished bitmap. If the instance is disposed
                                   // meanwhile, CreateBitmapPreview returns null and null is
                                   // stored.
-                                  _previewCaches[Preview.Large] = CreateBitmapPreview(Preview.Large);
+                                  previewCaches[Preview.Large] = CreateBitmapPreview(Preview.Large);
                                   AutoRaisePropertyChangedDispatched();
                                 });
       }
@@ -1241,13 +1242,13 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
       return false;
     }
 
-    // The target offsets passed here are the virtual offsets given to Create.
-    // targetOffsetColumnsInPixel and targetOffsetRowsInPixel are only range-checked above.
+    // The target offsets passed here are the caller's targetOffsetColumnsInPixel and
+    // targetOffsetRowsInPixel, range-checked above.
     if(!Transfer(in_targetBuffer: targetImage.GetImageData(), in_targetSizeInByte: (uint) targetImageDataSize,
                  in_targetBitsPerPixel: (byte) (targetNewBytesPerPixel * 8),
                  in_targetStrideInByte: (uint) (targetNewWidthInPixel * targetNewBytesPerPixel),
-                 in_targetOffsetColumnsInPixel: (uint) targetNewOffsetXVirtualInPixel,
-                 in_targetOffsetRowsInPixel: (uint) targetNewOffsetYVirtualInPixel,
+                 in_targetOffsetColumnsInPixel: (uint) targetOffsetColumnsInPixel,
+                 in_targetOffsetRowsInPixel: (uint) targetOffsetRowsInPixel,
                  in_sourceBuffer: sourceImage.GetImageData(), in_sourceSizeInByte: (uint) sourceImage.GetImageDataSize(),
                  in_sourceBitsPerPixel: sourceImage.GetBitsPerPixel(),
                  in_sourceStrideInByte: (uint) (sourceImage.GetImage_Width() * sourceImage.GetImage_BytesPerPixel()),
