@@ -137,11 +137,11 @@ public class OVectorPath : global::System.IDisposable, INativeTypeProxy<OVectorP
   }
 
   /// <summary>
-  /// The hash truncates the handle to 32 bits. ToInt32 throws OverflowException in a 64-bit process
-  /// when the address does not fit in an int, so hashing can throw there.
+  /// The hash folds the handle into 32 bits, so any address in a 32- or 64-bit process yields a
+  /// value.
   /// </summary>
   public override int GetHashCode() {
-    return swigCPtr.Handle.ToInt32();
+    return swigCPtr.Handle.GetHashCode();
   }
 
   /// <summary>
