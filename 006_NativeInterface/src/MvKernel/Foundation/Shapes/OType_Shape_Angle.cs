@@ -506,9 +506,9 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
             OVector endVector = m_oEndPoint.Subtract(m_oCenterPoint);
 
             double dAngle_Internal_Start = startVector.dAngleDeg();
-            // The sweep is the plain difference of the two directions, with no wrapping.
-            // Directions of 30° and 120° give 90. Directions of 350° and 10° give -340.
-            double dAngle_Internal_Value = endVector.dAngleDeg() - dAngle_Internal_Start;
+            // The sweep is the difference of the two directions, wrapped to the range -180 to 180.
+            // Directions of 30° and 120° give 90. Directions of 350° and 10° give 20.
+            double dAngle_Internal_Value = Math.IEEERemainder(endVector.dAngleDeg() - dAngle_Internal_Start, 360.0);
 
             arcShapeInfo = OType_Shape.GenerateArc(new System.Windows.Point(m_oCenterPoint.dX(), m_oCenterPoint.dY()), m_dDrawAngleRadius,
           dAngle_Internal_Start, dAngle_Internal_Value, drawingProperties.m_iThickness, drawingProperties.m_oColor.ToSolidBrush());
@@ -557,7 +557,7 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
 
                     double dAngle_Internal_Start = startVector.dAngleDeg();
 
-                    angleValue = endVector.dAngleDeg()- dAngle_Internal_Start;
+                    angleValue = Math.IEEERemainder(endVector.dAngleDeg()- dAngle_Internal_Start, 360.0);
           }
           // The value is written with two decimals and a degree sign, so 45.5 becomes "45.50°".
           // The decimal separator follows the current culture.
