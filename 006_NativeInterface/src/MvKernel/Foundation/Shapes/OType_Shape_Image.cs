@@ -297,7 +297,7 @@ public partial class OType_Shape_Image : OType_Shape, IDisposable, INativeTypePr
               enc.Save(outStream);
               // The System.Drawing bitmap is created while the stream is still open, since the
               // using block disposes the stream at its end.
-              bitmap = new Bitmap(outStream);
+              using (var streamBitmap = new Bitmap(outStream)) bitmap = new Bitmap(streamBitmap);
           }
 
           // The decoded bitmap is used only as an opacity mask, so making black pixels fully
