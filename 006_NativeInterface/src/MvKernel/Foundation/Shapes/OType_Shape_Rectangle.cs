@@ -328,6 +328,12 @@ public partial class OType_Shape_Rectangle : OType_Shape , IDisposable, INativeT
     // built again.
     _shapeInfos = new List<NativeInterface.Extensions.ComponentModel.ShapeInfo>();
     var drawingProperties = DrawingProperties;
+    // When DrawingProperties is null, nothing is cached, so a later read builds the outline once
+    // they are set.
+    if (drawingProperties == null) {
+      _shapeInfos = null;
+      return;
+    }
     // When m_bDrawShape is false, the result is an empty list. No outline is produced.
     if (!drawingProperties.m_bDrawShape) {
       return;
