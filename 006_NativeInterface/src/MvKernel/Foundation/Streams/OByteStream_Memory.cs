@@ -746,10 +746,10 @@ public partial class OByteStream_Memory : OByteStream, IDisposable, INativeTypeP
     // position or any attached progress control.
     byte[] serializedArray = ConvertToByteArray(); 
 
-    // An empty stream or one with no data block adds no entry at all, so nothing is written under
-    // the key for such a stream.
+    // An empty stream or one with no data block is stored as an empty array, so the key is always
+    // written for such a stream.
     if (serializedArray == null) {
-      return;
+      serializedArray = new byte[0];
     }
 
     info.AddValue("ByteStreamMemory", serializedArray); 
