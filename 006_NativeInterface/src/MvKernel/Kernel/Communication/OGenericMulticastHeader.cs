@@ -125,9 +125,9 @@ public class OGenericMulticastHeader : IDisposable, INativeTypeProxy<OGenericMul
   }
 
   public override int GetHashCode() {
-    // Uses only the low 32 bits on a 64-bit process and throws OverflowException if the address
-    // does not fit in an int; equal handles still give equal hashes, so the Equals contract holds.
-    return this.swigCPtr.Handle.ToInt32();
+    // Hashes the full address on any process width; equal handles give equal hashes, so the
+    // Equals contract holds.
+    return this.swigCPtr.Handle.GetHashCode();
   }
 
   internal static long PointerResolve(IntPtr instancePointer) {
