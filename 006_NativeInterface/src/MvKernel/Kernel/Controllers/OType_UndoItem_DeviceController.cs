@@ -88,9 +88,8 @@ public partial class OType_UndoItem_DeviceController : OType_UndoItem, IDisposab
   /// </summary>
   public static bool operator ==(OType_UndoItem_DeviceController objA, OType_UndoItem_DeviceController objB) {
     if (ReferenceEquals(objA, objB)) return true;
-    // The null checks use this same operator, but each call reaches the reference-equality
-    // shortcut first, so the recursion stops.
-    if (objA == null || objB == null) return false;
+    // The null checks compare references directly, so they do not call this operator again.
+    if (ReferenceEquals(objA, null) || ReferenceEquals(objB, null)) return false;
     bool b = objA.swigCPtr.Handle == objB.swigCPtr.Handle;
     b = b || EqualsSharedPtr(objA, objB);
     return b;
