@@ -63,7 +63,7 @@ public class OUndoRedoSupport : IDisposable, INativeTypeProxy<OUndoRedoSupport> 
 
   public static bool operator ==(OUndoRedoSupport objA, OUndoRedoSupport objB) {
     if (ReferenceEquals(objA, objB)) return true;
-    if (objA == null || objB == null) return false;
+    if (ReferenceEquals(objA, null) || ReferenceEquals(objB, null)) return false;
     bool b = objA.swigCPtr.Handle == objB.swigCPtr.Handle;
     return b;
   }
