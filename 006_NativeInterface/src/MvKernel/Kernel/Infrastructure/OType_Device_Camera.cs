@@ -374,9 +374,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
                 ((ICustomDisposable) this).CustomDispose(isDisposing);
             }
 
-            // Locks on the instance itself, not SynchronizationRoot, so the native release does
-            // not wait for property accessors holding SynchronizationRoot.
-            lock (this) {
+            // Locks on SynchronizationRoot, so the native release waits for property accessors
+            // holding SynchronizationRoot.
+            lock (SynchronizationRoot) {
                 if (swigCPtr.Handle != IntPtr.Zero) {
                     // Only an owning wrapper deletes the native object. Ownership is cleared
                     // before the delete so a second pass cannot free it twice.
