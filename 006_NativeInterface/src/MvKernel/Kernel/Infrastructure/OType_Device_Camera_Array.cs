@@ -370,9 +370,11 @@ return new OType_Device_Camera_Array(instancePointer, isLifecycleManaged);
 
   public static OType_Device_Camera CreateElement_ByObjectID(uint in_ObjectID) {
 	   var returnValue = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_Device_Camera_Array_CreateElement_ByObjectID(in_ObjectID);
-	    // This factory is the only one here that never checks SWIGPendingException, so a native
-	    // error is not turned into an exception.
-	    return (returnValue == System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<OType_Device_Camera>(returnValue, true, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.Factory, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.Deallocator, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.PointerResolver);
+	    // Like the other factories here, this one checks SWIGPendingException, so a native
+	    // error is turned into an exception.
+	   var result = (returnValue == System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<OType_Device_Camera>(returnValue, true, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.Factory, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.Deallocator, NativeInterface.MvKernel.Kernel.Infrastructure.OType_Device_Camera.PointerResolver);
+	   if (NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Pending) throw NativeInterfaceMvKernelKernelInfrastructurePINVOKE.SWIGPendingException.Retrieve();
+	   return result;
 	
 
 }
