@@ -159,8 +159,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
                 // The sign of the stored orientation is the ignored flag: zero or negative means
                 // ignored, and the magnitude is the real orientation. Toggling only flips the
-                // sign, so the value survives. For example, 3 becomes -3 when ignored and 3 again
-                // when restored, and Orientation reports 3 both times.
+                // sign, so the value survives; a stored 0 is restored as 1, which it reports. For
+                // example, 3 becomes -3 when ignored and 3 again when restored, and Orientation
+                // reports 3 both times.
                 int storedOrientation = this.m_iOrientation;
                 if(value == (storedOrientation <= 0)) {
                     return;
@@ -168,7 +169,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
                 // Orientation and QualityIndicatorValue are both derived from this same field, so
                 // they are notified together with IsIgnored.
-                this.m_iOrientation = -storedOrientation;
+                this.m_iOrientation = storedOrientation == 0 ? 1 : -storedOrientation;
                 this.RaisePropertyChanged(nameof(this.IsIgnored));
                 this.RaisePropertyChanged(nameof(this.Orientation));
                 this.RaisePropertyChanged(nameof(this.QualityIndicatorValue));
