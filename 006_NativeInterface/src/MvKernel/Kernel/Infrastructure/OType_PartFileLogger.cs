@@ -180,9 +180,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 
 		public virtual NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger opCreateCopy() {
 			global::System.IntPtr pCObject = NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_PartFileLogger_opCreateCopy(this.swigCPtr);
-			// The copy is managed with isLifecycleManaged false, so disposing it will not delete
-			// the native copy.
-			NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger result = (pCObject == global::System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger>(pCObject, false, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.Factory, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.Deallocator, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.PointerResolver);
+			// The copy is managed with isLifecycleManaged true, so disposing it deletes the native
+			// copy.
+			NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger result = (pCObject == global::System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger>(pCObject, true, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.Factory, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.Deallocator, NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.PointerResolver);
 			return result;
 		}
 
@@ -227,7 +227,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
 		internal static readonly global::System.Func<global::System.IntPtr, long> PointerResolver = new global::System.Func<global::System.IntPtr, long>(NativeInterface.MvKernel.Kernel.Infrastructure.OType_PartFileLogger.PointerResolve);
 
 		public NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray GetConditions() {
-			// The returned array is managed with lifecycle ownership true, unlike opCreateCopy.
+			// The returned array is managed with lifecycle ownership true, as in opCreateCopy.
 			NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray result = NativeInterface.Extensions.Services.InstanceManager.Manage<NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray>(NativeInterfaceMvKernelKernelInfrastructurePINVOKE.OType_PartFileLogger_GetConditions(this.swigCPtr), true, NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray.Factory, NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray.Deallocator, NativeInterface.MvKernel.Kernel.Infrastructure.OType_DeviceDataIOItemArray.PointerResolver);
 			return result;
 		}
