@@ -2112,7 +2112,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 							// The set holds the parent tools of the newly selected features.
 							// Subtracting the current tool selection shows whether any feature
 							// belongs to a tool that is not yet selected.
-							var hashedAssignedTools = new HashSet<OType_ConfigTool>(value.Select(feature => feature.GetParentTool(this)));
+							var hashedAssignedTools = new HashSet<OType_ConfigTool>(value.Select(feature => feature?.GetParentTool(this)));
 							var evaluatedSelectedTools = hashedAssignedTools.Where(tool => tool != null).ToArray();
 							hashedAssignedTools.ExceptWith(SelectedTools);
 							// Tools are reassigned only when needed, so selecting a feature inside
@@ -3668,7 +3668,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
 				bool result;
 				// Only one part set update per device controller can run its native processing at
 				// a time, even across part sets that share the controller.
-				lock (DeviceController)
+				lock (DeviceController ?? new object())
 				{
 					result = PartSetUpdate(forceRecalculateFeatures: forceRecalculateFeatures, updateOnlyTestParts: updateOnlyTestParts,
 						teachPartsSortOrderModifiedFlag: teachPartsSortOrderModifiedFlag, testPartsSortOrderModifiedFlag: testPartsSortOrderModifiedFlag,
