@@ -1054,6 +1054,11 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
                 {
                     // The new number is written into the value object first, and bSetValue(true)
                     // then sends it. Swapping the two lines would send the old value.
+                    if (this.GetValue() == null)
+                    {
+                        return false;
+                    }
+
                     this.GetValue().iSetValueDirect(value.Key);
                     this.bSetValue(true);
                     // The metadata cache is dropped after the write so that the next read of the
@@ -1508,7 +1513,7 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
             }
             else if (scEntryType == E_SCEntry_TYPE.EST_TYPE_CLONE)
             {
-                // A clone's flags are computed on the entry it points to. When this instance is
+                // A clone's flags are computed on the entry it points to and copied to this entry. When this instance is
                 // not an OType_SCEntry_Clone wrapper, the method returns before marking the flags
                 // initialised, so they are recomputed on the next read.
                 var scEntryClone = scEntry as OType_SCEntry_Clone;
@@ -1517,7 +1522,14 @@ namespace NativeInterface.MvKernel.Kernel.SystemConfiguration
                     return;
                 }
 
-                OType_SCEntry.SetUiFlags(scEntryClone.opGetClonePtr());
+                var cloneTarget = scEntryClone.opGetClonePtr();
+                OType_SCEntry.SetUiFlags(cloneTarget);
+                scEntry._isActionExternal = cloneTarget._isActionExternal;
+                scEntry._isActionInternal = cloneTarget._isActionInternal;
+                scEntry._isDropdown = cloneTarget._isDropdown;
+                scEntry._isHeader = cloneTarget._isHeader;
+                scEntry._isNumeric = cloneTarget._isNumeric;
+                scEntry._isReadOnly = cloneTarget._isReadOnly;
             }
 
             // Once this flag is set, the Is* getters stop recomputing. No cache-clearing handler
