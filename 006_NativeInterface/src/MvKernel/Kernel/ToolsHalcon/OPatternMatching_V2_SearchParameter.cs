@@ -190,9 +190,9 @@ public class OPatternMatching_V2_SearchParameter : global::System.IDisposable, N
 
   public virtual OPatternMatching_V2_SearchParameter opCreateCopy() {
     global::System.IntPtr cPtr = NativeInterfaceMvKernelKernelToolsHalconPINVOKE.OPatternMatching_V2_SearchParameter_opCreateCopy(swigCPtr);
-    // The copy is wrapped as non-owning, so disposing the returned wrapper does not free the
-    // native copy; a zero pointer is returned as null.
-    OPatternMatching_V2_SearchParameter ret = (cPtr == global::System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<OPatternMatching_V2_SearchParameter>(cPtr, false, Factory, Deallocator, PointerResolver);
+    // The copy is wrapped as owning, so disposing the returned wrapper frees the native copy; a
+    // zero pointer is returned as null.
+    OPatternMatching_V2_SearchParameter ret = (cPtr == global::System.IntPtr.Zero) ? null : NativeInterface.Extensions.Services.InstanceManager.Manage<OPatternMatching_V2_SearchParameter>(cPtr, true, Factory, Deallocator, PointerResolver);
     return ret;
   }
 
