@@ -818,7 +818,7 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
         tag: (object)(((INativeTypeProxy<OType_ConfigTool_BLOBTOOL_V3>)this).InstanceAddress), postprocessor: () => this.bValidateFixPropertiesThreshold(OType_PartSet.ActivePartSet)));
 
       // MvOp Strings.Set BlobTool.ToolsThresholdColorMax
-      descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 6, "FREF_BLOBTOOL_V3_Threshold_CompH_Low", "ToolsThresholdColorMax_Text", "ToolsThresholdColorMax_Text",
+      descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(GetType(), 6, "FREF_BLOBTOOL_V3_Threshold_CompH_High", "ToolsThresholdColorMax_Text", "ToolsThresholdColorMax_Text",
         () => m_oaFReferences.GetAt((int)Enums.MREF_OType_Tool_BlobTool.MREF_THRESHOLD_COMPH_HIGH), if_uses_set_value => { },
         "ToolPropertiesSectionThreshold_Text", 50, NativeInterface.Extensions.Contracts.ComponentModel.PropertyEditors.AvailableTypes.ReferencedFeatureEditor, false, true,
         new ReferencedFeatureData(constantValue: (int)Enums.FeatureRange.END_COLORHUE),
@@ -889,8 +889,8 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
     // The sort-feature and sort-order entries appear only when m_iBlobSelNumber is above zero. The
     // OFF entry is inserted into listFeaturesSelection after the sort-feature list has been copied
     // with ToArray, so the sorter never offers OFF and the three filter combos below always do. If
-    // m_iBlobSelNumber is zero or less, OFF is never inserted, and the filter combos get the list
-    // without it.
+    // m_iBlobSelNumber is zero or less, OFF is inserted in the else branch, so the filter combos
+    // still get it.
     if (m_iBlobSelNumber > 0)
     {
       // MvOp Strings.Set BlobTool.ToolsBlobSelFeatureTypeTitle
@@ -914,6 +914,10 @@ if (this != null) ((ICustomConstructible)this).CustomConstruct();
           // MvOp Strings.Set BlobTool.ToolsSboPmatchSortOrderDescending
           new KeyValuePair<bool, string>(false, "ToolsSboPmatchSortOrderDescending_Text"),
         }));
+    }
+    else
+    {
+      listFeaturesSelection.Insert(0, new KeyValuePair<int, string>((int)Enums.FeatureType.OFF, "ToolsSboBlobtoolFilterOff_Text"));
     }
 
     // The contour-blob checkbox is shown only when m_isSizeGlobal is false. Its getter and setter
