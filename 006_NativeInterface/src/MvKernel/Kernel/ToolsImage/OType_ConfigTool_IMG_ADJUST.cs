@@ -830,7 +830,7 @@ protected override void CollectPropertyDescriptors(ref PropertyDescriptorCollect
       descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(
         GetType(),
         6,
-        "FREF_IMG_ADJUST_Threshold_CompH_Low",
+        "FREF_IMG_ADJUST_Threshold_CompH_High",
         "ToolsThresholdColorMax_Text",
         "ToolsThresholdColorMax_Text",
         () => m_oaFReferences.GetAt(15),
