@@ -173,6 +173,7 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
                 var useExistingL1RibbonTabGroups = RegionAdmin.Regions.ContainsRegionWithName("L1RibbonTabGroupsSetupImage");
                 if (useExistingL1RibbonTabGroups)
                     setupImageSensorView = RegionAdmin.ViewOfRegion<SetupImageSensorView>(regionName: RegionAdmin.RegionName.L0ShellRibbonTabs);
+                var isViewReused = setupImageSensorView != null;
                 if (setupImageSensorView == null)
                     setupImageSensorView = ServiceLocator.Current.GetInstance<SetupImageSensorView>();
 
@@ -184,8 +185,16 @@ namespace Zallevia.MV.Q.PC.Mode.CheckProgram.Steps.Expert.SetupImage.ViewModels
                 setupImageSensorView.DataContext = cameraRibbonViewModel;
 
                 // A reused view is already in the region. Attaching it again would add it twice.
-                if (useExistingL1RibbonTabGroups)
+                if (isViewReused)
                     return;
+
+                // A group region left without its tab is removed first, so the new view can take
+                // its name.
+                if (useExistingL1RibbonTabGroups)
+                {
+                    RegionAdmin.RemoveAllViews("L1RibbonTabGroupsSetupImage");
+                    RegionAdmin.Regions.Remove("L1RibbonTabGroupsSetupImage");
+                }
 
                 RegionAdmin.SetAssignedRegion(regionTarget: setupImageSensorView, regionName: "L1RibbonTabGroupsSetupImage");
                 RegionAdmin.AttachToRegion(attachedView: setupImageSensorView, regionName: RegionAdmin.RegionName.L0ShellRibbonTabs);
