@@ -349,6 +349,18 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Regions.Behaviors
                     }
                 }
 
+                // A reset carries no old items, so drop every region tab the ribbon no longer holds.
+                if (eventArgs.Action == NotifyCollectionChangedAction.Reset && this._hostControl?.Tabs != null)
+                {
+                    foreach (var view in this.Region.Views.OfType<RibbonTabItem>().ToList())
+                    {
+                        if (!this._hostControl.Tabs.Contains(view))
+                        {
+                            this.Region.Remove(view);
+                        }
+                    }
+                }
+
                 if (eventArgs.NewItems != null)
                 {
                     foreach (var view in eventArgs.NewItems)
