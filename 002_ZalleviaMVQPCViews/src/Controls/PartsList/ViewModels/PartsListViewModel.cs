@@ -2325,6 +2325,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartsList.ViewModels
             // -> Reset the remembered type and set it explicit to do so.
             RefrainUpdatingActivePartArrayTypeOnce = true;
             DisplayingArrayType = OType_Part.ClassificationType.Unknown;
+            RefrainUpdatingActivePartArrayTypeOnce = true;
             DisplayingArrayType = DisplayingPartsArray?.Classification ?? OType_Part.ClassificationType.Unknown;
         }
 
