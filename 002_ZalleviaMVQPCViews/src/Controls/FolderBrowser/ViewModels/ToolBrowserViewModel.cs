@@ -133,9 +133,11 @@ namespace Zallevia.MV.Q.PC.Views.Controls.FolderBrowser.ViewModels
           return;
         }
 
-        // Trims the final ", "; at least one tool must have had a non-blank name, or Remove
-        // throws.
-        toolTypeCollectionSb.Remove(toolTypeCollectionSb.Length - ", ".Length, ", ".Length);
+        // Trims the final ", " when at least one tool had a non-blank name.
+        if (toolTypeCollectionSb.Length >= ", ".Length)
+        {
+          toolTypeCollectionSb.Remove(toolTypeCollectionSb.Length - ", ".Length, ", ".Length);
+        }
 
         OType_ConfigTool tool0 = toolArrayToBeSerialized.GetAt(0);
 
