@@ -119,7 +119,9 @@ public class IoCheckKonViewerSettingsViewModel : IoSettingViewModelTypeBased<OTy
 
         // The limit comes from the result flag word type, not from the viewer type this class is
         // built on.
-        return OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - Items.Count - itemsToAddCount >= 0;
+        var items = Items;
+
+        return items != null && OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - items.Count - itemsToAddCount >= 0;
     }
 
     protected override void DeleteItem(OType_DeviceDataIOItem itemToDelete)
