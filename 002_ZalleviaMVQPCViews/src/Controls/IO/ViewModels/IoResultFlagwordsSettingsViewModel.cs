@@ -121,7 +121,9 @@ public class IoResultFlagwordsSettingsViewModel : IoSettingViewModelTypeBased<OT
             itemsToAddCount--;
         }
 
-        return OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - Items.Count - itemsToAddCount >= 0;
+        var items = Items;
+
+        return items != null && OType_DeviceDataIO_ResultFlagword.m_iMaxItemCount - items.Count - itemsToAddCount >= 0;
     }
 
     /// <inheritdoc />
