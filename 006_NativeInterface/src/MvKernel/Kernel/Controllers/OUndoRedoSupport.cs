@@ -98,7 +98,7 @@ public class OUndoRedoSupport : IDisposable, INativeTypeProxy<OUndoRedoSupport> 
   /// compares the full handle.
   /// </summary>
   public override int GetHashCode() {
-    return (int)this.swigCPtr.Handle;
+    return this.swigCPtr.Handle.GetHashCode();
   }
 
   internal static long PointerResolve(System.IntPtr instancePointer) {
