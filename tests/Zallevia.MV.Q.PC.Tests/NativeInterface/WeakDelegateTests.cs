@@ -45,10 +45,25 @@ namespace Zallevia.MV.Q.PC.Tests.NativeInterface
 			Assert.True(result);
 		}
 
+		[Fact]
+		public void StaticMethodBoundToItsFirstArgumentKeepsThatArgument()
+		{
+			var text = "abc";
+			var weak = WeakDelegate.CreateFunc<int>(text.LengthOf);
+
+			Assert.True(weak.Execute(out int result));
+			Assert.Equal(3, result);
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static WeakDelegate<Func<int>> CreateForTemporaryTarget()
 		{
 			return WeakDelegate.CreateFunc<int>(new Counter().Next);
 		}
+	}
+
+	internal static class TextExtensions
+	{
+		public static int LengthOf(this string text) => text.Length;
 	}
 }
