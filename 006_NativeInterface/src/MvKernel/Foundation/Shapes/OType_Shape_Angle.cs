@@ -461,6 +461,12 @@ namespace NativeInterface.MvKernel.Foundation.Shapes
     // caches an empty list and is not rebuilt on every read.
     _shapeInfos = (IList<NativeInterface.Extensions.ComponentModel.ShapeInfo>) new List<NativeInterface.Extensions.ComponentModel.ShapeInfo>();
     OType_ShapeDrawingProperties drawingProperties = DrawingProperties;
+      // Without drawing properties nothing is cached, so a later read builds the shapes.
+      if (drawingProperties == null)
+      {
+          _shapeInfos = null;
+          return;
+      }
       if (!drawingProperties.m_bDrawShape)
           return;
       NativeInterface.Extensions.ComponentModel.ShapeInfo arcShapeInfo = new NativeInterface.Extensions.ComponentModel.ShapeInfo();
