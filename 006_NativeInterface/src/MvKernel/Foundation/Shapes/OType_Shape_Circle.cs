@@ -411,6 +411,13 @@ public partial class OType_Shape_Circle : OType_Shape, IDisposable, INativeTypeP
 
       var strDrawingStyle = DrawingProperties;
 
+      // Without drawing properties nothing is cached, so a later read builds the shapes.
+      if (strDrawingStyle == null)
+      {
+        this._shapeInfos = null;
+        return;
+      }
+
       if (!strDrawingStyle.m_bDrawShape)
         return;
 
