@@ -347,6 +347,8 @@ public partial class OType_Shape_Line : OType_Shape, IDisposable, INativeTypePro
     // not rebuilt on every read.
     _shapeInfos = new List<ShapeInfo>();
     OType_ShapeDrawingProperties o = DrawingProperties;
+    // Without drawing properties nothing is cached, so a later read builds the shapes.
+    if (o == null) { _shapeInfos = null; return; }
     if (!o.m_bDrawShape) return;
 
     ShapeInfo lineInfo = GenerateLine(new[] {m_oStartPoint.ToPoint(), m_oEndPoint.ToPoint()}, Convert.ToDouble(o.m_iThickness), o.m_oColor.ToSolidBrush());
