@@ -379,6 +379,8 @@ public partial class OType_Shape_MeasureLine : OType_Shape, System.IDisposable, 
     _shapeInfos = new System.Collections.Generic.List<ShapeInfo>();
 
     OType_ShapeDrawingProperties drawingProps = DrawingProperties;
+    // Without drawing properties nothing is cached, so a later read builds the shapes.
+    if (drawingProps == null) { _shapeInfos = null; return; }
     // Returning after the list is created keeps ShapesOverride from calling this again for a
     // hidden shape.
     if (!drawingProps.m_bDrawShape) return; // nothing else to do
