@@ -306,6 +306,12 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
       _shapeInfos = new List<ComponentModel.ShapeInfo>();
 
       var drawingProperties = DrawingProperties;
+      // Without drawing properties nothing is cached, so a later read builds the shapes.
+      if (drawingProperties == null)
+      {
+        _shapeInfos = null;
+        return;
+      }
       if (!drawingProperties.m_bDrawShape)
         return;
 
@@ -348,8 +354,7 @@ public partial class OType_Shape_Point : global::NativeInterface.MvKernel.Founda
         return;
 
       var drawingProperties = DrawingProperties;
-      // DrawingProperties is null-checked here but not in BuildShapes, which reads m_bDrawShape
-      // directly.
+      // DrawingProperties may be null here, as in BuildShapes.
       if (drawingProperties == null || !drawingProperties.m_bDrawShapeValueText)
         return;
 
