@@ -823,7 +823,7 @@ public partial class @OType_ConfigTool_IMG_MORPH : NativeInterface.MvKernel.Kern
           (
             /* containingType                    */ this.GetType(),
             /* displayOrderID                    */ 6,
-            /* propertyName                      */ "FREF_IMG_MORPH_Threshold_CompH_Low",
+            /* propertyName                      */ "FREF_IMG_MORPH_Threshold_CompH_High",
             /* localizeableTexts                 */ "ToolsThresholdColorMax_Text",
             /* localizeableDescriptions          */ "ToolsThresholdColorMax_Text",
             /* valueGetter                       */ () => { return this.m_oaFReferences.GetAt(13); },
