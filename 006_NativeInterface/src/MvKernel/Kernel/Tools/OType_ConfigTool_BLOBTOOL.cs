@@ -925,6 +925,8 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
                                                                 new KeyValuePair<bool, string>(true, "ToolsSboPmatchSortOrderAscending_Text"),
                                                                 new KeyValuePair<bool, string>(false, "ToolsSboPmatchSortOrderDescending_Text"),
                                                         }, areNumericLimitsDefined: false, numericMinimum: false, numericMaximum: false, isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint, isReadOnly: false, tag: null, postprocessor: null, areSensitiveNumericLimitsDefined: false, sensitiveNumericMinimum: false, sensitiveNumericMaximum: false));
+    } else {
+      featureParameter.Insert(0, new KeyValuePair<int, string>(-1, "ToolsSboBlobtoolFilterOff_Text"));
     }
 
     //ToolPropertiesSectionFilter
