@@ -1903,8 +1903,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
             ImageSource imageSource;
             ImageSource colorData;
             Int32Rect imageGeometry;
-            // The merge gets the current image and colour data, so new render images are combined
-            // with what is already shown.
+            // The merge gets the current image and colour data so their bitmaps can be reused; their
+            // old content is cleared before the new render images are written.
             if (!ImageMergeService.MergeImages(_image, _colorData, extractor.RenderImages, out imageSource, out colorData, out imageGeometry))
             {
                 IsModalTextVisible = true;
@@ -1989,8 +1989,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels
             }
             else if (Equals(format, PixelFormats.BlackWhite))
             {
-                // Only the lowest bit of the first byte is tested here.
-                if ((pixel & 0x01) == 0x01)
+                // Only the most significant bit of the first byte is tested here.
+                if ((pixel & 0x80) == 0x80)
                     red = green = blue = 255;
                 else
                     red = green = blue = 0;

@@ -851,7 +851,7 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
                                                                               defaultValue: new ReferencedFeatureData(0D), allowedValues: ReferenceableFeaturesColorH, areNumericLimitsDefined: true, numericMinimum: new ReferencedFeatureData(0D), numericMaximum: new ReferencedFeatureData(192D), isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint,
                                                                               tag: ((INativeTypeProxy<OType_ConfigTool_BLOBTOOL>)this).InstanceAddress, postprocessor: () => bValidateFixPropertiesThreshold(Infrastructure.OType_PartSet.ActivePartSet)));
 
-      descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(ownerComponentType: GetType(), propertyOrderNumber: 7, underlyingPropertyName: "FREF_BLOBTOOL_Threshold_CompH_Low", displayNameLocalizationKey: "ToolsThresholdColorMax_Text", descriptionLocalizationKey: "ToolsThresholdColorMax_Text",
+      descriptorsCollection.Add(new PropertyDescriptor<OType_ConfigToolReference_Feature, ReferencedFeatureIdDescriptor, ReferencedFeatureData>(ownerComponentType: GetType(), propertyOrderNumber: 7, underlyingPropertyName: "FREF_BLOBTOOL_Threshold_CompH_High", displayNameLocalizationKey: "ToolsThresholdColorMax_Text", descriptionLocalizationKey: "ToolsThresholdColorMax_Text",
                                                                               getterDelegate: () => m_oaFReferences.GetAt(13), setterDelegate: value => { },
                                                                               categoryLocalizationKey: "ToolPropertiesSectionThreshold_Text", categoryOrderNumber: 50, propertyEditor: AvailableTypes.ReferencedFeatureEditor, isExpandable: false, isDefaultValueAvailable: true,
                                                                               defaultValue: new ReferencedFeatureData(192D), allowedValues: ReferenceableFeaturesColorH, areNumericLimitsDefined: true, numericMinimum: new ReferencedFeatureData(0D), numericMaximum: new ReferencedFeatureData(192D), isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint,
@@ -925,6 +925,8 @@ public partial class OType_ConfigTool_BLOBTOOL : OType_ConfigTool_Rect, IDisposa
                                                                 new KeyValuePair<bool, string>(true, "ToolsSboPmatchSortOrderAscending_Text"),
                                                                 new KeyValuePair<bool, string>(false, "ToolsSboPmatchSortOrderDescending_Text"),
                                                         }, areNumericLimitsDefined: false, numericMinimum: false, numericMaximum: false, isNumericPrecisionDefined: false, numericPrecision: 0, numericFormat: NumericToolPropertyFormat.FixedPoint, isReadOnly: false, tag: null, postprocessor: null, areSensitiveNumericLimitsDefined: false, sensitiveNumericMinimum: false, sensitiveNumericMaximum: false));
+    } else {
+      featureParameter.Insert(0, new KeyValuePair<int, string>(-1, "ToolsSboBlobtoolFilterOff_Text"));
     }
 
     //ToolPropertiesSectionFilter
