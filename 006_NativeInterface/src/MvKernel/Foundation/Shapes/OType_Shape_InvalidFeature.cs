@@ -286,10 +286,10 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
             // A prefix is joined with a colon. For example, "Edge" becomes "Edge: " followed by
             // the localized label.
             if (!string.IsNullOrEmpty(value)) value += ": ";
-            var text2 = LocalizedTextConverter.Translate("InfrastructureSysStr84_Text", "_Name");
+            var label = LocalizedTextConverter.Translate("InfrastructureSysStr84_Text", "_Name");
             // Without a localized label nothing is drawn, even when a prefix is present.
-            if (string.IsNullOrEmpty(text2)) return;
-            value += text2;
+            if (string.IsNullOrEmpty(label)) return;
+            value += label;
             if (string.IsNullOrEmpty(value)) return;
             // The text is moved down by one font height from the marker position. For example,
             // position (10, 20) with height 12 gives (10, 32).

@@ -98,8 +98,8 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure {
             set {
                 DisposalGuard(() =>
                                   {
-                                      ClassificationType value1 = value;
-                                      return this.m_iPartClassificationType = (int)value1;
+                                      ClassificationType classification = value;
+                                      return this.m_iPartClassificationType = (int)classification;
                                   });
             }
         }
