@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using NativeInterface.Extensions.Contracts;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Annotations;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 
@@ -129,7 +130,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Extensions
 
       // Pixel size is truncated from RenderSize times scale at 96 DPI, e.g. 200.7 x 100 at scale
       // 1.5 gives 301 x 150.
-      var renderTarget = new RenderTargetBitmap((int) (width * scale), (int) scaledHeight, 96.0, 96.0, PixelFormats.Default);
+      var renderTarget = new RenderTargetBitmap((int) (width * scale), (int) scaledHeight, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, PixelFormats.Default);
       var sourceBrush = new VisualBrush(source);
 
       var visual = new DrawingVisual();

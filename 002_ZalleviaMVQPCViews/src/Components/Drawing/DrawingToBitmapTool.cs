@@ -6,6 +6,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using NativeInterface.Extensions.Bases;
+using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Contracts.Interfaces.Services;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services.Dispatcher;
@@ -478,7 +479,7 @@ public class DrawingToBitmapTool : ViewModelBase
 
         // At 96 DPI, device-independent units equal pixels, so the bitmap is exactly width by
         // height pixels.
-        RenderTargetBitmap bitmap = new(width, height, 96, 96, PixelFormats.Pbgra32);
+        RenderTargetBitmap bitmap = new(width, height, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, PixelFormats.Pbgra32);
         bitmap.Render(visual);
 
         using(MemoryStream memPngStream = new())

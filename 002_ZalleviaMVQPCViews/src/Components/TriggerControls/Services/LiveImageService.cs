@@ -1,6 +1,7 @@
 using NativeInterface.Extensions;
 using NativeInterface.Extensions.Base;
 using NativeInterface.Extensions.Bases;
+using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Contracts.Events.CameraRelated;
 using NativeInterface.Extensions.Contracts.Events.PhysicalDeviceRelated;
 using NativeInterface.Extensions.Delegates;
@@ -437,8 +438,8 @@ namespace Zallevia.MV.Q.PC.Views.Components.TriggerControls.Services {
                     _liveImage = new WriteableBitmap(
                         pixelWidth: sensorWidthInPixels,
                         pixelHeight: sensorHeightInPixels,
-                        dpiX: 96,
-                        dpiY: 96,
+                        dpiX: Constants.CcsGeneral.WpfResolution,
+                        dpiY: Constants.CcsGeneral.WpfResolution,
                         pixelFormat: pixelFormat,
                         palette: colorPalette
                     );

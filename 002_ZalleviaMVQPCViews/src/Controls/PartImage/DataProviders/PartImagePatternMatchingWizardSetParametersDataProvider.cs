@@ -7,6 +7,7 @@ using System.Windows.Media.Imaging;
 using Zallevia.MV.Q.PC.Infrastructure.UI.Services;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
 
+using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
 using NativeInterface.MvKernel.Foundation.Base;
@@ -151,8 +152,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                                                                     (uint)0xFF00FF00) ??
                                               new WriteableBitmap(viewModel.Image.PixelWidth,
                                                                   viewModel.Image.PixelHeight,
-                                                                  96,
-                                                                  96,
+                                                                  Constants.CcsGeneral.WpfResolution,
+                                                                  Constants.CcsGeneral.WpfResolution,
                                                                   PixelFormats.Bgra32,
                                                                   null);
                     viewModel.IsOverlayBitmapVisible = true;

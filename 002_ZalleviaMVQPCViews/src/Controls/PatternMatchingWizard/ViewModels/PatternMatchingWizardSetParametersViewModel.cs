@@ -13,6 +13,7 @@ using Zallevia.MV.Q.PC.Views.Components.WizardAssistant.ViewModels;
 using Zallevia.MV.Q.PC.Views.Controls.PartImage.ViewModels;
 using NativeInterface.MvKernel.Foundation.Base;
 using NativeInterface.MvKernel.Kernel.ToolsHalcon;
+using NativeInterface.Extensions.Contracts;
 using NativeInterface.Extensions.Delegates;
 using NativeInterface.Extensions.Services;
 using NativeInterface.Extensions.Services.Dispatcher;
@@ -540,7 +541,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PatternMatchingWizard.ViewModels
             {
                 // Falls back to an empty transparent bitmap the size of the part image. Note that
                 // the contour is drawn at the template image size.
-                PartImage.OverlayBitmap = contour?.ToBitmap(_template.m_image.GetImage_Width(), _template.m_image.GetImage_Height(), 0xFF00FF00u) ?? new WriteableBitmap(PartImage.Image.PixelWidth, PartImage.Image.PixelHeight, 96, 96, System.Windows.Media.PixelFormats.Bgra32, null);
+                PartImage.OverlayBitmap = contour?.ToBitmap(_template.m_image.GetImage_Width(), _template.m_image.GetImage_Height(), 0xFF00FF00u) ?? new WriteableBitmap(PartImage.Image.PixelWidth, PartImage.Image.PixelHeight, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, System.Windows.Media.PixelFormats.Bgra32, null);
                 _drawingTool?.SetBitmap(PartImage.OverlayBitmap);
                 if (_drawingTool != null) {
                     // The modified flag mirrors whether the current overlay comes from a drawing

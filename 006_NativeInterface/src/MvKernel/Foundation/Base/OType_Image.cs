@@ -13,6 +13,7 @@ using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using Extensions.Bases;
+using Extensions.Contracts;
 using Extensions.Contracts.Interfaces;
 using Extensions.Contracts.Interfaces.Construction;
 using Extensions.Contracts.Interfaces.Destruction;
@@ -774,7 +775,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
   /// This is a 2×2 one-bit indexed bitmap with a single transparent palette entry. Its stride is 1
   /// byte per row, so 4 bytes cover two rows with padding.
   /// </summary>
-  public static BitmapSource EmptyImage { get; } = BitmapSource.Create(2, 2, 96.0, 96.0, PixelFormats.Indexed1, new BitmapPalette(new[] {Colors.Transparent}), new byte[] {0x00, 0x00, 0x00, 0x00}, 1);
+  public static BitmapSource EmptyImage { get; } = BitmapSource.Create(2, 2, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, PixelFormats.Indexed1, new BitmapPalette(new[] {Colors.Transparent}), new byte[] {0x00, 0x00, 0x00, 0x00}, 1);
 
   /// <summary>
   /// Returns null once disposed. Otherwise there are four cases: both fields blank gives the
@@ -1526,7 +1527,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
       // The bitmap spans from 0 to the image's right edge in width and to its top value in height.
       // The pixels are written at column GetImage_X, so the image keeps its horizontal position
       // within the bitmap.
-      var oWriteableBitmap_Image = new WriteableBitmap(GetImage_Right(), GetImage_Top(), 96.0, 96.0, pixelFormat, colorPalette);
+      var oWriteableBitmap_Image = new WriteableBitmap(GetImage_Right(), GetImage_Top(), Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, pixelFormat, colorPalette);
 
       // The Changed event is triggered upon any change to oWriteableBitmap_Image
       oWriteableBitmap_Image.Changed += KeepAliveReference;
@@ -1570,7 +1571,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
       }
 
       // The Preview constructor takes height first. For Large, Height is 200 and Width is 240.
-      var previewWriteableBitmap = new WriteableBitmap(previewSize.Width, previewSize.Height, 96.0, 96.0, pixelFormat, colorPalette);
+      var previewWriteableBitmap = new WriteableBitmap(previewSize.Width, previewSize.Height, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, pixelFormat, colorPalette);
 
       // The Changed event is triggered upon any change to previewWriteableBitmap
       previewWriteableBitmap.Changed += KeepAliveReference;
@@ -1617,7 +1618,7 @@ public partial class OType_Image : ViewModelBaseCustomDisposable, IDisposable, I
   /// </summary>
   private static BitmapSource CreateMessageBitmapPreviewLarge(string localizationKey)
   {
-    var previewBitmap = new RenderTargetBitmap(Preview.Large.Width, Preview.Large.Height, 96.0, 96.0, PixelFormats.Default);
+    var previewBitmap = new RenderTargetBitmap(Preview.Large.Width, Preview.Large.Height, Constants.CcsGeneral.WpfResolution, Constants.CcsGeneral.WpfResolution, PixelFormats.Default);
 
     if(!string.IsNullOrWhiteSpace(localizationKey))
     {

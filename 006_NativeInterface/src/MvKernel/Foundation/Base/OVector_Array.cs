@@ -67,7 +67,7 @@ public partial class OVector_Array : OVector_ArrayBase, global::System.IDisposab
   /// null when the native transfer fails.
   /// </summary>
   public global::System.Windows.Media.Imaging.WriteableBitmap ToBitmap(int widthInPixel, int heightInPixel, uint colorDataRgba) {
-    var bitmap = new global::System.Windows.Media.Imaging.WriteableBitmap(widthInPixel, heightInPixel, 96, 96, global::System.Windows.Media.PixelFormats.Bgra32, null);
+    var bitmap = new global::System.Windows.Media.Imaging.WriteableBitmap(widthInPixel, heightInPixel, Extensions.Contracts.Constants.CcsGeneral.WpfResolution, Extensions.Contracts.Constants.CcsGeneral.WpfResolution, global::System.Windows.Media.PixelFormats.Bgra32, null);
     bitmap.Lock();
     try {
       uint stride = (uint)bitmap.BackBufferStride;
