@@ -66,7 +66,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FixUps
             return treeView.GetValue(SelectedItemProperty);
         }
 
-        public static void SetSelectedItem(TreeView treeView, object actualWidth)
+        public static void SetSelectedItem(TreeView treeView, object selectedItem)
         {
             if (treeView == null)
             {
@@ -74,7 +74,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.FixUps
                 return;
             }
 
-            treeView.SetValue(SelectedItemProperty, actualWidth);
+            treeView.SetValue(SelectedItemProperty, selectedItem);
         }
 
         private static void OnTreeViewSelectedItemChangedCallback(object sender, RoutedPropertyChangedEventArgs<object> e)
