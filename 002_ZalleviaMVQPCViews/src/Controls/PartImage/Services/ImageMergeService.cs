@@ -15,7 +15,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
     /// </summary>
     public static class ImageMergeService
     {
-        private const double strandardResolution = 96;
+        private const double standardResolution = 96;
 
         /// <summary>
         /// Reuses the passed bitmaps only when size, 96 dpi, format, palette and unfrozen state all
@@ -110,7 +110,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
             // and format.
             if (!(reuseMergedImage is WriteableBitmap bitmapMerged) || !(reuseColorData is WriteableBitmap bitmapColors) ||
                 bitmapMerged.PixelWidth != xMax || bitmapMerged.PixelHeight != yMax ||
-                Math.Abs(bitmapMerged.DpiX - strandardResolution) >= 0.01 || Math.Abs(bitmapMerged.DpiY - strandardResolution) >= 0.01 ||
+                Math.Abs(bitmapMerged.DpiX - standardResolution) >= 0.01 || Math.Abs(bitmapMerged.DpiY - standardResolution) >= 0.01 ||
                 bitmapMerged.Format != colorFormat || !Equals(bitmapMerged.Palette, palette) ||
                 bitmapMerged.IsFrozen)
             {
@@ -119,8 +119,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.Services
             }
 
             // create required bitmap
-            bitmapMerged ??= new WriteableBitmap(xMax, yMax, strandardResolution, strandardResolution, colorFormat, palette);
-            bitmapColors ??= new WriteableBitmap(xMax, yMax, strandardResolution, strandardResolution, colorFormat, palette);
+            bitmapMerged ??= new WriteableBitmap(xMax, yMax, standardResolution, standardResolution, colorFormat, palette);
+            bitmapColors ??= new WriteableBitmap(xMax, yMax, standardResolution, standardResolution, colorFormat, palette);
 
             // insert images to bitmap
             var actionState = false;
