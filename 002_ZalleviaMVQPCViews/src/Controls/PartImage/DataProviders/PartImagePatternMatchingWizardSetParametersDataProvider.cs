@@ -149,7 +149,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                     // is used so the overlay stays valid.
                     viewModel.OverlayBitmap = modelContour.ToBitmap(viewModel.Image.PixelWidth,
                                                                     viewModel.Image.PixelHeight,
-                                                                    (uint)0xFF00FF00) ??
+                                                                    0xFF00FF00) ??
                                               new WriteableBitmap(viewModel.Image.PixelWidth,
                                                                   viewModel.Image.PixelHeight,
                                                                   Constants.CcsGeneral.WpfResolution,
