@@ -73,9 +73,8 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
                 }
                 catch { }
                 
-                // Nand and Nor are applied pairwise while folding, so for 3 inputs the result is
-                // not(not(a and b) and c), not a single n-ary Nand; a single input is returned
-                // unchanged in every mode.
+                // Nand and Nor fold as And and Or; the result is negated once after the loop, so
+                // it is not(a and b and c), and a single input is negated as well.
                 switch (_mode)
                 {
                     case LogicalOperationType.And:
@@ -85,10 +84,10 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
                         result = result || value;
                         break;
                     case LogicalOperationType.Nand:
-                        result = !(result && value);
+                        result = result && value;
                         break;
                     case LogicalOperationType.Nor:
-                        result = !(result || value);
+                        result = result || value;
                         break;
                     case LogicalOperationType.Xor:
                         result = result ^ value;
@@ -98,7 +97,7 @@ namespace Zallevia.MV.Q.PC.Infrastructure.UI.Converters
                         return _defaultResult;
                 }
             }
-            return result;
+            return _mode == LogicalOperationType.Nand || _mode == LogicalOperationType.Nor ? !result : result;
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, System.Globalization.CultureInfo culture)
