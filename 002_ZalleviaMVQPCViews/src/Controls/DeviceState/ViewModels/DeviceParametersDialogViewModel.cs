@@ -84,12 +84,12 @@ namespace Zallevia.MV.Q.PC.Views.Controls.DeviceState.ViewModels
          // the device is queried.
          IsWaitingAnimationVisible = true;
 
-         DispatchService.RunTask(UpdateEntriesFromDevice);
-
-         // The subscription is made after the task starts. This relies on UpdateUserInterface
-         // being reached only through this event, which is published at the end of
+         // The subscription is made before the task starts, so a load that finishes at once
+         // still reaches UpdateUserInterface through the event published at the end of
          // UpdateEntriesFromDevice.
          EventService.Aggregator.GetEvent<DeviceParametersReceivedEvent>().Subscribe(UpdateUserInterface);
+
+         DispatchService.RunTask(UpdateEntriesFromDevice);
       }
 
       #endregion
