@@ -41,8 +41,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.SelectionThumbBehavior
 
             if (thumb != null)
             {
-                // Only the first command creates a behavior; a later command does not replace the
-                // one already attached.
+                // Only the first command creates a behavior; a later command replaces the command
+                // of the one already attached.
                 GetOrCreateBehavior(thumb, e.NewValue as ICommand);
             }
         }
@@ -57,6 +57,8 @@ namespace Zallevia.MV.Q.PC.Views.Controls.Graph.Service.SelectionThumbBehavior
                 behavior = new DragDeltaCommandBehavior(thumb, command);
                 thumb.SetValue(DragDeltaCommandBehaviorProperty, behavior);
             }
+
+            behavior.Command = command;
         }
 
         //Nested class that holds behavior
