@@ -259,9 +259,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
             if (activePart != null)
             {
                 dataProvider._cameraImageExtractor = new ImageExtractors.CameraImageExtractor();
-                // IndexOf yields -1 if the selector has no cameras or the active camera is not
-                // among them; -1 is also used when the selector is null.
-                dataProvider._cameraImageExtractor.UpdateDataByCameraIndex(activePart, dataProvider._cameraSelector?.AvailableCameras?.IndexOf(dataProvider._cameraSelector.ActiveCamera) ?? -1);
+                // The camera's own Index is the part's image slot, which differs from its position
+                // in AvailableCameras when a slot has no image; -1 is used without a camera.
+                dataProvider._cameraImageExtractor.UpdateDataByCameraIndex(activePart, dataProvider._cameraSelector?.ActiveCamera?.Index ?? -1);
                 partsImageViewModel.LoadImageFromExtractor(dataProvider._cameraImageExtractor, false);
             }
             else
@@ -307,8 +307,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                     {
                         _cameraImageExtractor = new ImageExtractors.CameraImageExtractor();
                     }
-                    // Passes the camera's own Index, while Create passes its position in
-                    // AvailableCameras.
+                    // Passes the camera's own Index, as Create does.
                     _cameraImageExtractor.UpdateDataByCameraIndex(activePart, activeCamera.Index);
                     _partImageViewModel.LoadImageFromExtractor(_cameraImageExtractor, true);
                 }
