@@ -252,7 +252,7 @@ namespace Zallevia.MV.Q.PC.Views.Controls.PartImage.DataProviders
                 instance._cameraImageExtractor = new CameraImageExtractor();
                 // -1 is passed when no camera selector or active camera is found.
                 instance._cameraImageExtractor.UpdateDataByCameraIndex(selectedPart,
-                                                                       instance._cameraSelector?.AvailableCameras?.IndexOf(instance._cameraSelector.ActiveCamera)
+                                                                       instance._cameraSelector?.ActiveCamera?.Index
                                                                        ?? -1);
                 result.LoadImageFromExtractor(instance._cameraImageExtractor, false);
             }
