@@ -239,6 +239,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 
 		protected override void UpdateProperties()
 		{
+			// The base class changes the fields on an active part change; the adapter follows them.
+			_dataAdapter.Type        = _type;
+			_dataAdapter.Orientation = _orientation;
 			if (_isInternalUpdate)
 			{
 				_isInternalUpdate = false;

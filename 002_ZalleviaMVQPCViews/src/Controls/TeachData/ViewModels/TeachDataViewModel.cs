@@ -136,6 +136,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 
 		protected override void UpdateProperties()
 		{
+			// The base class changes the fields on an active part change; the adapter follows them.
+			TeachDataAdapter.Type        = _type;
+			TeachDataAdapter.Orientation = _orientation;
 			RaisePropertyChanged(nameof(Type));
 			RaisePropertyChanged(nameof(Orientation));
 
