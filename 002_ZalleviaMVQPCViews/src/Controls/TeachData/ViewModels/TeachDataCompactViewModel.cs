@@ -185,6 +185,9 @@ namespace Zallevia.MV.Q.PC.Views.Controls.TeachData.ViewModels
 			AdvancedRangeSliderLoadedCommand = new DelegateCommand<RoutedEventArgs>(OnAdvancedRangeSliderLoadedCallback);
 			MouseCaptureLostCommand          = new DelegateCommand<RoutedEventArgs>(OnMouseCaptureLostCallback);
 			EditingCompletedCommand          = new DelegateCommand<RoutedEventArgs>(OnEditingCompletedCallback);
+			// Starts from the part active when the view opens, as the base class does on a part change.
+			_dataAdapter.Type                = _type        = MvKernel.Kernel.Infrastructure.OType_PartSet.ActivePartSet?.ActivePart?.Type ?? 0;
+			_dataAdapter.Orientation         = _orientation = MvKernel.Kernel.Infrastructure.OType_PartSet.ActivePartSet?.ActivePart?.Orientation ?? 0;
 		}
 
 		protected override void Dispose(bool isDisposing)
