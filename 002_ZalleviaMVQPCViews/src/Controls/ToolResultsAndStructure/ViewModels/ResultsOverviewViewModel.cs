@@ -172,6 +172,10 @@ public class ResultsOverviewViewModel : ToolAndFeatureListViewModelBase
         {
             DispatchService.Invoke(() =>
             {
+                // The class-wide registration cannot be undone, so the binding drops this
+                // instance's callbacks and no longer keeps it alive.
+                _selectAllCommandBinding.Executed -= OnSelectAllExecutedCallback;
+                _selectAllCommandBinding.CanExecute -= OnSelectAllCanExecuteCallback;
             });
         }
         _selectAllCommandBinding = null;
