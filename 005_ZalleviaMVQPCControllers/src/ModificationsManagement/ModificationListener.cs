@@ -251,9 +251,9 @@ namespace Zallevia.MV.Q.PC.Controllers.ModificationsManagement
       if (deviceController == null)
         return;
 
-      // With no target item, the search starts at the second-to-last undo entry. For example, with
-      // 5 entries it checks indices 3 and 4.
-      var startIndex = revertToItem == null ? UndoRedoSupport.m_undoItemArray.Count - 2 : UndoRedoSupport.m_undoItemArray.IndexOf(revertToItem);
+      // With no target item, the search starts at the second-to-last undo entry, or at the first
+      // when there are fewer than two. For example, with 5 entries it checks indices 3 and 4.
+      var startIndex = revertToItem == null ? Math.Max(0, UndoRedoSupport.m_undoItemArray.Count - 2) : UndoRedoSupport.m_undoItemArray.IndexOf(revertToItem);
       for (var i = startIndex; i < UndoRedoSupport.m_undoItemArray.Count; i++)
       {
         var undoItem = UndoRedoSupport.m_undoItemArray[i];
