@@ -96,6 +96,11 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         private int _interlockedIsDisposed;
         /// <summary>
+        /// Set only while Dispose runs the forced disconnect, so DisposalGuard lets that disconnect
+        /// reach the device controller although the disposed flag is already set.
+        /// </summary>
+        private bool _isForcedDisconnectOnDispose;
+        /// <summary>
         /// DisposalTimeStamp stores the disposal time here as a DateTime.ToBinary value, so
         /// Interlocked can read and write it atomically.
         /// </summary>
@@ -191,9 +196,11 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                     ExecuteOnApplicationCloseService.Instance.Remove(_subscriptionTokenOnExitAction);
                     _subscriptionTokenOnExitAction = -1;
 
-                    // Forced, so the disconnect still runs although the disposed flag is already
-                    // set and DisposalGuard would block it.
+                    // Forced, and DisposalGuard lets it through meanwhile, so the disconnect still
+                    // runs although the disposed flag is already set.
+                    _isForcedDisconnectOnDispose = true;
                     DisconnectSilentForce();
+                    _isForcedDisconnectOnDispose = false;
 
                     lock (_jobsLock)
                     {
@@ -2412,7 +2419,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         private bool DisposalGuard()
         {
-            if (IsDisposed)
+            if (IsDisposed && !_isForcedDisconnectOnDispose)
             {
                 return false;
             }
