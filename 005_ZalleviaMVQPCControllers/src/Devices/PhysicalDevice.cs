@@ -2348,7 +2348,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 }
 
                 var activeJobIndex = DeviceStatus?.ActiveJobIndex ?? -1;
-                if (activeJobIndex <= 0)
+                if (activeJobIndex < 0)
                 {
                     return;
                 }
