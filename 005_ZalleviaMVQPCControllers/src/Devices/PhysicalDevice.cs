@@ -829,6 +829,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             }
 
             var wizard = ServiceLocator.Current.GetInstance<IConnectionDisconnectWizardPage>();
+            wizard.NotifyWizardCancel = cancelNotification;
             wizard.NotifyWizardFinish = () =>
             {
                 WaitingAnimationShowAsync(WaitingAnimationClass.DeviceDisconnect);
