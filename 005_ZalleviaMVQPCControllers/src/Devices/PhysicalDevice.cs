@@ -2199,6 +2199,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             if (DeviceSendMode == OType_DeviceStatus.SendModeType.Stop)
             {
+                doOnceActive?.Invoke();
                 return;
             }
 
@@ -2210,7 +2211,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             DeviceController?.GetPartLogger()?.StopLogger();
 
-            SetDeviceStateAsync(new[] { DeviceCommandID.Command.DisableImageTransfer, DeviceCommandID.Command.DisableLiveImages }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent);
+            SetDeviceStateAsync(new[] { DeviceCommandID.Command.DisableImageTransfer, DeviceCommandID.Command.DisableLiveImages }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent, doOnceActive);
         }
 
         public void StartLiveImageStream(OType_Device_Camera camera, Action doOnceActive = null, Action doOnceAborted = null, int commandAcknowledgeTimeoutMilliseconds = _commandAcknowledgeTimeoutMilliseconds)
