@@ -1647,6 +1647,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             // Already there.
             if (args.JobIndex == DeviceStatus?.ActiveJobIndex)
             {
+                args.DoOnceEffective?.Invoke();
                 return;
             }
 
