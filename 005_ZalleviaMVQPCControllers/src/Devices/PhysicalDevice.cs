@@ -96,6 +96,11 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         private int _interlockedIsDisposed;
         /// <summary>
+        /// Set only while Dispose runs the forced disconnect, so DisposalGuard lets that disconnect
+        /// reach the device controller although the disposed flag is already set.
+        /// </summary>
+        private bool _isForcedDisconnectOnDispose;
+        /// <summary>
         /// DisposalTimeStamp stores the disposal time here as a DateTime.ToBinary value, so
         /// Interlocked can read and write it atomically.
         /// </summary>
@@ -191,9 +196,11 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                     ExecuteOnApplicationCloseService.Instance.Remove(_subscriptionTokenOnExitAction);
                     _subscriptionTokenOnExitAction = -1;
 
-                    // Forced, so the disconnect still runs although the disposed flag is already
-                    // set and DisposalGuard would block it.
+                    // Forced, and DisposalGuard lets it through meanwhile, so the disconnect still
+                    // runs although the disposed flag is already set.
+                    _isForcedDisconnectOnDispose = true;
                     DisconnectSilentForce();
+                    _isForcedDisconnectOnDispose = false;
 
                     lock (_jobsLock)
                     {
@@ -822,6 +829,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             }
 
             var wizard = ServiceLocator.Current.GetInstance<IConnectionDisconnectWizardPage>();
+            wizard.NotifyWizardCancel = cancelNotification;
             wizard.NotifyWizardFinish = () =>
             {
                 WaitingAnimationShowAsync(WaitingAnimationClass.DeviceDisconnect);
@@ -1639,6 +1647,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
             // Already there.
             if (args.JobIndex == DeviceStatus?.ActiveJobIndex)
             {
+                args.DoOnceEffective?.Invoke();
                 return;
             }
 
@@ -2191,6 +2200,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             if (DeviceSendMode == OType_DeviceStatus.SendModeType.Stop)
             {
+                doOnceActive?.Invoke();
                 return;
             }
 
@@ -2202,7 +2212,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
             DeviceController?.GetPartLogger()?.StopLogger();
 
-            SetDeviceStateAsync(new[] { DeviceCommandID.Command.DisableImageTransfer, DeviceCommandID.Command.DisableLiveImages }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent);
+            SetDeviceStateAsync(new[] { DeviceCommandID.Command.DisableImageTransfer, DeviceCommandID.Command.DisableLiveImages }, () => DeviceSendMode == OType_DeviceStatus.SendModeType.Stop, _deviceSendModeChangedEvent, doOnceActive);
         }
 
         public void StartLiveImageStream(OType_Device_Camera camera, Action doOnceActive = null, Action doOnceAborted = null, int commandAcknowledgeTimeoutMilliseconds = _commandAcknowledgeTimeoutMilliseconds)
@@ -2341,7 +2351,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
                 }
 
                 var activeJobIndex = DeviceStatus?.ActiveJobIndex ?? -1;
-                if (activeJobIndex <= 0)
+                if (activeJobIndex < 0)
                 {
                     return;
                 }
@@ -2412,7 +2422,7 @@ namespace Zallevia.MV.Q.PC.Controllers.Devices
 
         private bool DisposalGuard()
         {
-            if (IsDisposed)
+            if (IsDisposed && !_isForcedDisconnectOnDispose)
             {
                 return false;
             }
