@@ -24,7 +24,7 @@ public class NativeInterfaceMvKernelFoundationPrimitives {
   public const int ID_USER_COMERR = 35113;
   public const int ID_USER_IM = 35117;
   public const int ID_USER_SYSPARARELOAD = 35119;
-  public const int ID_USER_COORDTRANSRELOAD = 35122;
+  public const int ID_USER_COORDTRANSRELOAD = 35120;
   public const int ID_USER_OUTOFMEMORY = 35121;
   public const int ID_USER_DEVICECAMERARELOAD = 35122;
   public const int ID_USER_CONFIGTOOLRELOAD = 35123;
