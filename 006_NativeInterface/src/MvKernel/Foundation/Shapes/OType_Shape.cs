@@ -718,7 +718,8 @@ namespace NativeInterface.MvKernel.Foundation.Shapes {
                 }
 
                 geometry.Freeze();
-                var result = new ShapeInfo(geometry, isTextPath: false, color: strokeColor, strokeThickness: lineThickness);
+                // A filled line takes the text-path branch, so its Path is filled with the stroke brush.
+                var result = new ShapeInfo(geometry, isTextPath: isFilled, color: strokeColor, strokeThickness: lineThickness);
                 return result;
             } else {
                 return default;
