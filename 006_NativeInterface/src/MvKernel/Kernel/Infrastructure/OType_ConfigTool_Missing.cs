@@ -177,7 +177,7 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                 // Read once, so the check is not repeated per feature.
                 var children = ChildConfigToolArray;
 
-                // Any bad or null feature wins over good.
+                // Any bad feature wins over good.
                 var bQualityBad = false;
                 // Set once at least one relevant feature was seen.
                 var bQualityOk  = false;
@@ -190,11 +190,9 @@ namespace NativeInterface.MvKernel.Kernel.Infrastructure
                 // Scans all features of the active part.
                 foreach (var localFeature in OType_PartSet.ActivePartSet.ActivePart.m_oaFeatures)
                 {
-                    // A null entry counts as bad even if it does not belong to this tool.
+                    // A null entry belongs to no tool, so it is skipped.
                     if (localFeature == null)
                     {
-                        // It then ends the loop at the next relevant feature.
-                        bQualityBad = true;
                         // The rest of the loop needs a non-null feature.
                         continue;
                     }
