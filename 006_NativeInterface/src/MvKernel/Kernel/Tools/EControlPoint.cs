@@ -1,11 +1,11 @@
 namespace NativeInterface.MvKernel.Kernel.Tools {
 
 public enum EControlPoint {
-  ETCP_ColorRasterStepSize,
-  ETCP_Threshold_Low,
-  ETCP_Threshold_High,
-  ETCP_Threshold_CompH_Low,
-  ETCP_Threshold_CompH_High
+  ETCP_ColorRasterStepSize = NativeInterface.MvKernel.Foundation.Primitives.NativeInterfaceMvKernelFoundationPrimitives.FREF_COLOR_RasterStepSize,
+  ETCP_Threshold_Low = NativeInterface.MvKernel.Foundation.Primitives.NativeInterfaceMvKernelFoundationPrimitives.FREF_COLOR_Threshold_Low,
+  ETCP_Threshold_High = NativeInterface.MvKernel.Foundation.Primitives.NativeInterfaceMvKernelFoundationPrimitives.FREF_COLOR_Threshold_High,
+  ETCP_Threshold_CompH_Low = NativeInterface.MvKernel.Foundation.Primitives.NativeInterfaceMvKernelFoundationPrimitives.FREF_COLOR_Threshold_CompH_Low,
+  ETCP_Threshold_CompH_High = NativeInterface.MvKernel.Foundation.Primitives.NativeInterfaceMvKernelFoundationPrimitives.FREF_COLOR_Threshold_CompH_High
 }
 
 }
